@@ -1,0 +1,28 @@
+// Shared
+using System;
+using UnityEngine;
+using Object = UnityEngine.Object;
+
+// Node
+using AsyncOperation = uScriptSystem.AsyncOperation;
+
+/// <summary>
+/// Marks every engine of the given airplane as broken.
+/// </summary>
+[NodePath("Actions/Airplane/System Failure")]
+[FriendlyNameAttribute("Broke All Engines")]
+public class uScriptAct_BrokeAllEngines : uScriptLogic
+{
+    public uScriptAct_BrokeAllEngines() {}
+    [FriendlyNameAttribute("Out")]
+    public bool Out { get { return true; } }
+    [FriendlyNameAttribute("In")]
+    public void In([FriendlyNameAttribute("Airplane Controller")]AirplaneController airplaneController)
+    {
+        // A missing controller or throttle system makes the node a silent no-op; Out still fires.
+        if (airplaneController == null) return;
+        if (airplaneController.CurrentThrottleSystem == null) return;
+        
+        airplaneController.CurrentThrottleSystem.SetAllEnginesBrokenStatus();
+    }
+}
