@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using General;
-using UI;
 using UnityEngine;
 
 /// <summary>

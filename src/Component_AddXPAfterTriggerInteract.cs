@@ -1,8 +1,6 @@
 using System;
 using UnityEngine;
 using Object = UnityEngine.Object;
-using uScriptCode;
-using uScriptConditional;
 
 [NodePath("Graphs")]
 [FriendlyNameAttribute("Untitled","")]

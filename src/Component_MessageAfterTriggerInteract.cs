@@ -3,10 +3,6 @@ using System.Linq;
 using UnityEngine;
 using UnityEngine.UI;
 using System.Xml.XPath;
-using RTLuScript;
-using uScriptRuntime;
-using uScriptCoreComponents;
-using uScriptLibrary;
 
 [FriendlyNameAttribute("Untitled", "")]
 [NodePath("Graphs")]

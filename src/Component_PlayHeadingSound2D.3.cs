@@ -512,7 +512,7 @@ public partial class Component_PlayHeadingSound2D : uScriptLogic
             // The left-turn cue and the right-turn cue both write into
             // local_DirectionSoundName_System_String. Only the branch that ran last decides which
             // name is used when the sound array is created.
-            logic_uScriptAct_GetSoundName_referenceType_20 = (AudioTypeEnum)TurnLeftSound;
+            logic_uScriptAct_GetSoundName_referenceType_20 = (SoundReferencesCollection.ReferenceType)TurnLeftSound;
             logic_uScriptAct_GetSoundName_uScriptAct_GetSoundName_20.In(logic_uScriptAct_GetSoundName_referenceType_20, out logic_uScriptAct_GetSoundName_resultSoundName_20);
             local_DirectionSoundName_System_String = logic_uScriptAct_GetSoundName_resultSoundName_20;
             bool test_0 = logic_uScriptAct_GetSoundName_uScriptAct_GetSoundName_20.Out;
@@ -537,7 +537,7 @@ public partial class Component_PlayHeadingSound2D : uScriptLogic
 
             // This mirrors Relay_In_20, but uses the right-turn audio type. Both then go on to the
             // same creation node.
-            logic_uScriptAct_GetSoundName_referenceType_23 = (AudioTypeEnum)TurnRightSound;
+            logic_uScriptAct_GetSoundName_referenceType_23 = (SoundReferencesCollection.ReferenceType)TurnRightSound;
             logic_uScriptAct_GetSoundName_uScriptAct_GetSoundName_23.In(logic_uScriptAct_GetSoundName_referenceType_23, out logic_uScriptAct_GetSoundName_resultSoundName_23);
             local_DirectionSoundName_System_String = logic_uScriptAct_GetSoundName_resultSoundName_23;
             bool test_0 = logic_uScriptAct_GetSoundName_uScriptAct_GetSoundName_23.Out;

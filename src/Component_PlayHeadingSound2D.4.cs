@@ -270,7 +270,7 @@ public partial class Component_PlayHeadingSound2D : uScriptLogic
          }
          
          // Re-Cache Variable Node Cache Pointer uScriptAct_GetSoundName: referenceType
-         logic_uScriptAct_GetSoundName_referenceType_48 = (System.String) Value3;
+         logic_uScriptAct_GetSoundName_referenceType_48 = (SoundReferencesCollection.ReferenceType) Value3;
          // Invoke Action uScriptAct_GetSoundName
          logic_uScriptAct_GetSoundName_uScriptAct_GetSoundName_48.In(logic_uScriptAct_GetSoundName_referenceType_48 , out logic_uScriptAct_GetSoundName_resultSoundName_48 );
          // Let the user know the value has changed. |uScriptAct_GetSoundName|0|1
@@ -303,7 +303,7 @@ public partial class Component_PlayHeadingSound2D : uScriptLogic
          }
          
          // Re-Cache Variable Node Cache Pointer uScriptAct_GetSoundName: referenceType
-         logic_uScriptAct_GetSoundName_referenceType_51 = (System.String) Value2;
+         logic_uScriptAct_GetSoundName_referenceType_51 = (SoundReferencesCollection.ReferenceType) Value2;
          // Invoke Action uScriptAct_GetSoundName
          logic_uScriptAct_GetSoundName_uScriptAct_GetSoundName_51.In(logic_uScriptAct_GetSoundName_referenceType_51 , out logic_uScriptAct_GetSoundName_resultSoundName_51 );
          // Let the user know the value has changed. |uScriptAct_GetSoundName|0|1
@@ -334,7 +334,7 @@ public partial class Component_PlayHeadingSound2D : uScriptLogic
          }
          
          // Re-Cache Variable Node Cache Pointer uScriptAct_GetSoundName: referenceType
-         logic_uScriptAct_GetSoundName_referenceType_54 = (System.String) Value1;
+         logic_uScriptAct_GetSoundName_referenceType_54 = (SoundReferencesCollection.ReferenceType) Value1;
          // Invoke Action uScriptAct_GetSoundName
          logic_uScriptAct_GetSoundName_uScriptAct_GetSoundName_54.In(logic_uScriptAct_GetSoundName_referenceType_54 , out logic_uScriptAct_GetSoundName_resultSoundName_54 );
          // Let the user know the value has changed. |uScriptAct_GetSoundName|0|1
@@ -365,7 +365,7 @@ public partial class Component_PlayHeadingSound2D : uScriptLogic
          }
          
          // Re-Cache Variable Node Cache Pointer uScriptAct_GetSoundName: referenceType
-         logic_uScriptAct_GetSoundName_referenceType_57 = (System.String) Value0;
+         logic_uScriptAct_GetSoundName_referenceType_57 = (SoundReferencesCollection.ReferenceType) Value0;
          // Invoke Action uScriptAct_GetSoundName
          logic_uScriptAct_GetSoundName_uScriptAct_GetSoundName_57.In(logic_uScriptAct_GetSoundName_referenceType_57 , out logic_uScriptAct_GetSoundName_resultSoundName_57 );
          // Let the user know the value has changed. |uScriptAct_GetSoundName|0|1
@@ -667,7 +667,7 @@ public partial class Component_PlayHeadingSound2D : uScriptLogic
          }
          
          // Re-Cache Variable Node Cache Pointer uScriptAct_GetSoundName: referenceType
-         logic_uScriptAct_GetSoundName_referenceType_86 = (System.String) Value9;
+         logic_uScriptAct_GetSoundName_referenceType_86 = (SoundReferencesCollection.ReferenceType) Value9;
          // Invoke Action uScriptAct_GetSoundName
          logic_uScriptAct_GetSoundName_uScriptAct_GetSoundName_86.In(logic_uScriptAct_GetSoundName_referenceType_86 , out logic_uScriptAct_GetSoundName_resultSoundName_86 );
          // Let the user know the value has changed. |uScriptAct_GetSoundName|0|1
@@ -699,7 +699,7 @@ public partial class Component_PlayHeadingSound2D : uScriptLogic
          }
          
          // Re-Cache Variable Node Cache Pointer uScriptAct_GetSoundName: referenceType
-         logic_uScriptAct_GetSoundName_referenceType_91 = (System.String) Value8;
+         logic_uScriptAct_GetSoundName_referenceType_91 = (SoundReferencesCollection.ReferenceType) Value8;
          // Invoke Action uScriptAct_GetSoundName
          logic_uScriptAct_GetSoundName_uScriptAct_GetSoundName_91.In(logic_uScriptAct_GetSoundName_referenceType_91 , out logic_uScriptAct_GetSoundName_resultSoundName_91 );
          // Let the user know the value has changed. |uScriptAct_GetSoundName|0|1

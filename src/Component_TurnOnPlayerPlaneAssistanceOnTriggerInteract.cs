@@ -112,7 +112,7 @@ public class Component_TurnOnPlayerPlaneAssistanceOnTriggerInteract : uScriptLog
    bool logic_uScriptCon_CompareBool_Bool_26 ;
    bool logic_uScriptCon_CompareBool_True_26 = true;
    bool logic_uScriptCon_CompareBool_False_26 = true;
-   void Awake()
+   public void Awake()
    {
       // Wiring is done in Awake, before OnEnable raises the first graph enable event, so that
       // event reaches Relay_uScriptEnable_4.
@@ -122,14 +122,14 @@ public class Component_TurnOnPlayerPlaneAssistanceOnTriggerInteract : uScriptLog
       // When the airplane appears, this handler fetches it and then raises CanUpdate.
       logic_uScriptAct_WaitForPlayerAirplane_uScriptAct_WaitForPlayerAirplane_5.OnPlayerAirplaneExist += new uScriptAct_WaitForPlayerAirplane.uScriptEventHandler(uScriptAct_WaitForPlayerAirplane_OnPlayerAirplaneExist_5);
    }
-   void Start()
+   public void Start()
    {
       // Start repeats the listener sync in case the master object did not yet exist when OnEnable
       // ran.
       SyncUnityHooks();
       m_RegisteredForEvents = true;
    }
-   void OnEnable()
+   public void OnEnable()
    {
       RegisterForUnityHooks();
       m_RegisteredForEvents = true;
@@ -137,7 +137,7 @@ public class Component_TurnOnPlayerPlaneAssistanceOnTriggerInteract : uScriptLog
       // waiting for the airplane fires with listeners already in place.
       logic_uScript_GraphEvents_uScript_GraphEvents_4.OnEnable();
    }
-   void OnDisable()
+   public void OnDisable()
    {
       logic_uScript_GraphEvents_uScript_GraphEvents_4.OnDisable();
       // Detaching on disable stops the per-frame trigger check while the component is off.
@@ -146,7 +146,7 @@ public class Component_TurnOnPlayerPlaneAssistanceOnTriggerInteract : uScriptLog
       m_RegisteredForEvents = false;
    }
    ContinueExecution m_ContinueExecution = null;
-   void Update()
+   public void Update()
    {
       // relayCallCount counts relay hops within one frame. It is cleared at the start of each
       // frame and before each update callback from the master object, so only a chain longer than
@@ -174,7 +174,7 @@ public class Component_TurnOnPlayerPlaneAssistanceOnTriggerInteract : uScriptLog
       // is present.
       logic_uScriptAct_WaitForPlayerAirplane_uScriptAct_WaitForPlayerAirplane_5.Update();
    }
-   void OnDestroy()
+   public void OnDestroy()
    {
       logic_uScript_GraphEvents_uScript_GraphEvents_4.OnDestroy();
       // Each handler is removed with the same delegate target used in Awake, so no handler

@@ -1,4 +1,3 @@
-using RTL;
 using System;
 using UnityEngine;
 

@@ -1,7 +1,5 @@
 using UnityEngine;
 using UnityEngine.UI;
-using MissionTypes;
-using RTLTools;
 
 public partial class Mission_FlyInAirway : uScriptLogic {
     /// <summary>

@@ -18,9 +18,9 @@ public partial class Mission_FlyInAirway : uScriptLogic
     private bool m_RegisteredForEvents = false;
     
 	/// <summary>
-	/// Execution starts in the Continue state with no breakpoint set.
+	/// Execution starts with nothing to continue and no breakpoint set.
 	/// </summary>
-	private ContinueExecution m_ContinueExecution = ContinueExecution.Continue;
+	private ContinueExecution m_ContinueExecution = null;
     private bool m_Breakpoint = false;
     private int relayCallCount;
     

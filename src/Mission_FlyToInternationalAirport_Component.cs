@@ -1,5 +1,4 @@
 using System;
-using uScriptConditional;
 using UnityEngine;
 using Object = UnityEngine.Object;
 using Debug = UnityEngine.Debug;

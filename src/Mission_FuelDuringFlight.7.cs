@@ -2,9 +2,6 @@ using System;
 using UnityEngine;
 using UnityEngine.Events;
 
-[FriendlyNameAttribute("Untitled", @"")]
-[NodePath(@"Graphs")]
-[Serializable]
 public partial class Mission_FuelDuringFlight : uScriptLogic
 {
     private void Relay_In_147()

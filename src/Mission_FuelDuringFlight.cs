@@ -1,5 +1,4 @@
 using System;
-using RTL;
 using Object = UnityEngine.Object;
 using Random = UnityEngine.Random;
 
@@ -20,7 +19,7 @@ public partial class Mission_FuelDuringFlight : uScriptLogic
     /// </summary>
     private bool m_RegisteredForEvents = false;
     
-    private ContinueExecution m_ContinueExecution = ContinueExecution.WhileIsDownAndCheck; 
+    private ContinueExecution m_ContinueExecution = null; 
     private bool m_Breakpoint = false;
     private int relayCallCount = 0;
     /// <summary>

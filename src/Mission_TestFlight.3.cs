@@ -2,9 +2,6 @@ using System;
 using UnityEngine;
 using Object = UnityEngine.Object;
 
-[FriendlyNameAttribute("Untitled", "")]
-[NodePath("Graphs")]
-[System.SerializableAttribute()]
 public partial class Mission_TestFlight : uScriptLogic
 {
    /// <summary>

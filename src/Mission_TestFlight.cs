@@ -19,9 +19,9 @@ public partial class Mission_TestFlight : uScriptLogic
     /// </summary>
     private bool m_RegisteredForEvents = false;
     /// <summary>
-    /// Starts at Continue with m_Breakpoint false, so nothing is paused by default.
+    /// Starts empty with m_Breakpoint false, so nothing is paused by default.
     /// </summary>
-    private Mission_TestFlight.ContinueExecution m_ContinueExecution = Mission_TestFlight.ContinueExecution.Continue;
+    private Mission_TestFlight.ContinueExecution m_ContinueExecution = null;
     private bool m_Breakpoint = false;
     /// <summary>
     /// Starts at 0; MaxRelayCallCount above is its ceiling.

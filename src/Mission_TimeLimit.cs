@@ -1,12 +1,4 @@
-using ATP.SimulationObjects;
-using uScriptLibrary.Core;
 using System;
-using CoronaLib.Scripting.Localization;
-using CoronaLib;
-using CoronaLib.Scripting;
-using CoronaLib.Scripting.RuntimeLibrary;
-using CoronaLib.Messaging;
-using CoronaLib.Missions;
 
 /// <summary>
 /// Drives a mission time limit. Once the player airplane exists, the countdown is armed, either at
@@ -76,7 +68,7 @@ public class Mission_TimeLimit : uScriptLogic
     bool local_CanCalculateTime_System_Boolean = false;
     System.Single local_CurrentAirplaneSpeed_System_Single = (float)0.0;
     System.Single local_DeltaTime_System_Single = (float)0.0;
-    ATP.SimulationObjects.AirplaneController local_PlayerAirplaneController_AirplaneController = default(ATP.SimulationObjects.AirplaneController);
+    AirplaneController local_PlayerAirplaneController_AirplaneController = default(AirplaneController);
     UnityEngine.GameObject local_PlayerPlaneGameObject_UnityEngine_GameObject = default(UnityEngine.GameObject);
     UnityEngine.GameObject local_PlayerPlaneGameObject_UnityEngine_GameObject_previous = null;
 
@@ -268,11 +260,11 @@ public class Mission_TimeLimit : uScriptLogic
     System.Boolean logic_uScriptCon_CompareFloat_LessThanOrEqualTo_16 = true;
     System.Boolean logic_uScriptCon_CompareFloat_LessThan_16 = true;
     uScriptAct_CheckAirplaneCrash logic_uScriptAct_CheckAirplaneCrash_uScriptAct_CheckAirplaneCrash_18 = new uScriptAct_CheckAirplaneCrash();
-    ATP.SimulationObjects.AirplaneController logic_uScriptAct_CheckAirplaneCrash_airplaneController_18 = default(ATP.SimulationObjects.AirplaneController);
+    AirplaneController logic_uScriptAct_CheckAirplaneCrash_airplaneController_18 = default(AirplaneController);
     System.Boolean logic_uScriptAct_CheckAirplaneCrash_IsCrashed_18 = true;
     System.Boolean logic_uScriptAct_CheckAirplaneCrash_IsntCrashed_18 = true;
     uScriptAct_GetPlayerAirplane logic_uScriptAct_GetPlayerAirplane_uScriptAct_GetPlayerAirplane_21 = new uScriptAct_GetPlayerAirplane();
-    ATP.SimulationObjects.AirplaneController logic_uScriptAct_GetPlayerAirplane_airplaneController_21 = default(ATP.SimulationObjects.AirplaneController);
+    AirplaneController logic_uScriptAct_GetPlayerAirplane_airplaneController_21 = default(AirplaneController);
     UnityEngine.GameObject logic_uScriptAct_GetPlayerAirplane_airplaneGameObject_21 = default(UnityEngine.GameObject);
     System.Boolean logic_uScriptAct_GetPlayerAirplane_Out_21 = true;
     uScriptAct_WaitForPlayerAirplane logic_uScriptAct_WaitForPlayerAirplane_uScriptAct_WaitForPlayerAirplane_22 = new uScriptAct_WaitForPlayerAirplane();
@@ -318,7 +310,7 @@ public class Mission_TimeLimit : uScriptLogic
     System.String logic_uScriptAct_PlayMasterAudioSound2D_soundName_45 = string.Empty;
     System.Boolean logic_uScriptAct_PlayMasterAudioSound2D_Out_45 = true;
     uScriptAct_GetAirplaneSpeed logic_uScriptAct_GetAirplaneSpeed_uScriptAct_GetAirplaneSpeed_94 = new uScriptAct_GetAirplaneSpeed();
-    ATP.SimulationObjects.AirplaneController logic_uScriptAct_GetAirplaneSpeed_airplaneController_94 = default(ATP.SimulationObjects.AirplaneController);
+    AirplaneController logic_uScriptAct_GetAirplaneSpeed_airplaneController_94 = default(AirplaneController);
     System.Single logic_uScriptAct_GetAirplaneSpeed_airplaneSpeed_94 = (float)0;
     System.Boolean logic_uScriptAct_GetAirplaneSpeed_Out_94 = true;
     uScriptCon_CompareFloat logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_97 = new uScriptCon_CompareFloat();
@@ -806,7 +798,7 @@ public class Mission_TimeLimit : uScriptLogic
                 return;
             }
 
-            logic_uScriptAct_CheckAirplaneCrash_airplaneController_18 = (ATP.SimulationObjects.AirplaneController)local_PlayerAirplaneController_AirplaneController;
+            logic_uScriptAct_CheckAirplaneCrash_airplaneController_18 = (AirplaneController)local_PlayerAirplaneController_AirplaneController;
             logic_uScriptAct_CheckAirplaneCrash_uScriptAct_CheckAirplaneCrash_18.In(logic_uScriptAct_CheckAirplaneCrash_airplaneController_18);
             logic_uScriptAct_CheckAirplaneCrash_IsntCrashed_18 = logic_uScriptAct_CheckAirplaneCrash_uScriptAct_CheckAirplaneCrash_18.IsntCrashed;
 
@@ -835,7 +827,7 @@ public class Mission_TimeLimit : uScriptLogic
             }
 
             logic_uScriptAct_GetPlayerAirplane_uScriptAct_GetPlayerAirplane_21.In(out logic_uScriptAct_GetPlayerAirplane_airplaneController_21, out logic_uScriptAct_GetPlayerAirplane_airplaneGameObject_21);
-            local_PlayerAirplaneController_AirplaneController = (ATP.SimulationObjects.AirplaneController)logic_uScriptAct_GetPlayerAirplane_airplaneController_21;
+            local_PlayerAirplaneController_AirplaneController = (AirplaneController)logic_uScriptAct_GetPlayerAirplane_airplaneController_21;
             local_PlayerPlaneGameObject_UnityEngine_GameObject = (UnityEngine.GameObject)logic_uScriptAct_GetPlayerAirplane_airplaneGameObject_21;
 
             if ((local_PlayerPlaneGameObject_UnityEngine_GameObject_previous != local_PlayerPlaneGameObject_UnityEngine_GameObject) || !m_RegisteredForEvents)
@@ -1282,7 +1274,7 @@ public class Mission_TimeLimit : uScriptLogic
                 return;
             }
 
-            logic_uScriptAct_GetAirplaneSpeed_airplaneController_94 = (ATP.SimulationObjects.AirplaneController)local_PlayerAirplaneController_AirplaneController;
+            logic_uScriptAct_GetAirplaneSpeed_airplaneController_94 = (AirplaneController)local_PlayerAirplaneController_AirplaneController;
             logic_uScriptAct_GetAirplaneSpeed_uScriptAct_GetAirplaneSpeed_94.In(logic_uScriptAct_GetAirplaneSpeed_airplaneController_94, out logic_uScriptAct_GetAirplaneSpeed_airplaneSpeed_94);
             local_CurrentAirplaneSpeed_System_Single = (System.Single)logic_uScriptAct_GetAirplaneSpeed_airplaneSpeed_94;
             logic_uScriptAct_GetAirplaneSpeed_Out_94 = logic_uScriptAct_GetAirplaneSpeed_uScriptAct_GetAirplaneSpeed_94.Out;
@@ -1367,8 +1359,8 @@ public class Mission_TimeLimit : uScriptLogic
         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("0b37765a-1a86-4ced-8c07-338f1653a299", (System.Single)MinSpeedToTimeCounting);
         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Mission_TimeLimit.uscript:CurrentAirplaneSpeed", (System.Single)local_CurrentAirplaneSpeed_System_Single);
         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("520e3caf-0ffb-4d2b-928c-69035b6f7974", (System.Single)local_CurrentAirplaneSpeed_System_Single);
-        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Mission_TimeLimit.uscript:PlayerAirplaneController", (ATP.SimulationObjects.AirplaneController)local_PlayerAirplaneController_AirplaneController);
-        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("f0d22580-f270-4b36-a304-824a93db266e", (ATP.SimulationObjects.AirplaneController)local_PlayerAirplaneController_AirplaneController);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Mission_TimeLimit.uscript:PlayerAirplaneController", (AirplaneController)local_PlayerAirplaneController_AirplaneController);
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("f0d22580-f270-4b36-a304-824a93db266e", (AirplaneController)local_PlayerAirplaneController_AirplaneController);
     }
 
     /// <summary>

@@ -1,5 +1,4 @@
 using System;
-using RTLTMPro;
 using UnityEngine;
 using Random = UnityEngine.Random;
 using Object = UnityEngine.Object;

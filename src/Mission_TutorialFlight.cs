@@ -13,7 +13,7 @@ public partial class Mission_TutorialFlight : uScriptLogic
     /// Upper bound on relay calls counted in relayCallCount; the limit applies to the value that
     /// counter reaches, so keep it positive.
     /// </summary>
-    private const int MaxRelayCallCount = 1000;
+    private readonly int MaxRelayCallCount = 1000;
 
     /// <summary>
     /// GameObject that owns this graph instance, used as the context for events and signals.
@@ -278,16 +278,5 @@ public partial class Mission_TutorialFlight : uScriptLogic
     private UnityEngine.GameObject event_UnityEngine_GameObject_Instance_52 = default(UnityEngine.GameObject);
 
     private UnityEngine.GameObject event_UnityEngine_GameObject_Instance_68 = default(UnityEngine.GameObject);
-
-    /// <summary>
-    /// Chooses whether the next node runs right away, later in the same frame, or on the next
-    /// frame.
-    /// </summary>
-    enum ContinueExecution
-    {
-        RelayToTarget,
-        ContinueCurrentFrame,
-        ContinueNextFrame,
-    }
 
 }

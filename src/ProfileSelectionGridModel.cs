@@ -70,7 +70,7 @@ public class ProfileSelectionGridModel : MenuGridModel
 		{
 			// Each profile is loaded in turn to read its data, without saving it as the chosen
 			// profile.
-			ProfileManager.Instance.SetCurrentProfile(ProfileNames[i], saveProfileName: false);
+			ProfileManager.Instance.SetCurrentProfile(ProfileNames[i], saveCurrentProfile: false);
 			ProfilePictureIndexes.Add(Player.Instance.CompanyIconIndex);
 			// The stored level is zero-based, so it is shown plus one.
 			ProfileLevelNumbers.Add(Player.Instance.CurrentLevel + 1); // +1 For good naming convention.
@@ -78,6 +78,6 @@ public class ProfileSelectionGridModel : MenuGridModel
 
 		// Loads back the profile that was active before, so reading the data leaves the current
 		// player unchanged.
-		ProfileManager.Instance.SetCurrentProfile(currentLoadedProfileName, saveProfileName: false);;
+		ProfileManager.Instance.SetCurrentProfile(currentLoadedProfileName, saveCurrentProfile: false);;
 	}
 }//class ProfileSelectionGridModel

@@ -108,7 +108,7 @@ public class ServerTimeManager : PropertiesCache
 
 	void TryToGetTimeFromServer()
 	{
-		Request = (HttpWebRequest)WebRequest.Create("http://nist.time.gov/actualtime.cgi?lzbc=siqm9b");
+		Request = (HttpWebRequest)WebRequest.Create(Environment.GetEnvironmentVariable("GAME_TIME_SERVER_URL") ?? "http://nist.time.gov/actualtime.cgi?lzbc=siqm9b");
 		Request.Timeout = GetTimeFromServerTimeout;
 		Request.Method = "GET";
 		Request.Accept = "text/html, application/xhtml+xml, */*";

@@ -1,0 +1,43 @@
+using UnityEngine;
+
+/// <summary>
+/// Runs the Component_TurnOnPlayerPlaneAssistanceOnTriggerInteract graph on this GameObject: the graph's variables are set through
+/// ExposedVariables and each Unity call is passed on to it.
+/// </summary>
+[AddComponentMenu("uScript/Graphs/Component_TurnOnPlayerPlaneAssistanceOnTriggerInteract")]
+public class Component_TurnOnPlayerPlaneAssistanceOnTriggerInteract_Component : uScriptCode
+{
+	public Component_TurnOnPlayerPlaneAssistanceOnTriggerInteract ExposedVariables = new Component_TurnOnPlayerPlaneAssistanceOnTriggerInteract();
+
+	private void Awake()
+	{
+		useGUILayout = false;
+		ExposedVariables.Awake();
+		ExposedVariables.SetParent(gameObject);
+	}
+
+	private void Start()
+	{
+		ExposedVariables.Start();
+	}
+
+	private void OnEnable()
+	{
+		ExposedVariables.OnEnable();
+	}
+
+	private void OnDisable()
+	{
+		ExposedVariables.OnDisable();
+	}
+
+	private void Update()
+	{
+		ExposedVariables.Update();
+	}
+
+	private void OnDestroy()
+	{
+		ExposedVariables.OnDestroy();
+	}
+}

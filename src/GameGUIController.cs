@@ -1,0 +1,159 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+/// <summary>
+/// Controller of the in-flight GUI: the HUD, the player messages, the control layout, the water
+/// drop button and the pause menu.
+/// </summary>
+public class GameGUIController : Controller
+{
+	#region Inspector values
+
+	[Header("References")]
+	[SerializeField]
+	private GameObject gameHUD;
+	[SerializeField]
+	private GameObject playerMessagePanel;
+	[SerializeField]
+	private Text playerMessageLabel;
+	[SerializeField]
+	private GameObject dropWaterButton;
+	[SerializeField]
+	private Text dropWaterLabel;
+	[SerializeField]
+	private GamePauseMenuController gamePauseMenuController;
+
+	/// <summary>
+	/// The on-screen control layouts, in the order of ControlLayoutManager.LayoutTypes.
+	/// </summary>
+	[SerializeField]
+	private GameObject[] controlLayouts = new GameObject[0];
+
+	[Header("Settings")]
+	[SerializeField]
+	private Vector2 gameGUIResolution = new Vector2(1280.0f, 720.0f);
+
+	#endregion
+
+	#region Properties
+
+	public static GameGUIController Instance
+	{
+		get;
+		private set;
+	}
+
+	public GamePauseMenuController GamePauseMenuController { get { return gamePauseMenuController; } }
+
+	/// <summary>
+	/// The reference resolution the HUD is laid out in.
+	/// </summary>
+	public Vector2 GameGUIResolution { get { return gameGUIResolution; } }
+
+	private GameObject GameHUD { get { return gameHUD; } }
+	private GameObject PlayerMessagePanel { get { return playerMessagePanel; } }
+	private Text PlayerMessageLabel { get { return playerMessageLabel; } }
+	private GameObject DropWaterButton { get { return dropWaterButton; } }
+	private Text DropWaterLabel { get { return dropWaterLabel; } }
+	private GameObject[] ControlLayouts { get { return controlLayouts; } }
+
+	#endregion
+
+	#region Public methods
+
+	public void ShowGameHUD()
+	{
+		GameHUD.SetActive(true);
+	}
+
+	public void HideGameHUD()
+	{
+		GameHUD.SetActive(false);
+	}
+
+	public void ShowPlayerMessage(string messageKey)
+	{
+		PlayerMessageLabel.text = LanguageManager.Instance.GetFinalTextForCurrentLanguage(messageKey);
+		PlayerMessagePanel.SetActive(true);
+	}
+
+	public void HidePlayerMessage()
+	{
+		PlayerMessagePanel.SetActive(false);
+	}
+
+	/// <summary>
+	/// Goes back to the game speed the player chose (x1, x2 or x4).
+	/// </summary>
+	public void SetNormalTimeScale()
+	{
+		switch (GameMaster.Instance.CurrentGameSpeed)
+		{
+			case GameMaster.GameSpeed.SPEED_UP_X2:
+				GameMaster.Instance.SetDoubleTimeScale();
+				break;
+			case GameMaster.GameSpeed.SPEED_UP_X4:
+				GameMaster.Instance.SetFourfoldTimeScale();
+				break;
+			default:
+				GameMaster.Instance.SetDefaultTimeScale();
+				break;
+		}
+	}
+
+	/// <summary>
+	/// Shows only the on-screen controls of the layout chosen in the options.
+	/// </summary>
+	public void UpdateCurrentControlLayout()
+	{
+		int currentLayoutIndex = (int)ControlLayoutManager.Instance.GetCurrentLayoutType();
+
+		for (int i = 0; i < ControlLayouts.Length; i++)
+		{
+			ControlLayouts[i].SetActive(i == currentLayoutIndex);
+		}
+	}
+
+	public void ShowDropWaterButton(bool state)
+	{
+		DropWaterButton.SetActive(state);
+	}
+
+	public void SetDropWaterLabelText(string text)
+	{
+		DropWaterLabel.text = text;
+	}
+
+	#endregion
+
+	#region Unity methods
+
+	protected override void Start()
+	{
+		base.Start();
+		UpdateCurrentControlLayout();
+	}
+
+	protected override void Update()
+	{
+		base.Update();
+	}
+
+	protected override void Awake()
+	{
+		base.Awake();
+		Instance = this;
+	}
+
+	protected override void OnDestroy()
+	{
+		base.OnDestroy();
+
+		if (Instance == this)
+		{
+			Instance = null;
+		}
+	}
+
+	#endregion
+}

@@ -1,0 +1,102 @@
+using UnityEngine;
+
+/// <summary>
+/// Tile of a licence's mission list. Picking it centres the mission and, unless it is locked, opens
+/// its details.
+/// </summary>
+public class MissionMenuTileController : Controller
+{
+	#region Properties
+
+	private TileModel Tile
+	{
+		get { return (TileModel)CurrentModel; }
+	}
+
+	private MissionMenuTileView MissionTileView
+	{
+		get { return (MissionMenuTileView)CurrentView; }
+	}
+
+	private bool IsLocked
+	{
+		get;
+		set;
+	}
+
+	#endregion
+
+	#region Public methods
+
+	public void SetTileIndex(int index)
+	{
+		Tile.TileIndex = index;
+	}
+
+	public void UpdateTileHeader(int index)
+	{
+		MissionTileView.UpdateTileHeader(index);
+	}
+
+	public void SetLevelRequirement(int level)
+	{
+		MissionTileView.SetLevelRequirement(level);
+	}
+
+	public void SetMissionName(string missionName)
+	{
+		MissionTileView.SetMissionName(missionName);
+	}
+
+	public void SetMissionTypeIcon(Sprite icon)
+	{
+		MissionTileView.SetMissionTypeIcon(icon);
+	}
+
+	public void SetBestMissionTime(float time)
+	{
+		MissionTileView.SetBestMissionTime(time);
+	}
+
+	public void SetMissionMedal(MissionProperties.MedalType medalType)
+	{
+		MissionTileView.SetMissionMedal(medalType);
+	}
+
+	public void LockMission()
+	{
+		IsLocked = true;
+		MissionTileView.LockMission();
+	}
+
+	public bool IsMissionLocked()
+	{
+		return IsLocked;
+	}
+
+	public void SelectMission()
+	{
+		FindObjectOfType<MissionSelectionGUIController>().SelectMissionByIndex(Tile.TileIndex);
+	}
+
+	#endregion
+
+	#region Unity methods
+
+	protected override void Start()
+	{
+		base.Start();
+	}
+
+	protected override void Update()
+	{
+		base.Update();
+	}
+
+	protected override void Awake()
+	{
+		base.Awake();
+	}
+
+	#endregion
+}

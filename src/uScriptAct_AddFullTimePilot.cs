@@ -1,0 +1,19 @@
+using System;
+using UnityEngine;
+
+/// <summary>
+/// Passes the value to OnlineRankingManager.
+/// </summary>
+[NodePath("Actions/Statistics")]
+[FriendlyNameAttribute("Add Full Time Pilot")]
+public class uScriptAct_AddFullTimePilot : uScriptLogic
+{
+	[FriendlyNameAttribute("Out")]
+	public bool Out { get { return true; } }
+
+	[FriendlyNameAttribute("In")]
+	public void In(float timeToAdd)
+	{
+		OnlineRankingManager.Instance.AddTimeToFullPilotTime(timeToAdd);
+	}
+}

@@ -1,0 +1,32 @@
+using System;
+using UnityEngine;
+
+/// <summary>
+/// Branches on whether every fire of the list is put out, that is, no longer active.
+/// </summary>
+[NodePath("Actions/Mission")]
+[FriendlyNameAttribute("Is Fire List Extinguish")]
+public class uScriptAct_IsFireListExtinguish : uScriptLogic
+{
+	[FriendlyNameAttribute("Everything Extinguished")]
+	public bool EverythingExtinguished { get; private set; }
+
+	[FriendlyNameAttribute("Not Everything Extinguished")]
+	public bool NotEverythingExtinguished { get { return !EverythingExtinguished; } }
+
+	[FriendlyNameAttribute("In")]
+	public void In([FriendlyNameAttribute("Fire Array")] GameObject[] fireArray)
+	{
+		EverythingExtinguished = true;
+		if (fireArray == null)
+			return;
+		foreach (GameObject fire in fireArray)
+		{
+			if (fire != null && fire.activeInHierarchy)
+			{
+				EverythingExtinguished = false;
+				return;
+			}
+		}
+	}
+}

@@ -1,0 +1,45 @@
+using System;
+using UnityEngine;
+
+/// <summary>
+/// Fires AfterInteract once, on the first frame the actor touches the trigger after In.
+/// </summary>
+[NodePath("Actions/Interaction")]
+[FriendlyNameAttribute("Wait For Start Interaction")]
+public class uScriptAct_WaitForStartInteraction : uScriptLogic
+{
+	[FriendlyNameAttribute("After Interact")]
+	public event uScriptEventHandler AfterInteract;
+
+	[FriendlyNameAttribute("Immediate")]
+	public bool Immediate { get { return true; } }
+
+	private bool IsWaiting { get; set; }
+	private GameObject Actor { get; set; }
+	private GameObject Trigger { get; set; }
+	private float OverlapSphereRange { get; set; }
+
+	[FriendlyNameAttribute("In")]
+	public void In(
+		[FriendlyNameAttribute("Actor")] GameObject actor,
+		[FriendlyNameAttribute("Trigger")] GameObject trigger,
+		[FriendlyNameAttribute("Overlap Sphere Range")] float overlapSphereRange)
+	{
+		Actor = actor;
+		Trigger = trigger;
+		OverlapSphereRange = overlapSphereRange;
+		IsWaiting = true;
+	}
+
+	public void Update()
+	{
+		if (IsWaiting == false || uScriptAct_IsInteractionWithTrigger.HaveInteraction(Actor, Trigger, OverlapSphereRange) == false)
+			return;
+
+		IsWaiting = false;
+		if (AfterInteract != null)
+			AfterInteract(this, new EventArgs());
+	}
+
+	public delegate void uScriptEventHandler(object sender, EventArgs args);
+}

@@ -1,0 +1,172 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+/// <summary>
+/// The in-flight GUI, added at the end of the flight level's setup: the HUD with its pause button,
+/// the pause menu, and the pop-ups with the mission success and fail screens.
+/// </summary>
+public static class GameplayGUI
+{
+	public static void Setup()
+	{
+		Transform canvas = Gui.Canvas("GameGUICanvas");
+		PopUpManager popUps = PopUps.Setup(canvas);
+		Transform prefabs = popUps.transform.Find("PopUpPrefabs");
+		Wire.Set(popUps, "missionSuccessScreen", SuccessScreen(prefabs));
+		Wire.Set(popUps, "missionFailScreen", FailScreen(prefabs));
+
+		GameObject gameGUI = Gui.Node("GameGUI", canvas);
+		GameGUIController controller = gameGUI.AddComponent<GameGUIController>();
+		GameObject hud = Gui.Node("HUD", gameGUI.transform);
+		GameObject message = Gui.Node("PlayerMessage", gameGUI.transform, false);
+		GameObject dropWater = Gui.Node<Button>("DropWater", hud.transform, false).gameObject;
+		Wire.Set(controller, "gameHUD", hud);
+		Wire.Set(controller, "playerMessagePanel", message);
+		Wire.Set(controller, "playerMessageLabel", Gui.Label("PlayerMessageText", message.transform));
+		Wire.Set(controller, "dropWaterButton", dropWater);
+		Wire.Set(controller, "dropWaterLabel", Gui.Label("DropWaterText", dropWater.transform));
+		Wire.Set(controller, "controlLayouts", new[]
+		{
+			Gui.Node("LayoutDoubleSliders", hud.transform),
+			Gui.Node("LayoutVirtualJoy", hud.transform),
+			Gui.Node("LayoutDoubleSlidersFlipped", hud.transform),
+			Gui.Node("LayoutVirtualJoyFlipped", hud.transform)
+		});
+
+		GameObject pause = Gui.Node("PauseMenu", gameGUI.transform);
+		PauseMenuView pauseView = pause.AddComponent<PauseMenuView>();
+		GamePauseMenuController pauseController = pause.AddComponent<GamePauseMenuController>();
+		GameObject panel = Gui.Node("PauseMenuPanel", pause.transform, false);
+		Wire.Set(pauseView, "pauseMenuPanel", panel);
+		Gui.Button("Resume", panel.transform, pauseController.ResumeGame);
+		Gui.Button("RestartMission", panel.transform, pauseController.RestartGame);
+		Gui.Button("QuitMission", panel.transform, pauseController.QuitMission);
+		Gui.Button("PauseOptions", panel.transform, pauseController.ShowOptionsMenuPopup);
+		Gui.Button("PauseButton", hud.transform, pauseController.PauseGame);
+		Wire.Set(controller, "gamePauseMenuController", pauseController);
+	}
+
+	/// <summary>
+	/// The rewards counted up (XP, money, time, fuel, medal) with the XP progress bar; the screen's own
+	/// model and view come before the pop-up's, as its controller takes the first ones.
+	/// </summary>
+	private static PopUpController SuccessScreen(Transform prefabs)
+	{
+		GameObject window = Gui.Node("MissionSuccessScreen", prefabs);
+		MissionSuccessScreenModel model = window.AddComponent<MissionSuccessScreenModel>();
+		MissionSuccessScreenView view = window.AddComponent<MissionSuccessScreenView>();
+		window.AddComponent<MissionSuccessScreenController>();
+		PopUpController popUp = PopUpParts<MissionSuccessScreenPopupController>(window);
+
+		Values(view, window);
+		Labels(view, window.transform);
+		Wire.Set(view, "backgroundFlash", Gui.Picture("BackgroundFlash", window.transform));
+		Wire.Set(view, "bronzeImage", Gui.Node("BronzeMedal", window.transform, false));
+		Wire.Set(view, "silverImage", Gui.Node("SilverMedal", window.transform, false));
+		Wire.Set(view, "goldImage", Gui.Node("GoldMedal", window.transform, false));
+		Wire.Set(view, "xpCountSound", Sound(window, "XPCount"));
+		Wire.Set(view, "successSound", Sound(window, "MissionSuccess"));
+		Wire.Set(view, "restartMessageQuestionLocalizationKey", "GAME_RESTART_MISSION_QUESTION");
+
+		Button[] exits = { Exit(window, "EndMission"), Exit(window, "WorldMap"), Exit(window, "Office") };
+		Wire.Set(view, "endMissionButton", exits[0].gameObject);
+		Wire.Set(view, "worldMapButton", exits[1].gameObject);
+		Wire.Set(view, "officeButton", exits[2].gameObject);
+		Buttons(popUp, view, window, exits);
+		XPProgress(window.transform);
+		return popUp;
+	}
+
+	/// <summary>The fail screen: what was earned, and the reason as the pop-up's message.</summary>
+	private static PopUpController FailScreen(Transform prefabs)
+	{
+		GameObject window = Gui.Node("MissionFailScreen", prefabs);
+		window.AddComponent<MissionFailScreenModel>();
+		MissionFailScreenView view = window.AddComponent<MissionFailScreenView>();
+		window.AddComponent<MissionFailScreenController>();
+		PopUpController popUp = PopUpParts<MissionFailScreenPopupController>(window);
+
+		Values(view, window);
+		Labels(view, window.transform);
+		Wire.Set(view, "missionFailTopLabel", Gui.Label("MissionFailed", window.transform, "GAME_MISSION_FAILED").gameObject);
+		Wire.Set(view, "freeFlightFailTopLabel", Gui.Label("FreeFlightFailed", window.transform, "GAME_FREE_FLIGHT_FAILED").gameObject);
+		Wire.Set(view, "failSound", Sound(window, "MissionFail"));
+		Wire.Set(view, "failVoiceOver", Sound(window, "MissionFailVoiceOver"));
+		Wire.Set(view, "restartMessageQuestionLocalizationKey", "GAME_RESTART_MISSION_QUESTION");
+
+		Button[] exits = { Exit(window, "EndMission"), Exit(window, "SkipMission"), Exit(window, "WorldMap"), Exit(window, "Exit") };
+		Wire.Set(view, "endMissionButton", exits[0].gameObject);
+		Wire.Set(view, "skipMissionButton", exits[1].gameObject);
+		Wire.Set(view, "worldMapButton", exits[2].gameObject);
+		Wire.Set(view, "exitButton", exits[3].gameObject);
+		Buttons(popUp, view, window, exits);
+		return popUp;
+	}
+
+	/// <summary>The pop-up controller, with the pop-up model and view it requires.</summary>
+	private static TController PopUpParts<TController>(GameObject window) where TController : PopUpController
+	{
+		TController controller = window.AddComponent<TController>();
+		Wire.Set(window.GetComponent<PopUpView>(), "popUpMessageText", Gui.Label("PopUpMessage", window.transform));
+		return controller;
+	}
+
+	private static void Values(View view, GameObject window)
+	{
+		Wire.Set(view, "currentMissionTime", window.AddComponent<MissionTimeValue>());
+		Wire.Set(view, "currentMissionXP", window.AddComponent<MissionXPValue>());
+		Wire.Set(view, "currentMissionMoney", window.AddComponent<MissionMoneyValue>());
+	}
+
+	private static void Labels(View view, Transform window)
+	{
+		Wire.Set(view, "xpLabel", Gui.Label("MissionXP", window));
+		Wire.Set(view, "moneyLabel", Gui.Label("MissionMoney", window));
+		Wire.Set(view, "timeLabel", Gui.Label("MissionTime", window));
+		Wire.Set(view, "fuelLabel", Gui.Label("MissionFuel", window));
+		Wire.Set(view, "timeLocalizationKey", "GAME_MISSION_TIME_FORMAT");
+		Image progress = Gui.Picture("MissionProgress", window);
+		progress.type = Image.Type.Filled;
+		Wire.Set(view, "missionProgressImage", progress);
+	}
+
+	private static void Buttons(PopUpController popUp, View view, GameObject window, Button[] exits)
+	{
+		Button restart = Gui.Node<Button>("Restart", window.transform);
+		Button endCounting = Gui.Node<Button>("EndCounting", window.transform);
+		Wire.Set(view, "restartButton", restart.gameObject);
+		Wire.Set(view, "endCountingPanel", endCounting.gameObject);
+		Wire.Set(popUp, "endMissionButtons", exits);
+		Wire.Set(popUp, "restartButton", restart);
+		Wire.Set(popUp, "endCountingButton", endCounting);
+	}
+
+	private static Button Exit(GameObject window, string name)
+	{
+		return Gui.Node<Button>(name, window.transform, false);
+	}
+
+	private static CustomMasterAudioSoundController Sound(GameObject window, string group)
+	{
+		CustomMasterAudioSoundController sound = Gui.Node<CustomMasterAudioSoundController>(group + "Sound", window.transform);
+		Wire.Set(sound, "soundGroupName", group);
+		return sound;
+	}
+
+	/// <summary>The player's XP and the progress to the next level.</summary>
+	private static void XPProgress(Transform parent)
+	{
+		GameObject bar = Gui.Node("XPProgress", parent);
+		bar.AddComponent<XPProgressGUIModel>();
+		XPProgressGUIView view = bar.AddComponent<XPProgressGUIView>();
+		bar.AddComponent<XPProgressGUIController>();
+		Wire.Set(view, "xpProgressLocalizationKey", "GAME_XP_PROGRESS_FORMAT");
+		Wire.Set(view, "xpProgressAtMaxLevelLocalizationKey", "GAME_XP_PROGRESS_MAX_LEVEL_FORMAT");
+		Wire.Set(view, "xpFormatKey", "GAME_XP_FORMAT");
+		Wire.Set(view, "xpLabel", Gui.Label("XPProgressText", bar.transform));
+		Wire.Set(view, "xpProgressBar", Gui.Node<Slider>("XPProgressBar", bar.transform));
+		Wire.Set(view, "playerTotalXPValue", bar.AddComponent<PlayerTotalXPValue>());
+		Wire.Set(view, "playerNextXPValue", bar.AddComponent<PlayerNextLevelXPValue>());
+		Wire.Set(view, "playerLevelProgressValue", bar.AddComponent<PlayerLevelProgressValue>());
+	}
+}

@@ -1,0 +1,106 @@
+using UnityEngine;
+using UnityEngine.Events;
+using UnityEngine.EventSystems;
+using UnityEngine.UI;
+
+/// <summary>
+/// Builds the menu screens' objects for the level setups: panels, texts, images and buttons, as the
+/// scenes hold them.
+/// </summary>
+public static class Gui
+{
+	public static GameObject Node(string name, Transform parent, bool active = true)
+	{
+		GameObject node = new GameObject(name, typeof(RectTransform));
+		if (parent != null)
+			node.transform.SetParent(parent, false);
+		if (!active)
+			node.SetActive(false);
+		return node;
+	}
+
+	public static T Node<T>(string name, Transform parent, bool active = true) where T : Component
+	{
+		return Node(name, parent, active).AddComponent<T>();
+	}
+
+	public static Text Label(string name, Transform parent, string text = "")
+	{
+		Text label = Node<Text>(name, parent);
+		label.text = text;
+		return label;
+	}
+
+	public static Image Picture(string name, Transform parent)
+	{
+		return Node<Image>(name, parent);
+	}
+
+	/// <summary>A button in the scene, calling the action when pressed.</summary>
+	public static Button Button(string name, Transform parent, UnityAction action)
+	{
+		Button button = Node<Button>(name, parent);
+		if (action != null)
+			button.onClick.AddListener(action);
+		return button;
+	}
+
+	/// <summary>A button of a prefab, calling the method of the component of that type above it (or its Instance).</summary>
+	public static Button Button(string name, Transform parent, string target, string method, string argument = null)
+	{
+		Button button = Node<Button>(name, parent);
+		OnClick.Add(button.gameObject, target, method, argument);
+		return button;
+	}
+
+	/// <summary>A screen shown and hidden by fading; a hidden one starts transparent and is switched off once started.</summary>
+	public static ScreenFadeController Screen(string name, Transform parent, bool visible)
+	{
+		GameObject screen = Node(name, parent);
+		screen.AddComponent<CanvasGroup>().alpha = visible ? 1.0f : 0.0f;
+		screen.AddComponent<ScreenFadeView>();
+		Wire.Set(screen.GetComponent<ScreenFadeView>(), "fadeTime", 0.25f);
+		return screen.AddComponent<ScreenFadeController>();
+	}
+
+	/// <summary>The canvas the screens of a level sit on, with the event system and the selection follower.</summary>
+	public static Transform Canvas(string name)
+	{
+		GameObject eventSystem = new GameObject("EventSystem");
+		eventSystem.AddComponent<EventSystem>();
+		eventSystem.AddComponent<EventSystemSelectionController>();
+		return Node<Canvas>(name, null).transform;
+	}
+
+	/// <summary>A magnet scroll over a grid container; the grid's template tile is kept beside the list, switched off.</summary>
+	public static MagnetScrollRectSelection Scroll(string name, Transform parent, out Transform grid)
+	{
+		GameObject list = Node(name, parent);
+		ScrollRect scrollRect = list.AddComponent<ScrollRect>();
+		grid = Node("Grid", list.transform).transform;
+		scrollRect.content = (RectTransform)grid;
+		MagnetScrollRectSelection magnet = list.AddComponent<MagnetScrollRectSelection>();
+		Wire.Set(magnet, "scrollRect", scrollRect);
+		Wire.Set(magnet, "gridContainer", grid);
+		return magnet;
+	}
+
+	/// <summary>The grid's controller, model and view on the grid object.</summary>
+	public static MenuGridController Grid<TModel>(Transform grid, GameObject template, ScrollRect scrollRect) where TModel : MenuGridModel
+	{
+		TModel model = grid.gameObject.AddComponent<TModel>();
+		grid.gameObject.AddComponent<MenuGridView>();
+		Wire.Set(model, "selectionTile", template);
+		Wire.Set(model, "selectionGrid", grid.gameObject);
+		Wire.Set(model, "selectionScrollRect", scrollRect);
+		return grid.gameObject.AddComponent<MenuGridController>();
+	}
+
+	/// <summary>An event as the scene saves it, calling the action.</summary>
+	public static UnityEvent Event(UnityAction action)
+	{
+		UnityEvent unityEvent = new UnityEvent();
+		unityEvent.AddListener(action);
+		return unityEvent;
+	}
+}

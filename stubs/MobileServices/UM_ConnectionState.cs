@@ -1,0 +1,7 @@
+// Stands in for the mobile-services suite's UM_ConnectionState of the game service.
+public enum UM_ConnectionState
+{
+	DISCONNECTED,
+	CONNECTING,
+	CONNECTED
+}

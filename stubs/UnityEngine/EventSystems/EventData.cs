@@ -1,0 +1,20 @@
+// Stand-in for the game engine's event data: BaseEventData, PointerEventData and AxisEventData hold what a handler reads.
+namespace UnityEngine.EventSystems
+{
+	public class BaseEventData
+	{
+		public BaseEventData(EventSystem eventSystem) { }
+	}
+
+	public class PointerEventData : BaseEventData
+	{
+		public PointerEventData(EventSystem eventSystem) : base(eventSystem) { }
+
+		public Vector2 delta { get; set; }
+	}
+
+	public class AxisEventData : BaseEventData
+	{
+		public AxisEventData(EventSystem eventSystem) : base(eventSystem) { }
+	}
+}

@@ -1,0 +1,24 @@
+// Stand-in for the game engine's SystemInfo and DeviceType: facts about the machine it runs on.
+using System;
+
+namespace UnityEngine
+{
+	public enum DeviceType
+	{
+		Unknown = 0,
+		Handheld = 1,
+		Console = 2,
+		Desktop = 3
+	}
+
+	public static class SystemInfo
+	{
+		public static DeviceType deviceType => Application.isMobilePlatform ? DeviceType.Handheld : DeviceType.Desktop;
+		public static string deviceName => Environment.MachineName;
+		public static string deviceModel => "PC";
+		public static string deviceUniqueIdentifier => Environment.MachineName;
+		public static int systemMemorySize => (int)(GC.GetGCMemoryInfo().TotalAvailableMemoryBytes / (1024 * 1024));
+		public static string operatingSystem => Environment.OSVersion.ToString();
+		public static int processorCount => Environment.ProcessorCount;
+	}
+}

@@ -1,0 +1,294 @@
+using System;
+using System.IO;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using Xunit;
+
+/// <summary>
+/// The missions as the game plays them: a mission is chosen, its level loads with its graphs and
+/// the player's airplane, and the airplane is brought where the mission wants it. Each test reaches
+/// the mission's success (or, once, its failure) through the graphs' own nodes.
+/// </summary>
+[Collection("Engine")]
+public class MissionTests : IDisposable
+{
+	private const int BootFrames = 300;
+	private const int LoadFrames = 300;
+	private const int MissionFrames = 600;
+
+	private readonly string dataFolder;
+	private bool missionSucceeded;
+	private bool missionFailed;
+
+	public MissionTests()
+	{
+		EngineHost.Reset();
+		dataFolder = Path.Combine(Path.GetTempPath(), "mission-tests-" + Guid.NewGuid().ToString("N"));
+		Directory.CreateDirectory(dataFolder);
+		EngineHost.DataFolder = dataFolder;
+		Levels.Register();
+	}
+
+	public void Dispose()
+	{
+		EngineHost.Reset();
+		EngineHost.DataFolder = null;
+		Directory.Delete(dataFolder, true);
+	}
+
+	#region Helpers
+
+	/// <summary>
+	/// Boots the game, chooses the mission as the mission menu does and loads its level; returns
+	/// the player's airplane once it stands on the runway.
+	/// </summary>
+	private AirplaneController StartMission(string missionPath)
+	{
+		Levels.Boot();
+		EngineHost.Run(BootFrames);
+
+		GameMaster.Instance.CurrentAirplaneToSpawn = Resources.Load<AirplaneProperties>("Airplanes/Cessna172");
+		MissionManager.Instance.LastSelectedMissionPropertiesData = MissionManager.Instance.GetMissionPropertiesDataByPath(missionPath);
+		GameMaster.Instance.CurrentMissionPropertiesToSpawnPath = missionPath;
+		GameMaster.Instance.StartCurrentMissionPropertiesLevelToLoad();
+		for (int i = 0; i < LoadFrames && (AirplanesMaster.Instance == null || AirplanesMaster.Instance.PlayerAirplane == null); i++)
+			EngineHost.Step();
+
+		Assert.Equal(LevelSettings.AllLevels.AirplaneSimulator.ToString(), SceneManager.GetActiveScene().name);
+		Assert.NotNull(GameObject.Find(Path.GetFileName(missionPath)));
+		AirplaneController airplane = AirplanesMaster.Instance.PlayerAirplane;
+		Assert.NotNull(airplane);
+
+		GameplayActions.Instance.OnMissionSuccess += () => missionSucceeded = true;
+		GameplayActions.Instance.OnMissionFail += () => missionFailed = true;
+		EngineHost.Run(30);
+		return airplane;
+	}
+
+	/// <summary>
+	/// Puts the airplane at the named mission object, at rest or moving north at the given speed.
+	/// </summary>
+	private static void MoveTo(AirplaneController airplane, string objectName, float height = 1.4f, float speedInMetersPerSecond = 0f)
+	{
+		Vector3 position = GameObject.Find(objectName).transform.position;
+		position.y = Math.Max(position.y, height);
+		airplane.transform.position = position;
+		airplane.transform.rotation = Quaternion.identity;
+		airplane.CachedRigidbody.velocity = Vector3.forward * speedInMetersPerSecond;
+		airplane.CachedRigidbody.angularVelocity = Vector3.zero;
+	}
+
+	/// <summary>
+	/// Runs frames, closing the mentor's pop-ups as the player would, until the mission ends.
+	/// </summary>
+	private void PlayUntilMissionEnds(int frames = MissionFrames)
+	{
+		for (int i = 0; i < frames && !missionSucceeded && !missionFailed; i++)
+		{
+			CloseInformationPopUp();
+			EngineHost.Step();
+		}
+	}
+
+	private static void CloseInformationPopUp()
+	{
+		PopUpController popUp = PopUpManager.Instance.CurrentPopUpController;
+		if (popUp != null && popUp.GetComponent<MissionSuccessScreenController>() == null && popUp.GetComponent<MissionFailScreenController>() == null)
+			popUp.HidePopUpWindowWithSuccess();
+	}
+
+	private void AssertSuccess()
+	{
+		Assert.True(missionSucceeded, "the mission did not succeed");
+		Assert.False(missionFailed);
+		Assert.NotNull(PopUpManager.Instance.CurrentPopUpController.GetComponent<MissionSuccessScreenController>());
+	}
+
+	#endregion
+
+	#region Landing missions
+
+	[Fact]
+	public void LandInAreaSucceedsWhenTheAirplaneStopsInTheArea()
+	{
+		AirplaneController airplane = StartMission("Missions/Mission_LandInArea");
+		MoveTo(airplane, "LandingArea");
+
+		PlayUntilMissionEnds();
+
+		AssertSuccess();
+	}
+
+	[Fact]
+	public void LandInAreaWaitsWhileTheAirplaneIsElsewhere()
+	{
+		StartMission("Missions/Mission_LandInArea");
+
+		PlayUntilMissionEnds(120);
+
+		Assert.False(missionSucceeded);
+		Assert.False(missionFailed);
+	}
+
+	[Fact]
+	public void CrashFailsTheMission()
+	{
+		AirplaneController airplane = StartMission("Missions/Mission_LandInArea");
+		MoveTo(airplane, "LandingArea", 0.1f, 40f);
+
+		PlayUntilMissionEnds();
+
+		Assert.True(airplane.IsAirplaneCrashed);
+		Assert.True(missionFailed);
+		Assert.False(missionSucceeded);
+		Assert.NotNull(PopUpManager.Instance.CurrentPopUpController.GetComponent<MissionFailScreenController>());
+	}
+
+	[Fact]
+	public void FlyFromAToBSucceedsAtPointB()
+	{
+		AirplaneController airplane = StartMission("Missions/Mission_FlyFromAToB");
+		EngineHost.Run(10);
+		MoveTo(airplane, "PointB");
+
+		PlayUntilMissionEnds();
+
+		AssertSuccess();
+	}
+
+	[Fact]
+	public void TriggerComponentsAddXPShowTheMessagePlayTheSoundAndSwitchObjectsOnce()
+	{
+		AirplaneController airplane = StartMission("Missions/Mission_FlyFromAToB");
+		int xpBefore = Player.Instance.CurrentMissionXP;
+		int soundsBefore = DarkTonic.MasterAudio.MasterAudio.PlayedSounds.Count;
+		Assert.Null(GameObject.Find("BonusMarker"));
+
+		MoveTo(airplane, "BonusPoint", 1.4f, 0f);
+		EngineHost.Run(30);
+
+		Assert.Equal(xpBefore + 15, Player.Instance.CurrentMissionXP);
+		Assert.NotNull(GameObject.Find("BonusMarker"));
+		Assert.Contains(DarkTonic.MasterAudio.MasterAudio.PlayedSounds.GetRange(soundsBefore, DarkTonic.MasterAudio.MasterAudio.PlayedSounds.Count - soundsBefore), play => play.SoundGroupName == "MissionBonus");
+		Assert.NotNull(PopUpManager.Instance.CurrentPopUpController);
+
+		// Staying in the trigger adds nothing more.
+		EngineHost.Run(30);
+		Assert.Equal(xpBefore + 15, Player.Instance.CurrentMissionXP);
+	}
+
+	[Fact]
+	public void SystemFailureBreaksTheChosenSystemsAndTheLandingStillSucceeds()
+	{
+		AirplaneController airplane = StartMission("Missions/Mission_SystemFailure");
+
+		Assert.True(airplane.CurrentFlapsSystem.IsFlapsSystemDisabled);
+		Assert.Equal(AirplaneController.DisplayMode.ANALOG, airplane.CurrentDisplayMode);
+
+		MoveTo(airplane, "LandingArea");
+		PlayUntilMissionEnds();
+		AssertSuccess();
+	}
+
+	[Fact]
+	public void WeatherConditionsSetTheWeatherBeforeTheLanding()
+	{
+		AirplaneController airplane = StartMission("Missions/Mission_WeatherConditions");
+
+		Assert.True(RenderSettings.fog);
+		Assert.Equal(1500f, RenderSettings.fogEndDistance);
+		Assert.Equal(18, GameTimeManager.Instance.CurrentHour);
+
+		MoveTo(airplane, "LandingArea");
+		PlayUntilMissionEnds();
+		AssertSuccess();
+	}
+
+	#endregion
+
+	#region Route missions
+
+	[Fact]
+	public void WayPointsShowTheNextPointAndSucceedOnLandingAfterTheLast()
+	{
+		AirplaneController airplane = StartMission("Missions/Mission_WayPoints");
+		Assert.Null(GameObject.Find("WayPoint2"));
+
+		MoveTo(airplane, "WayPoint1", 300f, 50f);
+		PlayUntilMissionEnds(30);
+		MoveTo(airplane, "WayPoint2", 300f, 50f);
+		PlayUntilMissionEnds(30);
+		MoveTo(airplane, "LandingArea");
+		PlayUntilMissionEnds();
+
+		AssertSuccess();
+	}
+
+	[Fact]
+	public void HawaiianAirRaceCountsPenaltiesAndSucceedsAfterTheLastCheckpoint()
+	{
+		AirplaneController airplane = StartMission("Missions/Mission_HawaiianAirRace");
+		Assert.Null(GameObject.Find("Checkpoint2"));
+
+		airplane.CachedRigidbody.isKinematic = true;
+		MoveTo(airplane, "Checkpoint1", 100f, 0f);
+		PlayUntilMissionEnds(10);
+		Assert.NotNull(GameObject.Find("Checkpoint2"));
+		float timeBeforePenalty = MissionManager.Instance.CurrentMissionTime;
+
+		// Passing the last checkpoint above its allowed top costs the altitude penalty.
+		MoveTo(airplane, "Checkpoint2", 140f, 0f);
+		PlayUntilMissionEnds();
+
+		Assert.True(MissionManager.Instance.CurrentMissionTime >= timeBeforePenalty + 5f);
+		AssertSuccess();
+	}
+
+	[Fact]
+	public void TimeTrialSucceedsWhenTheEndIsReachedInTime()
+	{
+		AirplaneController airplane = StartMission("Missions/Mission_TimeTrial_1Target_1Time");
+		MoveTo(airplane, "StartTrigger", 1.4f, 30f);
+		PlayUntilMissionEnds(60);
+		MoveTo(airplane, "EndTrigger", 300f, 50f);
+
+		PlayUntilMissionEnds();
+
+		AssertSuccess();
+	}
+
+	#endregion
+
+	#region Flight tasks
+
+	[Fact]
+	public void SetAltitudeSucceedsAfterHoldingTheAltitude()
+	{
+		AirplaneController airplane = StartMission("Missions/Mission_PerformActionSetAltitude");
+		airplane.CachedRigidbody.isKinematic = true;
+		airplane.transform.position = new Vector3(0f, 1000f / 3.28084f, 500f);
+
+		PlayUntilMissionEnds();
+
+		AssertSuccess();
+	}
+
+	[Fact]
+	public void StartFromCarrierLaunchesAtFullPower()
+	{
+		AirplaneController airplane = StartMission("Missions/Mission_StartFromCarrier");
+		Assert.Null(GameObject.Find("Catapult"));
+
+		airplane.CurrentThrottleSystem.SetInput(1f);
+		EngineHost.Run(300);
+
+		Assert.True(airplane.CurrentThrottleSystem.GetEnginesRPMRatio() >= 0.95f);
+		Assert.NotNull(GameObject.Find("Catapult"));
+
+		MoveTo(airplane, "ClimbOutPoint", 150f, 50f);
+		PlayUntilMissionEnds();
+		AssertSuccess();
+	}
+
+	#endregion
+}
