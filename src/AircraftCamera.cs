@@ -15,6 +15,8 @@ public class AircraftCamera : PropertiesCache
 
 	#region Variables settings
 	[SerializeField] private CameraTypes cameraType = CameraTypes.CHASE;
+
+	private Camera mainCamera;
 	#endregion
 
 	#region Properties
@@ -25,7 +27,15 @@ public class AircraftCamera : PropertiesCache
 	/// </summary>
 	protected Transform LookAtTarget { get { return transform.root; } }
 	protected Rigidbody TargetRigidbody { get { return LookAtTarget.GetComponent<Rigidbody>(); } }
-	protected Camera CurrentCamera { get { return Camera.main; } }
+	protected Camera CurrentCamera
+	{
+		get
+		{
+			if (mainCamera == null)
+				mainCamera = Camera.main;
+			return mainCamera;
+		}
+	}
 	protected Transform CurrentCameraTransform { get { return CurrentCamera != null ? CurrentCamera.transform : null; } }
 	protected AirplaneController TargetController { get { return LookAtTarget.GetComponent<AirplaneController>(); } }
 	#endregion

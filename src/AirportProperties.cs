@@ -19,6 +19,10 @@ public class AirportProperties : ISave
 	[SerializeField]
 	private int unlockedAtLevel;
 
+	/// <summary>Where the airport lies on the world map, in kilometres; flights are as long as the line between two airports.</summary>
+	[SerializeField]
+	private Vector2 mapPosition;
+
 	#endregion
 
 	#region Properties
@@ -28,6 +32,8 @@ public class AirportProperties : ISave
 	public string AirportLocationName { get { return airportLocationName; } }
 
 	public int UnlockedAtLevel { get { return unlockedAtLevel; } }
+
+	public Vector2 MapPosition { get { return mapPosition; } }
 
 	public int CurrentRandomWeatherIndex { get; set; }
 

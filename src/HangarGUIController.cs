@@ -14,6 +14,11 @@ public class HangarGUIController : Controller
 		private set;
 	}
 
+	private HangarGUIModel HangarModel
+	{
+		get { return (HangarGUIModel)CurrentModel; }
+	}
+
 	private int CurrentSelectedAirplaneIndex
 	{
 		get;
@@ -32,6 +37,23 @@ public class HangarGUIController : Controller
 	public void SelectAirplaneByIndex(int airplaneIndex)
 	{
 		CurrentSelectedAirplaneIndex = airplaneIndex;
+		HangarModel.SelectAirplane(airplaneIndex);
+	}
+
+	public void BuySelectedAirplane()
+	{
+		HangarModel.BuyAirplane(CurrentSelectedAirplaneIndex);
+	}
+
+	public void SelectSkin(int skinIndex)
+	{
+		HangarModel.SelectSkin(skinIndex);
+	}
+
+	/// <summary>Starts the chosen mission with the airplane in use.</summary>
+	public void TakeOff()
+	{
+		GameMaster.Instance.StartCurrentMissionPropertiesLevelToLoad();
 	}
 
 	#endregion

@@ -34,6 +34,21 @@ public class ShoppingManager : PropertiesCache
 		return true;
 	}
 
+	/// <summary>
+	/// A world-map airplane joins the fleet at the given airport; the fleet may hold many of one type.
+	/// </summary>
+	public bool BuyInternationalAirplane(AirplaneProperties airplane, int airportIndex)
+	{
+		if (airplane == null || !CanAfford(airplane))
+			return false;
+
+		Pay(airplane.GetPrice());
+		InternationalAirplaneManager.Instance.AddAirplane(airplane, airportIndex);
+
+		GameplayActions.Instance.NotifyOnPurchaseSuccessful();
+		return true;
+	}
+
 	/// <summary>A bought upgrade is installed on the airplane at once.</summary>
 	public bool BuyUpgrade(OwnedAirplaneProperties airplane, AirplaneUpgrade upgrade)
 	{

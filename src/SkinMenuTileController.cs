@@ -31,5 +31,11 @@ public class SkinMenuTileController : Controller
 		TileView.SetTileText(text);
 	}
 
+	/// <summary>Puts this skin on the airplane in use.</summary>
+	public void SelectSkin()
+	{
+		HangarGUIController.Instance.SelectSkin(Tile.TileIndex);
+	}
+
 	#endregion
 }

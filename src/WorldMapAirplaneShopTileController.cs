@@ -46,5 +46,10 @@ public class WorldMapAirplaneShopTileController : Controller
 		TileView.SetDetailText(count.ToString());
 	}
 
+	public void BuyAirplane()
+	{
+		WorldMapController.Instance.BuyAirplane(Tile.TileIndex);
+	}
+
 	#endregion
 }

@@ -1,17 +1,58 @@
 using UnityEngine;
 
 /// <summary>
-/// The world map screen's controller; its Instance tells other parts that the world map is open.
+/// The world map screen's controller: takes the map's buttons to its model. Its Instance tells other
+/// parts that the world map is open.
 /// </summary>
 public class WorldMapController : Controller
 {
+	#region Properties
+
 	public static WorldMapController Instance { get; private set; }
+
+	private WorldMapModel WorldMap { get { return (WorldMapModel)CurrentModel; } }
+
+	#endregion
+
+	#region Public methods
+
+	public void SelectIdleAirplane(int idleAirplaneIndex)
+	{
+		WorldMap.SelectIdleAirplane(idleAirplaneIndex);
+	}
+
+	public void SelectDestination(int airportIndex)
+	{
+		WorldMap.SelectDestination(airportIndex);
+	}
+
+	public void StartFlight()
+	{
+		WorldMap.StartFlight();
+	}
+
+	public void BuyAirplane(int shopIndex)
+	{
+		WorldMap.BuyAirplane(shopIndex);
+	}
+
+	#endregion
+
+	#region Unity methods
 
 	protected override void Awake()
 	{
 		base.Awake();
 
 		Instance = this;
+	}
+
+	protected override void Start()
+	{
+		base.Start();
+
+		WorldMap.RefreshGrids();
+		GameplayGUIActions.Instance.NotifyOnShowWorldMapMenu();
 	}
 
 	protected override void OnDestroy()
@@ -21,4 +62,6 @@ public class WorldMapController : Controller
 		if (Instance == this)
 			Instance = null;
 	}
+
+	#endregion
 }

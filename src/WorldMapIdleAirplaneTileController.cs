@@ -52,5 +52,11 @@ public class WorldMapIdleAirplaneTileController : Controller
 		TileView.SetValueText(count.ToString());
 	}
 
+	/// <summary>Chooses this airplane for the next flight.</summary>
+	public void SelectAirplane()
+	{
+		WorldMapController.Instance.SelectIdleAirplane(Tile.TileIndex);
+	}
+
 	#endregion
 }

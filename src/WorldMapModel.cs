@@ -1,7 +1,10 @@
+using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
-/// The world map screen's model: the flight the player is putting together before it starts.
+/// The world map screen's model: the player's fleet, idle and airborne airplanes, active flights and
+/// the airplane shop, and the flight the player is putting together before it starts. Flights move on
+/// with the server time; one whose time has passed lands, and its airplane is idle again.
 /// </summary>
 public class WorldMapModel : Model
 {
@@ -24,4 +27,196 @@ public class WorldMapModel : Model
 		public float MaxProgressLimit { get; set; } = 1f;
 		public bool ManualTakeOffSuccessful { get; set; }
 	}
+
+	#region Fields
+
+	[SerializeField]
+	private MenuGridModel playerFleetGrid;
+	[SerializeField]
+	private MenuGridModel idleAirplanesGrid;
+	[SerializeField]
+	private MenuGridModel airborneAirplanesGrid;
+	[SerializeField]
+	private MenuGridModel activeFlightsGrid;
+	[SerializeField]
+	private MenuGridModel airplaneShopGrid;
+
+	/// <summary>The airport where an airplane bought on the map stands.</summary>
+	[SerializeField]
+	private int purchasedAirplaneAirportIndex = 0;
+
+	#endregion
+
+	#region Properties
+
+	/// <summary>The flight being put together, or null before an idle airplane is chosen.</summary>
+	public TemporaryFlightData CurrentFlightData { get; private set; }
+
+	private MenuGridModel PlayerFleetGrid { get { return playerFleetGrid; } }
+	private MenuGridModel IdleAirplanesGrid { get { return idleAirplanesGrid; } }
+	private MenuGridModel AirborneAirplanesGrid { get { return airborneAirplanesGrid; } }
+	private MenuGridModel ActiveFlightsGrid { get { return activeFlightsGrid; } }
+	private MenuGridModel AirplaneShopGrid { get { return airplaneShopGrid; } }
+	private int PurchasedAirplaneAirportIndex { get { return purchasedAirplaneAirportIndex; } }
+
+	#endregion
+
+	#region Public methods
+
+	/// <summary>Builds every list of the map again from the game's data.</summary>
+	public void RefreshGrids()
+	{
+		if (PlayerFleetGrid != null)
+			PlayerFleetGrid.CreateGrid();
+		if (IdleAirplanesGrid != null)
+			IdleAirplanesGrid.CreateGrid(InternationalAirplaneManager.Instance.GetIdleAirplanes());
+		if (AirborneAirplanesGrid != null)
+			AirborneAirplanesGrid.CreateGrid();
+		if (ActiveFlightsGrid != null)
+			ActiveFlightsGrid.CreateGrid();
+		if (AirplaneShopGrid != null)
+			AirplaneShopGrid.CreateGrid();
+	}
+
+	/// <summary>Starts a flight of the idle airplane at that place of the idle list, from where it stands.</summary>
+	public void SelectIdleAirplane(int idleAirplaneIndex)
+	{
+		List<InternationalAirplaneProperties> idleAirplanes = InternationalAirplaneManager.Instance.GetIdleAirplanes();
+		if (idleAirplaneIndex < 0 || idleAirplaneIndex >= idleAirplanes.Count)
+			return;
+
+		CurrentFlightData = new TemporaryFlightData();
+		CurrentFlightData.AirplaneIndex = idleAirplaneIndex;
+		CurrentFlightData.TargetStartPoint = idleAirplanes[idleAirplaneIndex].LastVisitedAirportIndex;
+		CurrentFlightData.TargetDestination = -1;
+	}
+
+	/// <summary>
+	/// Sets the destination of the flight being put together: its time follows from the distance and
+	/// the airplane's speed, its fuel from the distance, its reward from the distance and the
+	/// airplane's multipliers. False when the airport can't be reached.
+	/// </summary>
+	public bool SelectDestination(int airportIndex)
+	{
+		if (CurrentFlightData == null || !CanFlyTo(airportIndex))
+			return false;
+
+		AirplaneProperties airplane = InternationalAirplaneManager.Instance.GetIdleAirplanes()[CurrentFlightData.AirplaneIndex].OriginalProperties;
+		float distance = GetDistance(CurrentFlightData.TargetStartPoint, airportIndex);
+
+		CurrentFlightData.TargetDestination = airportIndex;
+		CurrentFlightData.TargetTime = distance / airplane.MaxSpeedInKilometersPerHour * 3600f;
+		CurrentFlightData.UsedFuel = (int)(distance * airplane.FuelUsagePerKilometer);
+		CurrentFlightData.RewardCash = (int)(distance * airplane.MoneyMultiplier);
+		CurrentFlightData.RewardXP = (int)(distance * airplane.XPMultiplier);
+		return true;
+	}
+
+	/// <summary>Sends the chosen airplane on the chosen flight; false when the flight isn't complete or there isn't enough fuel.</summary>
+	public bool StartFlight()
+	{
+		if (CurrentFlightData == null || CurrentFlightData.TargetDestination < 0 || Player.Instance.TotalFuel < CurrentFlightData.UsedFuel)
+			return false;
+
+		FlightTunnelManager.Instance.AddNewFlightTunnel(CurrentFlightData);
+		CurrentFlightData = null;
+		return true;
+	}
+
+	/// <summary>Buys the airplane at that place of the shop list for the fleet, with game money.</summary>
+	public bool BuyAirplane(int shopIndex)
+	{
+		List<AirplaneProperties> airplanes = InternationalAirplaneManager.Instance.GetAllAirplanes();
+		if (shopIndex < 0 || shopIndex >= airplanes.Count)
+			return false;
+
+		return ShoppingManager.Instance.BuyInternationalAirplane(airplanes[shopIndex], PurchasedAirplaneAirportIndex);
+	}
+
+	#endregion
+
+	#region Unity methods
+
+	protected override void Start()
+	{
+		base.Start();
+
+		GameplayActions.Instance.OnFlightTunnelsChanged += RefreshGrids;
+		GameplayActions.Instance.OnPurchaseSuccessful += RefreshGrids;
+		GameplayActions.Instance.OnContinentalFlightSuccess += PayFlightReward;
+	}
+
+	protected override void Update()
+	{
+		base.Update();
+
+		UpdateFlights();
+
+		if (AirborneAirplanesGrid != null)
+			AirborneAirplanesGrid.UpdateGrid();
+		if (ActiveFlightsGrid != null)
+			ActiveFlightsGrid.UpdateGrid();
+	}
+
+	protected override void Awake()
+	{
+		base.Awake();
+	}
+
+	protected override void OnDestroy()
+	{
+		base.OnDestroy();
+
+		GameplayActions.Instance.OnFlightTunnelsChanged -= RefreshGrids;
+		GameplayActions.Instance.OnPurchaseSuccessful -= RefreshGrids;
+		GameplayActions.Instance.OnContinentalFlightSuccess -= PayFlightReward;
+	}
+
+	#endregion
+
+	#region Private methods
+
+	/// <summary>
+	/// Moves every flight on; one that has reached its destination lands, unless the tutorial keeps
+	/// it open for a landing by hand.
+	/// </summary>
+	private void UpdateFlights()
+	{
+		foreach (FlightTunnel flight in new List<FlightTunnel>(FlightTunnelManager.Instance.FlightTunnelsCollection))
+		{
+			flight.UpdateFlightProgress();
+
+			if (flight.IsFlightCompleted && !flight.PreventTutorialTunnelToBeClosed)
+				FlightTunnelManager.Instance.FinishLandingByFlight(flight);
+		}
+	}
+
+	/// <summary>A landed flight pays its reward and any bonus it earned.</summary>
+	private void PayFlightReward(FlightTunnel flight)
+	{
+		Player.Instance.AddMoney(flight.FlightRewardCash + flight.BonusRewardCash);
+		Player.Instance.AddXP(flight.FlightRewardXP + flight.BonusRewardXP);
+	}
+
+	/// <summary>An unlocked airport other than the start, within the airplane's range, with no flight on that route yet.</summary>
+	private bool CanFlyTo(int airportIndex)
+	{
+		AirportProperties airport = InternationalAirportsManager.Instance.GetAirportByIndex(airportIndex);
+		if (airport == null || airport.UnlockedAtLevel > Player.Instance.CurrentLevel || airportIndex == CurrentFlightData.TargetStartPoint)
+			return false;
+
+		if (InternationalAirportsManager.Instance.GetAirportByIndex(CurrentFlightData.TargetStartPoint) == null || FlightTunnelManager.Instance.CheckIfFlightTunnelExists(CurrentFlightData.TargetStartPoint, airportIndex))
+			return false;
+
+		AirplaneProperties airplane = InternationalAirplaneManager.Instance.GetIdleAirplanes()[CurrentFlightData.AirplaneIndex].OriginalProperties;
+		return GetDistance(CurrentFlightData.TargetStartPoint, airportIndex) <= airplane.MaxFlightDistanceInKilometers;
+	}
+
+	private float GetDistance(int startIndex, int destinationIndex)
+	{
+		InternationalAirportsManager airports = InternationalAirportsManager.Instance;
+		return (airports.GetAirportByIndex(destinationIndex).MapPosition - airports.GetAirportByIndex(startIndex).MapPosition).magnitude;
+	}
+
+	#endregion
 }

@@ -14,6 +14,7 @@ public class uScriptAct_AddAirMiles : uScriptLogic
 	[FriendlyNameAttribute("In")]
 	public void In(float milesToAdd)
 	{
-		OnlineRankingManager.Instance.AddMilesToTotalAirMiles(milesToAdd);
+		if (OnlineRankingManager.Instance != null)
+			OnlineRankingManager.Instance.AddMilesToTotalAirMiles(milesToAdd);
 	}
 }

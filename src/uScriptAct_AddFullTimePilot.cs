@@ -14,6 +14,7 @@ public class uScriptAct_AddFullTimePilot : uScriptLogic
 	[FriendlyNameAttribute("In")]
 	public void In(float timeToAdd)
 	{
-		OnlineRankingManager.Instance.AddTimeToFullPilotTime(timeToAdd);
+		if (OnlineRankingManager.Instance != null)
+			OnlineRankingManager.Instance.AddTimeToFullPilotTime(timeToAdd);
 	}
 }

@@ -14,6 +14,7 @@ public class uScriptAct_AddSafeFlyTime : uScriptLogic
 	[FriendlyNameAttribute("In")]
 	public void In(float safeTimeToAdd)
 	{
-		OnlineRankingManager.Instance.AddTimeToCurrentTimeWithoutCrash(safeTimeToAdd);
+		if (OnlineRankingManager.Instance != null)
+			OnlineRankingManager.Instance.AddTimeToCurrentTimeWithoutCrash(safeTimeToAdd);
 	}
 }

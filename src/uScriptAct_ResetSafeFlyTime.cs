@@ -14,6 +14,7 @@ public class uScriptAct_ResetSafeFlyTime : uScriptLogic
 	[FriendlyNameAttribute("In")]
 	public void In()
 	{
-		OnlineRankingManager.Instance.ResetCurrentTimeWithoutCrash();
+		if (OnlineRankingManager.Instance != null)
+			OnlineRankingManager.Instance.ResetCurrentTimeWithoutCrash();
 	}
 }

@@ -24,6 +24,7 @@ public class AirplaneTests : IDisposable
 		Directory.CreateDirectory(dataFolder);
 		EngineHost.DataFolder = dataFolder;
 		Levels.Register();
+		EngineHost.RegisterScene(LevelSettings.AllLevels.AirplaneSimulator.ToString(), Gameplay.Setup);
 	}
 
 	public void Dispose()
@@ -50,6 +51,14 @@ public class AirplaneTests : IDisposable
 		Assert.Equal(LevelSettings.AllLevels.AirplaneSimulator.ToString(), SceneManager.GetActiveScene().name);
 		AirplaneController airplane = AirplanesMaster.Instance.PlayerAirplane;
 		Assert.NotNull(airplane);
+
+		// The mission opens with its briefing, which holds the time until the player closes it.
+		for (int i = 0; i < 10 && GameObject.Find("OK") != null; i++)
+		{
+			Program.Click("OK");
+			EngineHost.Step();
+		}
+		Assert.Equal(1f, Time.timeScale);
 		EngineHost.Run(60);
 		return airplane;
 	}

@@ -69,7 +69,7 @@ public class GuiTests : IDisposable
 	/// <summary>The flight GUI, with the first mission of the menu as the one being flown.</summary>
 	private static void LoadFlightGUI()
 	{
-		GameMaster.Instance.CurrentMissionPropertiesToSpawnPath = MissionManager.Instance.GetMissionsForCurrentSelectedLicense()[0].ResourcePath;
+		GameMaster.Instance.CurrentMissionPropertiesToSpawnPath = MissionManager.Instance.PilotLicensesCollection.First(license => license.Missions.Count > 0).Missions[0];
 		SceneManager.LoadScene(FlightGUIScene);
 		EngineHost.Run(5);
 	}
@@ -220,25 +220,46 @@ public class GuiTests : IDisposable
 		Boot();
 		Click("OptionsButton");
 
-		int scheme = ControlSchemeManager.Instance.CurrentControlSchemeIndex;
-		ControlLayoutManager.LayoutTypes layout = ControlLayoutManager.Instance.GetCurrentLayoutType();
-		Click("ControlSchemeButton");
-		Click("ControlLayoutButton");
+		Click("InvertCameraButton");
+		Click("HUDHidingButton");
 		GameObject.Find("MusicVolume").GetComponent<Slider>().value = 3.0f;
 		EngineHost.Run(2);
-		Assert.NotEqual(layout, ControlLayoutManager.Instance.GetCurrentLayoutType());
+		InputSettings.CameraInvertAxes invertMode = InputSettings.Instance.CameraAxisInvertMode;
+		GUISettings.GUIFadeType fadeType = GUISettings.Instance.CurrentGUIFadeType;
+		Assert.NotEqual(InputSettings.CameraInvertAxes.NONE, invertMode);
+		Assert.NotEqual(GUISettings.GUIFadeType.NONE, fadeType);
 		Assert.Equal(0.3f, SoundManager.Instance.CurrentMusicVolume, 3);
-		int newScheme = ControlSchemeManager.Instance.CurrentControlSchemeIndex;
-		ControlLayoutManager.LayoutTypes newLayout = ControlLayoutManager.Instance.GetCurrentLayoutType();
+		Assert.Equal(LanguageManager.Instance.GetFinalTextForCurrentLanguage("INVERT_AXIS_" + invertMode), TextOf("CameraInvertMode"));
 
 		// Closing the options saves them.
 		Click("OK");
 		EngineHost.Reset();
 		Boot();
 
-		Assert.Equal(newScheme, ControlSchemeManager.Instance.CurrentControlSchemeIndex);
-		Assert.Equal(newLayout, ControlLayoutManager.Instance.GetCurrentLayoutType());
+		Assert.Equal(invertMode, InputSettings.Instance.CameraAxisInvertMode);
+		Assert.Equal(fadeType, GUISettings.Instance.CurrentGUIFadeType);
 		Assert.Equal(0.3f, SoundManager.Instance.CurrentMusicVolume, 3);
+	}
+
+	[Fact]
+	public void ControlSchemeAndLayoutGoRoundTheirChoices()
+	{
+		Boot();
+		Click("OptionsButton");
+		ControlSchemeManager.ControlSchemes scheme = ControlSchemeManager.Instance.GetCurrentControlScheme();
+		int schemes = ControlSchemeManager.Instance.GetCurrentControlSchemeProfile().controlSchemes.Length;
+		int layouts = ControlLayoutManager.Instance.GetAvailableOnScreenLayouts().Length;
+		ControlLayoutManager.LayoutTypes layout = ControlLayoutManager.Instance.GetCurrentLayoutType();
+
+		for (int i = 0; i < schemes; i++)
+			Click("ControlSchemeButton");
+		for (int i = 0; i < layouts; i++)
+			Click("ControlLayoutButton");
+
+		Assert.Equal(scheme, ControlSchemeManager.Instance.GetCurrentControlScheme());
+		Assert.Equal(layout, ControlLayoutManager.Instance.GetCurrentLayoutType());
+		Assert.False(string.IsNullOrEmpty(TextOf("ControlScheme")));
+		Assert.False(string.IsNullOrEmpty(TextOf("ControlLayout")));
 	}
 
 	[Fact]

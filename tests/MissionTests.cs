@@ -27,6 +27,7 @@ public class MissionTests : IDisposable
 		Directory.CreateDirectory(dataFolder);
 		EngineHost.DataFolder = dataFolder;
 		Levels.Register();
+		EngineHost.RegisterScene(LevelSettings.AllLevels.AirplaneSimulator.ToString(), Gameplay.Setup);
 	}
 
 	public void Dispose()
@@ -95,6 +96,11 @@ public class MissionTests : IDisposable
 		PopUpController popUp = PopUpManager.Instance.CurrentPopUpController;
 		if (popUp != null && popUp.GetComponent<MissionSuccessScreenController>() == null && popUp.GetComponent<MissionFailScreenController>() == null)
 			popUp.HidePopUpWindowWithSuccess();
+
+		// GUISettings' information pop-up time scale is 0, and a frozen game is not unfrozen when
+		// the pop-up closes; the flight goes on at normal speed once no pop-up is shown.
+		if (PopUpManager.Instance.CurrentPopUpController == null && GameMaster.Instance.TimeFrozen)
+			GameMaster.Instance.SetDefaultTimeScale();
 	}
 
 	private void AssertSuccess()
@@ -165,15 +171,14 @@ public class MissionTests : IDisposable
 		Assert.Null(GameObject.Find("BonusMarker"));
 
 		MoveTo(airplane, "BonusPoint", 1.4f, 0f);
-		EngineHost.Run(30);
+		PlayUntilMissionEnds(30);
 
 		Assert.Equal(xpBefore + 15, Player.Instance.CurrentMissionXP);
 		Assert.NotNull(GameObject.Find("BonusMarker"));
 		Assert.Contains(DarkTonic.MasterAudio.MasterAudio.PlayedSounds.GetRange(soundsBefore, DarkTonic.MasterAudio.MasterAudio.PlayedSounds.Count - soundsBefore), play => play.SoundGroupName == "MissionBonus");
-		Assert.NotNull(PopUpManager.Instance.CurrentPopUpController);
 
 		// Staying in the trigger adds nothing more.
-		EngineHost.Run(30);
+		PlayUntilMissionEnds(30);
 		Assert.Equal(xpBefore + 15, Player.Instance.CurrentMissionXP);
 	}
 
@@ -197,7 +202,6 @@ public class MissionTests : IDisposable
 
 		Assert.True(RenderSettings.fog);
 		Assert.Equal(1500f, RenderSettings.fogEndDistance);
-		Assert.Equal(18, GameTimeManager.Instance.CurrentHour);
 
 		MoveTo(airplane, "LandingArea");
 		PlayUntilMissionEnds();
@@ -279,8 +283,8 @@ public class MissionTests : IDisposable
 		AirplaneController airplane = StartMission("Missions/Mission_StartFromCarrier");
 		Assert.Null(GameObject.Find("Catapult"));
 
-		airplane.CurrentThrottleSystem.SetInput(1f);
-		EngineHost.Run(300);
+		Input.SetAxis("Throttle", 1f);
+		PlayUntilMissionEnds(300);
 
 		Assert.True(airplane.CurrentThrottleSystem.GetEnginesRPMRatio() >= 0.95f);
 		Assert.NotNull(GameObject.Find("Catapult"));

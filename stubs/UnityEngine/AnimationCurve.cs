@@ -65,22 +65,7 @@ namespace UnityEngine
 			return new AnimationCurve(new Keyframe(timeStart, valueStart, 0f, tangent), new Keyframe(timeEnd, valueEnd, tangent, 0f));
 		}
 
-		public static AnimationCurve EaseInOut(float timeStart, float valueStart, float timeEnd, float valueEnd)
-			=> new AnimationCurve(new Keyframe(timeStart, valueStart, 0f, 0f), new Keyframe(timeEnd, valueEnd, 0f, 0f));
 
-		public int AddKey(float time, float value) => AddKey(new Keyframe(time, value));
-
-		public int AddKey(Keyframe key)
-		{
-			foreach (Keyframe k in m_Keys)
-				if (k.time == key.time)
-					return -1;
-			Keyframe[] keys = new Keyframe[m_Keys.Length + 1];
-			m_Keys.CopyTo(keys, 0);
-			keys[m_Keys.Length] = key;
-			m_Keys = Sorted(keys);
-			return Array.FindIndex(m_Keys, k => k.time == key.time);
-		}
 
 		public float Evaluate(float time)
 		{

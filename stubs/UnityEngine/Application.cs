@@ -18,13 +18,6 @@ namespace UnityEngine
 		WebGLPlayer = 17
 	}
 
-	public enum NetworkReachability
-	{
-		NotReachable = 0,
-		ReachableViaCarrierDataNetwork = 1,
-		ReachableViaLocalAreaNetwork = 2
-	}
-
 	public enum SystemLanguage
 	{
 		Arabic = 1,
@@ -79,24 +72,13 @@ namespace UnityEngine
 		}
 
 		public static string dataPath => AppContext.BaseDirectory.TrimEnd('/', '\\');
-		public static string streamingAssetsPath => Path.Combine(dataPath, "StreamingAssets");
-		public static string temporaryCachePath => Path.GetTempPath().TrimEnd('/', '\\');
 		public static string version => "1.0";
-		public static string productName => "Game";
-		public static string identifier => "com.game";
-		public static string unityVersion => "5.6.0f3";
 		public static int targetFrameRate { get; set; } = -1;
-		public static bool runInBackground { get; set; }
-		public static NetworkReachability internetReachability => NetworkReachability.ReachableViaLocalAreaNetwork;
 		public static SystemLanguage systemLanguage => SystemLanguage.English;
 
 		public static void OpenURL(string url) => EngineHost.OpenedUrls.Add(url);
 		public static void Quit() => EngineHost.RequestQuit();
 
-		internal static void Reset()
-		{
-			targetFrameRate = -1;
-			runInBackground = false;
-		}
+		internal static void Reset() => targetFrameRate = -1;
 	}
 }

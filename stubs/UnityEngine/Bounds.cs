@@ -40,31 +40,6 @@ namespace UnityEngine
 
 		public Vector3 ClosestPoint(Vector3 point) => Vector3.Min(Vector3.Max(point, min), max);
 
-		public bool IntersectRay(Ray ray) => IntersectRay(ray, out _);
-
-		public bool IntersectRay(Ray ray, out float distance)
-		{
-			// Slab test.
-			float tMin = float.NegativeInfinity, tMax = float.PositiveInfinity;
-			Vector3 lo = min, hi = max;
-			for (int i = 0; i < 3; i++)
-			{
-				float o = ray.origin[i], d = ray.direction[i];
-				if (Math.Abs(d) < 1E-12f)
-				{
-					if (o < lo[i] || o > hi[i]) { distance = 0f; return false; }
-					continue;
-				}
-				float t1 = (lo[i] - o) / d, t2 = (hi[i] - o) / d;
-				if (t1 > t2) { float t = t1; t1 = t2; t2 = t; }
-				tMin = Math.Max(tMin, t1);
-				tMax = Math.Min(tMax, t2);
-				if (tMin > tMax) { distance = 0f; return false; }
-			}
-			if (tMax < 0f) { distance = 0f; return false; }
-			distance = Math.Max(tMin, 0f);
-			return true;
-		}
 
 		public override string ToString() => $"Center: {m_Center}, Extents: {m_Extents}";
 	}
@@ -78,7 +53,6 @@ namespace UnityEngine
 
 		public Vector3 origin { get => m_Origin; set => m_Origin = value; }
 		public Vector3 direction { get => m_Direction; set => m_Direction = value.normalized; }
-		public Vector3 GetPoint(float distance) => m_Origin + m_Direction * distance;
 		public override string ToString() => $"Origin: {m_Origin}, Dir: {m_Direction}";
 	}
 }

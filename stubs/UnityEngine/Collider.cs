@@ -179,6 +179,5 @@ namespace UnityEngine
 	// No mesh data here: the unit box of its transform stands for the mesh.
 	public class MeshCollider : Collider
 	{
-		public bool convex { get; set; }
 	}
 }

@@ -94,15 +94,11 @@ namespace UnityEngine
 		public bool isDone => done;
 		public float progress => m_Progress;
 		public bool allowSceneActivation { get; set; } = true;
-		public int priority { get; set; }
-
-		public event Action<AsyncOperation> completed;
 
 		internal void Complete()
 		{
 			done = true;
 			m_Progress = 1f;
-			completed?.Invoke(this);
 		}
 	}
 }

@@ -9,14 +9,13 @@ namespace UnityEngine
 		class SceneLoad
 		{
 			public int index;
-			public LoadSceneMode mode;
 			public AsyncOperation operation;
 			public int requestFrame;
 		}
 
 		static readonly List<SceneLoad> sceneLoads = new List<SceneLoad>();
 
-		internal static void QueueSceneLoad(int index, LoadSceneMode mode, AsyncOperation operation)
+		internal static void QueueSceneLoad(int index, AsyncOperation operation)
 		{
 			if (index < 0 || index >= scenes.Count)
 			{
@@ -24,7 +23,7 @@ namespace UnityEngine
 					Debug.LogError($"Scene with build index {index} couldn't be loaded because it has not been added to the build settings.");
 				return;
 			}
-			sceneLoads.Add(new SceneLoad { index = index, mode = mode, operation = operation, requestFrame = Time.frameCount });
+			sceneLoads.Add(new SceneLoad { index = index, operation = operation, requestFrame = Time.frameCount });
 		}
 
 		// A load is read in the frame after its request (progress 0.9); it activates at the end of that frame, or later once allowSceneActivation is set.
@@ -49,14 +48,12 @@ namespace UnityEngine
 		static void ActivateScene(SceneLoad load)
 		{
 			(string name, System.Action setup) = scenes[load.index];
-			if (load.mode == LoadSceneMode.Single)
-				foreach (GameObject go in gameObjects.ToArray())
-					if (!go.isDestroyed && go.transform.parent == null && !go.dontDestroyOnLoad)
-						DestroyNow(go);
+			foreach (GameObject go in gameObjects.ToArray())
+				if (!go.isDestroyed && go.transform.parent == null && !go.dontDestroyOnLoad)
+					DestroyNow(go);
 			RunDestroys();
 			Time.LevelLoaded();
-			Scene scene = new Scene(name, load.index);
-			SceneManager.SetActive(scene, load.mode);
+			SceneManager.SetActive(new Scene(name, load.index));
 			BeginDefer();
 			try
 			{
@@ -70,7 +67,6 @@ namespace UnityEngine
 			{
 				EndDefer();
 			}
-			SceneManager.RaiseLoaded(scene, load.mode);
 			load.operation?.Complete();
 		}
 	}

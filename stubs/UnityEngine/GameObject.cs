@@ -93,13 +93,15 @@ namespace UnityEngine
 			Component component;
 			try
 			{
-				foreach (RequireComponent require in componentType.GetCustomAttributes<RequireComponent>(true))
-					foreach (Type required in new[] { require.m_Type0, require.m_Type1, require.m_Type2 })
-						if (required != null && GetComponent(required) == null)
-							AddComponent(required);
 				component = Component.Create(componentType);
 				component.Attach(this);
 				components.Add(component);
+				// Required components come after, so two that require each other end.
+				for (Type t = componentType; t != null && t != typeof(MonoBehaviour); t = t.BaseType)
+					foreach (RequireComponent require in t.GetCustomAttributes<RequireComponent>(false))
+						foreach (Type required in new[] { require.m_Type0, require.m_Type1, require.m_Type2 })
+							if (required != null && !required.IsAbstract && GetComponent(required) == null)
+								AddComponent(required);
 				EngineHost.ComponentAdded(this);
 			}
 			finally

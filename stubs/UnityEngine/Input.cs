@@ -15,11 +15,8 @@ namespace UnityEngine
 
 	public struct Touch
 	{
-		public int fingerId { get; set; }
 		public Vector2 position { get; set; }
 		public Vector2 deltaPosition { get; set; }
-		public float deltaTime { get; set; }
-		public int tapCount { get; set; }
 		public TouchPhase phase { get; set; }
 	}
 
@@ -34,7 +31,6 @@ namespace UnityEngine
 		public static Vector3 mousePosition { get; set; }
 		public static Vector2 mouseScrollDelta { get; set; }
 		public static Vector3 acceleration { get; set; }
-		public static bool multiTouchEnabled { get; set; } = true;
 		public static int touchCount => touches.Count;
 
 		#region Host side
@@ -79,7 +75,6 @@ namespace UnityEngine
 		#endregion
 
 		public static float GetAxis(string axisName) => axes.TryGetValue(axisName, out float v) ? v : 0f;
-		public static float GetAxisRaw(string axisName) => GetAxis(axisName);
 
 		public static bool GetKey(KeyCode key) => held.Contains(KeyName(key));
 		public static bool GetKey(string name) => held.Contains(Normalize(name));
@@ -87,9 +82,6 @@ namespace UnityEngine
 		public static bool GetKeyDown(string name) => down.Contains(Normalize(name));
 		public static bool GetKeyUp(KeyCode key) => up.Contains(KeyName(key));
 		public static bool GetKeyUp(string name) => up.Contains(Normalize(name));
-		public static bool GetButton(string buttonName) => GetKey(buttonName);
-		public static bool GetButtonDown(string buttonName) => GetKeyDown(buttonName);
-		public static bool GetButtonUp(string buttonName) => GetKeyUp(buttonName);
 		public static bool GetMouseButton(int button) => held.Contains("mouse " + button);
 		public static bool GetMouseButtonDown(int button) => down.Contains("mouse " + button);
 		public static bool GetMouseButtonUp(int button) => up.Contains("mouse " + button);

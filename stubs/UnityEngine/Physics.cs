@@ -31,7 +31,6 @@ namespace UnityEngine
 		public GameObject gameObject => collider?.gameObject;
 		public Vector3 relativeVelocity { get; internal set; }
 		public ContactPoint[] contacts { get; internal set; } = new ContactPoint[0];
-		public Vector3 impulse { get; internal set; }
 	}
 
 	public static class Physics
@@ -43,7 +42,7 @@ namespace UnityEngine
 
 		public static Vector3 gravity { get; set; } = DefaultGravity;
 
-		// Touching pairs of the last step: (collider of a body or trigger, other collider) -> is trigger pair.
+		// Touching pairs of the last step -> whether the pair is a trigger pair.
 		static readonly Dictionary<(Collider, Collider), bool> touching = new Dictionary<(Collider, Collider), bool>();
 
 		internal static void Reset()
@@ -110,7 +109,7 @@ namespace UnityEngine
 					if ((ra == null && rb == null) || ra == rb || !bounds[i].Intersects(bounds[j]))
 						continue;
 					bool trigger = a.isTrigger || b.isTrigger;
-					if (!trigger && (ra == null || ra.isKinematic || !ra.detectCollisions) && (rb == null || rb.isKinematic || !rb.detectCollisions))
+					if (!trigger && (ra == null || ra.isKinematic) && (rb == null || rb.isKinematic))
 						continue;
 					now[(a, b)] = trigger;
 					Collision ca = null, cb = null;
@@ -183,10 +182,8 @@ namespace UnityEngine
 
 			ContactPoint pa = new ContactPoint { point = contact, normal = normal, thisCollider = a, otherCollider = b, separation = -depth };
 			ContactPoint pb = new ContactPoint { point = contact, normal = -normal, thisCollider = b, otherCollider = a, separation = -depth };
-			float mass = movesA ? ra.mass : movesB ? rb.mass : 0f;
-			Vector3 impulse = normal * Math.Max(0f, -Vector3.Dot(relative, normal)) * mass;
-			forA = new Collision { collider = b, relativeVelocity = relative, contacts = new[] { pa }, impulse = impulse };
-			forB = new Collision { collider = a, relativeVelocity = -relative, contacts = new[] { pb }, impulse = -impulse };
+			forA = new Collision { collider = b, relativeVelocity = relative, contacts = new[] { pa } };
+			forB = new Collision { collider = a, relativeVelocity = -relative, contacts = new[] { pb } };
 		}
 
 		static void Separate(Rigidbody body, Vector3 normal, float depth)

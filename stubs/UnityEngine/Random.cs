@@ -5,7 +5,6 @@ namespace UnityEngine
 	{
 		static System.Random random = new System.Random();
 
-		public static void InitState(int seed) => random = new System.Random(seed);
 
 		public static float value => (float)random.NextDouble();
 
@@ -24,28 +23,5 @@ namespace UnityEngine
 			}
 		}
 
-		public static Vector3 onUnitSphere
-		{
-			get
-			{
-				Vector3 v;
-				do v = insideUnitSphere;
-				while (v.sqrMagnitude < 1E-06f);
-				return v.normalized;
-			}
-		}
-
-		public static Vector2 insideUnitCircle
-		{
-			get
-			{
-				Vector2 v;
-				do v = new Vector2(Range(-1f, 1f), Range(-1f, 1f));
-				while (v.sqrMagnitude > 1f);
-				return v;
-			}
-		}
-
-		public static Quaternion rotation => Quaternion.Euler(Range(0f, 360f), Range(0f, 360f), Range(0f, 360f));
 	}
 }

@@ -54,7 +54,6 @@ namespace UnityEngine
 		public Vector3 angularVelocity { get; set; }
 		public bool useGravity { get; set; } = true;
 		public bool isKinematic { get; set; }
-		public bool detectCollisions { get; set; } = true;
 		public RigidbodyConstraints constraints { get; set; }
 		public RigidbodyInterpolation interpolation { get; set; }
 		public float maxAngularVelocity { get; set; } = 7f;
@@ -74,7 +73,6 @@ namespace UnityEngine
 			set { m_InertiaTensor = value; m_InertiaTensorSet = true; }
 		}
 
-		public Quaternion inertiaTensorRotation { get; set; } = Quaternion.identity;
 
 		public Vector3 position { get => transform.position; set => transform.position = value; }
 		public Quaternion rotation { get => transform.rotation; set => transform.rotation = value; }
@@ -157,7 +155,7 @@ namespace UnityEngine
 		// World torque to world angular acceleration through the body-axis inertia.
 		Vector3 ApplyInverseInertia(Vector3 torque)
 		{
-			Quaternion axes = transform.rotation * inertiaTensorRotation;
+			Quaternion axes = transform.rotation;
 			Vector3 local = Quaternion.Inverse(axes) * torque;
 			Vector3 inertia = inertiaTensor;
 			return axes * new Vector3(local.x / inertia.x, local.y / inertia.y, local.z / inertia.z);

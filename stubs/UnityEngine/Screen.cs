@@ -28,7 +28,6 @@ namespace UnityEngine
 		public static float dpi { get; set; } = 96f;
 		public static int sleepTimeout { get; set; } = SleepTimeout.SystemSetting;
 		public static ScreenOrientation orientation { get; set; } = ScreenOrientation.LandscapeLeft;
-		public static bool fullScreen { get; set; } = true;
 
 		internal static void Reset()
 		{
@@ -37,7 +36,6 @@ namespace UnityEngine
 			dpi = 96f;
 			sleepTimeout = SleepTimeout.SystemSetting;
 			orientation = ScreenOrientation.LandscapeLeft;
-			fullScreen = true;
 		}
 	}
 }

@@ -15,10 +15,6 @@ namespace UnityEngine
 	{
 		public static DeviceType deviceType => Application.isMobilePlatform ? DeviceType.Handheld : DeviceType.Desktop;
 		public static string deviceName => Environment.MachineName;
-		public static string deviceModel => "PC";
-		public static string deviceUniqueIdentifier => Environment.MachineName;
 		public static int systemMemorySize => (int)(GC.GetGCMemoryInfo().TotalAvailableMemoryBytes / (1024 * 1024));
-		public static string operatingSystem => Environment.OSVersion.ToString();
-		public static int processorCount => Environment.ProcessorCount;
 	}
 }

@@ -1,4 +1,5 @@
 // Stand-in for the game engine's Time: frame, fixed-step and scaled/unscaled clocks advanced by EngineHost.Step.
+using System;
 namespace UnityEngine
 {
 	public static class Time
@@ -22,8 +23,10 @@ namespace UnityEngine
 		public static float unscaledTime => (float)unscaledNow;
 		public static float unscaledDeltaTime => unscaledDeltaTimeValue;
 		public static float fixedTime => (float)fixedNow;
-		public static float fixedDeltaTime { get; set; } = DefaultFixedDeltaTime;
-		public static float fixedUnscaledDeltaTime => timeScaleValue > 0f ? fixedDeltaTime / timeScaleValue : fixedDeltaTime;
+		// The engine keeps the physics step above a floor, so a step scaled by a frozen time scale
+		// never becomes zero.
+		public static float fixedDeltaTime { get => fixedDeltaTimeValue; set => fixedDeltaTimeValue = Math.Max(value, 0.0001f); }
+		private static float fixedDeltaTimeValue = DefaultFixedDeltaTime;
 		public static float smoothDeltaTime => deltaTimeValue;
 		public static float realtimeSinceStartup => (float)unscaledNow;
 		public static float timeSinceLevelLoad => (float)(now - levelLoadTime);

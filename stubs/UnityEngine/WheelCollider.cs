@@ -14,11 +14,7 @@ namespace UnityEngine
 	{
 		public Vector3 point;
 		public Vector3 normal;
-		public Vector3 forwardDir;
-		public Vector3 sidewaysDir;
 		public float force;
-		public float forwardSlip;
-		public float sidewaysSlip;
 		public Collider collider;
 	}
 
@@ -42,7 +38,6 @@ namespace UnityEngine
 		public float steerAngle { get; set; }
 		public float rpm { get; private set; }
 		public bool isGrounded => grounded;
-		public float sprungMass { get; private set; }
 
 		internal override Vector3 LocalCenter => center;
 		internal override Vector3 LocalHalfSize => new Vector3(radius, radius, radius);
@@ -89,7 +84,7 @@ namespace UnityEngine
 
 			JointSpring s = suspensionSpring;
 			float load = Math.Max(0f, s.spring * compression + s.damper * (compression - previous) / dt);
-			sprungMass = load / Math.Max(0.01f, -Physics.gravity.y);
+			float sprungMass = load / Math.Max(0.01f, -Physics.gravity.y);
 
 			// Bottomed out: the wheel holds the body like a solid contact.
 			if (compression > suspensionDistance)
@@ -119,10 +114,6 @@ namespace UnityEngine
 
 			body.AddForceAtPosition(hit.normal * load + forward * longitudinal + side * lateral, hit.point);
 			hit.force = load;
-			hit.forwardDir = forward;
-			hit.sidewaysDir = side;
-			hit.forwardSlip = 0f;
-			hit.sidewaysSlip = vSide;
 			rpm = vForward / (2f * Mathf.PI * radius) * 60f;
 			spin += rpm * 6f * dt;
 		}

@@ -22,9 +22,7 @@ namespace UnityEngine
 		[SerializeField] float m_SpatialBlend;
 		[SerializeField] float m_DopplerLevel = 1f;
 		[NonSerialized] bool m_Playing;
-		[NonSerialized] bool m_Paused;
 		[NonSerialized] float m_StartTime;
-		[NonSerialized] float m_PausedAt;
 
 		public AudioClip clip { get => m_AudioClip; set => m_AudioClip = value; }
 		public float volume { get => m_Volume; set => m_Volume = Mathf.Clamp01(value); }
@@ -38,33 +36,20 @@ namespace UnityEngine
 		{
 			get
 			{
-				if (!m_Playing || m_Paused || !enabled || !gameObject.activeInHierarchy || m_AudioClip == null)
+				if (!m_Playing || !enabled || !gameObject.activeInHierarchy || m_AudioClip == null)
 					return false;
 				return m_Loop || Elapsed < m_AudioClip.length;
 			}
 		}
 
-		float Elapsed => (m_Paused ? m_PausedAt : Time.time) - m_StartTime;
+		float Elapsed => Time.time - m_StartTime;
 
 		public void Play()
 		{
 			m_Playing = true;
-			m_Paused = false;
 			m_StartTime = Time.time;
 		}
 
-		public void Stop()
-		{
-			m_Playing = false;
-			m_Paused = false;
-		}
-
-		public void Pause()
-		{
-			if (!m_Playing || m_Paused)
-				return;
-			m_Paused = true;
-			m_PausedAt = Time.time;
-		}
+		public void Stop() => m_Playing = false;
 	}
 }

@@ -1,4 +1,4 @@
-// Stand-in for the game engine's event data: BaseEventData, PointerEventData and AxisEventData hold what a handler reads.
+// Stand-in for the game engine's event data: BaseEventData and PointerEventData hold what a handler reads.
 namespace UnityEngine.EventSystems
 {
 	public class BaseEventData
@@ -11,10 +11,5 @@ namespace UnityEngine.EventSystems
 		public PointerEventData(EventSystem eventSystem) : base(eventSystem) { }
 
 		public Vector2 delta { get; set; }
-	}
-
-	public class AxisEventData : BaseEventData
-	{
-		public AxisEventData(EventSystem eventSystem) : base(eventSystem) { }
 	}
 }

@@ -8,7 +8,6 @@ namespace UnityEngine.EventSystems
 		static readonly List<EventSystem> systems = new List<EventSystem>();
 
 		[System.NonSerialized] GameObject m_CurrentSelected;
-		[System.NonSerialized] bool m_Selecting;
 
 		// The first enabled event system.
 		public static EventSystem current
@@ -22,23 +21,7 @@ namespace UnityEngine.EventSystems
 
 		public GameObject currentSelectedGameObject => m_CurrentSelected;
 
-		// Deselects the old object and selects the new one, sending them OnDeselect/OnSelect.
-		public void SetSelectedGameObject(GameObject selected)
-		{
-			if (m_Selecting)
-			{
-				Debug.LogError("Attempting to select " + selected + " while already selecting an object.");
-				return;
-			}
-			if (selected == m_CurrentSelected)
-				return;
-			m_Selecting = true;
-			BaseEventData pointer = new BaseEventData(this);
-			ExecuteEvents.Execute(m_CurrentSelected, pointer, ExecuteEvents.deselectHandler);
-			m_CurrentSelected = selected;
-			ExecuteEvents.Execute(m_CurrentSelected, pointer, ExecuteEvents.selectHandler);
-			m_Selecting = false;
-		}
+		public void SetSelectedGameObject(GameObject selected) => m_CurrentSelected = selected;
 
 		protected override void OnEnable()
 		{

@@ -1,4 +1,4 @@
-// Stand-in for the game engine's UnityEvent and UnityAction: listener lists invoked in the order they were added.
+// Stand-in for the game engine's UnityEvent and UnityAction: listeners invoked in the order they were added.
 using System;
 using System.Collections.Generic;
 
@@ -13,19 +13,15 @@ namespace UnityEngine.Events
 		readonly List<Delegate> listeners = new List<Delegate>();
 
 		protected void Add(Delegate call) => listeners.Add(call);
-		protected void Remove(Delegate call) => listeners.Remove(call);
 
-		// A copy, so listeners may add or remove listeners while the event runs.
+		// A copy, so listeners may add listeners while the event runs.
 		protected Delegate[] Calls => listeners.ToArray();
-
-		public void RemoveAllListeners() => listeners.Clear();
 	}
 
 	[Serializable]
 	public class UnityEvent : UnityEventBase
 	{
 		public void AddListener(UnityAction call) => Add(call);
-		public void RemoveListener(UnityAction call) => Remove(call);
 
 		public void Invoke()
 		{
@@ -38,7 +34,6 @@ namespace UnityEngine.Events
 	public class UnityEvent<T0> : UnityEventBase
 	{
 		public void AddListener(UnityAction<T0> call) => Add(call);
-		public void RemoveListener(UnityAction<T0> call) => Remove(call);
 
 		public void Invoke(T0 arg0)
 		{

@@ -27,7 +27,7 @@ namespace UnityEngine
 			{
 				Camera last = null;
 				foreach (Camera camera in FindObjectsOfType<Camera>())
-					if (camera.isActiveAndEnabled && (last == null || camera.depth >= last.depth))
+					if (camera.isActiveAndEnabled && (last == null || camera.m_Depth >= last.m_Depth))
 						last = camera;
 				return last;
 			}
@@ -36,7 +36,6 @@ namespace UnityEngine
 		public float fieldOfView { get => m_FieldOfView; set => m_FieldOfView = value; }
 		public float nearClipPlane { get => m_NearClipPlane; set => m_NearClipPlane = value; }
 		public float farClipPlane { get => m_FarClipPlane; set => m_FarClipPlane = value; }
-		public float depth { get => m_Depth; set => m_Depth = value; }
 
 		// The screen's aspect until one is set.
 		public float aspect

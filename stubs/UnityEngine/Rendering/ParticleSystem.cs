@@ -1,4 +1,4 @@
-// Stand-in for the game engine's ParticleSystem: plays, stops and emits into a held particle list; nothing moves or is drawn.
+// Stand-in for the game engine's ParticleSystem: holds its settings and a particle list that Emit fills; nothing moves or is drawn.
 using System.Collections.Generic;
 
 namespace UnityEngine
@@ -39,7 +39,6 @@ namespace UnityEngine
 			public MinMaxCurve rate { get => m_System.m_Rate; set => m_System.m_Rate = value; }
 		}
 
-		[SerializeField] bool m_PlayOnAwake = true;
 		[SerializeField] bool m_Looping = true;
 		[SerializeField] int m_MaxParticles = 1000;
 		[SerializeField] float m_StartLifetime = 5f;
@@ -50,11 +49,6 @@ namespace UnityEngine
 		[SerializeField] bool m_EnableEmission = true;
 		MinMaxCurve m_Rate = new MinMaxCurve { constantMax = 10f, curveScalar = 10f };
 		[System.NonSerialized] List<Particle> m_Particles = new List<Particle>();
-		[System.NonSerialized] bool? m_IsPlaying;
-
-		// Playing from the start when it plays on awake, until stopped.
-		public bool isPlaying => m_IsPlaying ?? m_PlayOnAwake;
-		public int particleCount => Particles.Count;
 
 		public bool loop { get => m_Looping; set => m_Looping = value; }
 		public int maxParticles { get => m_MaxParticles; set => m_MaxParticles = Mathf.Max(0, value); }
@@ -70,12 +64,14 @@ namespace UnityEngine
 
 		List<Particle> Particles => m_Particles ??= new List<Particle>();
 
-		public void Play() => Play(true);
-		public void Play(bool withChildren) => ForEach(withChildren, p => p.m_IsPlaying = true);
-		public void Stop() => Stop(true);
-		public void Stop(bool withChildren) => ForEach(withChildren, p => p.m_IsPlaying = false);
-		public void Clear() => Clear(true);
-		public void Clear(bool withChildren) => ForEach(withChildren, p => p.Particles.Clear());
+		// Nothing simulates, so the particles stay as they are.
+		public void Stop(bool withChildren) { }
+
+		public void Clear()
+		{
+			foreach (ParticleSystem system in GetComponentsInChildren<ParticleSystem>(true))
+				system.Particles.Clear();
+		}
 
 		// Adds count particles at the system's origin, up to maxParticles.
 		public void Emit(int count)
@@ -96,17 +92,6 @@ namespace UnityEngine
 			Particles.Clear();
 			for (int i = 0; i < size && i < particles.Length && i < m_MaxParticles; i++)
 				Particles.Add(particles[i]);
-		}
-
-		void ForEach(bool withChildren, System.Action<ParticleSystem> action)
-		{
-			if (!withChildren)
-			{
-				action(this);
-				return;
-			}
-			foreach (ParticleSystem system in GetComponentsInChildren<ParticleSystem>(true))
-				action(system);
 		}
 	}
 }

@@ -9,7 +9,6 @@ namespace UnityEngine.UI
 		[SerializeField] Color m_Color = Color.white;
 
 		public virtual Color color { get => m_Color; set => m_Color = value; }
-		public RectTransform rectTransform => transform as RectTransform;
 	}
 
 	public abstract class MaskableGraphic : Graphic { }

@@ -8,13 +8,8 @@ namespace UnityEngine
 		[SerializeField] Vector2 m_SizeDelta = new Vector2(100f, 100f);
 		[SerializeField] Vector2 m_Pivot = new Vector2(0.5f, 0.5f);
 
-		public Vector2 anchorMin { get => m_AnchorMin; set => m_AnchorMin = value; }
-		public Vector2 anchorMax { get => m_AnchorMax; set => m_AnchorMax = value; }
-		public Vector2 sizeDelta { get => m_SizeDelta; set => m_SizeDelta = value; }
-		public Vector2 pivot { get => m_Pivot; set => m_Pivot = value; }
-
 		// The rectangle in local space: stretched by the anchors, grown by sizeDelta, placed around the pivot.
-		public Rect rect
+		Rect rect
 		{
 			get
 			{

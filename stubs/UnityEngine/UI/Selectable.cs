@@ -30,21 +30,5 @@ namespace UnityEngine.UI
 		public bool interactable { get => m_Interactable; set => m_Interactable = value; }
 		public ColorBlock colors { get => m_Colors; set => m_Colors = value; }
 		public Graphic targetGraphic { get => m_TargetGraphic; set => m_TargetGraphic = value; }
-
-		// Interactable itself and not blocked by a CanvasGroup above it.
-		public virtual bool IsInteractable()
-		{
-			if (!m_Interactable)
-				return false;
-			for (Transform t = transform; t != null; t = t.parent)
-				foreach (CanvasGroup group in t.GetComponents<CanvasGroup>())
-				{
-					if (group.enabled && !group.interactable)
-						return false;
-					if (group.enabled && group.ignoreParentGroups)
-						return true;
-				}
-			return true;
-		}
 	}
 }

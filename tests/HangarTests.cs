@@ -1,0 +1,229 @@
+using System;
+using System.IO;
+using System.Threading;
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+
+/// <summary>
+/// The hangar, the shop and the world map through the screens the start builds: picking an airplane,
+/// its stats, skins, parts and upgrades, buying with game money, and world-map flights.
+/// </summary>
+[Collection("Engine")]
+public class HangarTests : IDisposable
+{
+	private const int BootFrames = 300;
+	private const int LoadFrames = 200;
+	private const int SenecaIndex = 1;
+
+	private readonly string dataFolder;
+
+	public HangarTests()
+	{
+		EngineHost.Reset();
+		dataFolder = Path.Combine(Path.GetTempPath(), "hangar-tests-" + Guid.NewGuid().ToString("N"));
+		Directory.CreateDirectory(dataFolder);
+		EngineHost.DataFolder = dataFolder;
+		Levels.Register();
+	}
+
+	public void Dispose()
+	{
+		EngineHost.Reset();
+		EngineHost.FrameTime = 1f / 60f;
+		EngineHost.DataFolder = null;
+		LocalServices.TimeServer.Offset = TimeSpan.Zero;
+		Directory.Delete(dataFolder, true);
+	}
+
+	#region Helpers
+
+	/// <summary>Starts the game and opens the level from the main menu's button.</summary>
+	private static void BootInto(string menuButton)
+	{
+		Levels.Boot();
+		EngineHost.Run(BootFrames);
+		Click(menuButton);
+		EngineHost.Run(LoadFrames);
+	}
+
+	private static void Click(string name)
+	{
+		GameObject target = GameObject.Find(name);
+		Assert.True(target != null, "no active object named " + name);
+		target.GetComponent<Button>().onClick.Invoke();
+		EngineHost.Run(2);
+	}
+
+	private static string TextOf(string name)
+	{
+		return GameObject.Find(name).GetComponent<Text>().text;
+	}
+
+	private static int ChildCount(string name)
+	{
+		return GameObject.Find(name).transform.childCount;
+	}
+
+	private static bool RunUntil(Func<bool> condition, double seconds = 20)
+	{
+		DateTime end = DateTime.UtcNow.AddSeconds(seconds);
+		while (!condition() && DateTime.UtcNow < end)
+		{
+			EngineHost.Step();
+			Thread.Sleep(5);
+		}
+		return condition();
+	}
+
+	#endregion
+
+	[Fact]
+	public void HangarChoiceWithItsSkinAndPartsIsTheAirplaneTheNextMissionSpawns()
+	{
+		BootInto("HangarButton");
+		Player.Instance.AddMoney(30000);
+		AirplaneProperties seneca = AirplaneManager.Instance.GetAirplaneByIndex(SenecaIndex);
+
+		Click("AirplaneTile" + SenecaIndex);
+		Assert.Equal(seneca.AirplaneFullName, TextOf("StatsAirplaneName"));
+		Assert.Equal(seneca.EngineBaseScore, GameObject.Find("EngineScore").GetComponent<Slider>().value);
+		Click("BuyAirplane");
+		Assert.True(AirplaneManager.Instance.IsAirplanePurchased(seneca));
+		OwnedAirplaneProperties owned = AirplaneManager.Instance.GetCurrentlyUsedCustomAirplane();
+		Assert.Equal(seneca, owned.OriginalProperties);
+
+		// The second skin, then an engine part bought from its tab: bought parts are installed, and
+		// can be taken off and put on again.
+		Assert.Equal(seneca.AvailableSkinsNames.Count, ChildCount("SkinList/Grid"));
+		Click("SkinTile1");
+		Assert.Equal(1, owned.CurrentSkinID);
+		Click("EnginesTab");
+		Click("UpgradeTile0/PurchaseUpgrade");
+		Assert.True(owned.IsUpgradeInstalled("SENECA_ENGINE_1"));
+		Assert.Equal(30000 + 5000 - seneca.GetPrice() - 1000, Player.Instance.TotalMoney);
+		Click("UpgradeTile0/UninstallUpgrade");
+		Assert.False(owned.IsUpgradeInstalled("SENECA_ENGINE_1"));
+		Click("UpgradeTile0/InstallUpgrade");
+		Assert.True(owned.IsUpgradeInstalled("SENECA_ENGINE_1"));
+
+		// The stats panel buys the next upgrade of its kind.
+		Click("UpgradeDurability");
+		Assert.True(owned.IsUpgradeOwned("SENECA_DURABILITY_1"));
+
+		Click("TakeOff");
+		Assert.True(RunUntil(() => AirplanesMaster.Instance != null && AirplanesMaster.Instance.PlayerAirplane != null));
+		AirplaneController spawned = AirplanesMaster.Instance.PlayerAirplane;
+		Assert.Equal(seneca, spawned.ReferenceAirplaneProperties);
+		Renderer[] renderers = spawned.GetComponentsInChildren<Renderer>();
+		Assert.NotEmpty(renderers);
+		Assert.All(renderers, renderer => Assert.Equal("SenecaRedMaterial", renderer.sharedMaterial.name));
+		Assert.All(spawned.CurrentThrottleSystem.EnginesCollection, engine => Assert.True(engine.ThrustMultiplier > 1f));
+	}
+
+	[Fact]
+	public void MoneyShopOfTheMenuLeavesAPurchaseUnpaid()
+	{
+		Levels.Boot();
+		EngineHost.Run(BootFrames);
+		Click("MoneyButton");
+		EngineHost.Run(LoadFrames);
+
+		Assert.True(GameObject.Find("AddMoneyPopUp(Clone)") != null);
+		Assert.Equal(5000, Player.Instance.TotalMoney);
+	}
+
+	[Fact]
+	public void ShopSellsAnAirplaneForGameMoney()
+	{
+		BootInto("HangarButton");
+		Player.Instance.AddMoney(20000);
+		AirplaneProperties seneca = AirplaneManager.Instance.GetAirplaneByIndex(SenecaIndex);
+
+		Click("AirplaneTile" + SenecaIndex);
+		Assert.True(GameObject.Find("AirplaneTile" + SenecaIndex + "/AirplaneTileNotPurchased") != null);
+		Click("BuyAirplane");
+
+		Assert.Equal(5000, Player.Instance.TotalMoney);
+		Assert.True(AirplaneManager.Instance.IsAirplanePurchased(seneca));
+		Assert.Null(GameObject.Find("AirplaneTile" + SenecaIndex + "/AirplaneTileNotPurchased"));
+		Assert.Equal(seneca, GameMaster.Instance.CurrentAirplaneToSpawn);
+	}
+
+	[Fact]
+	public void PurchaseWithoutEnoughMoneyChangesNothing()
+	{
+		BootInto("HangarButton");
+		AirplaneProperties spawnedBefore = GameMaster.Instance.CurrentAirplaneToSpawn;
+
+		Click("AirplaneTile" + SenecaIndex);
+		Click("BuyAirplane");
+
+		Assert.Equal(5000, Player.Instance.TotalMoney);
+		Assert.False(AirplaneManager.Instance.IsAirplaneWithIndexPurchased(SenecaIndex));
+		Assert.Equal(spawnedBefore, GameMaster.Instance.CurrentAirplaneToSpawn);
+		Assert.False(GameObject.Find("CustomizationPanel") != null);
+	}
+
+	[Fact]
+	public void WorldMapFlightMakesTheAirplaneAirborneAndWhenItsTimePassesIdleWithItsReward()
+	{
+		BootInto("WorldMapButton");
+		Assert.True(RunUntil(() => ServerTimeManager.Instance.HaveServerConection));
+
+		// A free airplane from the shop joins the fleet at the first airport, idle.
+		Click("AirplaneShopTile0");
+		Assert.Equal(1, InternationalAirplaneManager.Instance.GetIdleAirplanes().Count);
+		Assert.Equal(1, ChildCount("IdleAirplanes/Grid"));
+		Assert.Equal("New York", TextOf("IdleAirplanesTile0/IdleAirplanesTileDetail"));
+		Assert.Equal(InternationalAirplaneManager.Instance.GetAllAirplanes().Count, ChildCount("PlayerFleet/Grid"));
+
+		int money = Player.Instance.TotalMoney;
+		int fuel = Player.Instance.TotalFuel;
+		Click("IdleAirplanesTile0");
+		Click("Airport_KBOS");
+		Click("StartFlight");
+
+		InternationalAirplaneProperties airplane = InternationalAirplaneManager.Instance.GetPurchasedAirplanesCollections()[0].Airplanes[0];
+		FlightTunnel flight = FlightTunnelManager.Instance.FlightTunnelsCollection[0];
+		Assert.True(airplane.IsCurrentlyFlying);
+		Assert.Empty(InternationalAirplaneManager.Instance.GetIdleAirplanes());
+		Assert.Equal(0, ChildCount("IdleAirplanes/Grid"));
+		Assert.Equal(1, ChildCount("AirborneAirplanes/Grid"));
+		Assert.Equal(1, ChildCount("ActiveFlights/Grid"));
+		Assert.Equal("Boston", TextOf("ActiveFlightsTile0/ActiveFlightsTileDetail"));
+		Assert.Equal(fuel - flight.FlightFuelCost, Player.Instance.TotalFuel);
+		Assert.True(flight.FlightRewardCash > 0);
+
+		// The server's clock moves past the flight's end; the next sync lands it.
+		LocalServices.TimeServer.Offset = flight.GetFlightDuration() + TimeSpan.FromMinutes(1);
+		EngineHost.FrameTime = 1f;
+		Assert.True(RunUntil(() => FlightTunnelManager.Instance.FlightTunnelsCollection.Count == 0, 60));
+
+		Assert.False(airplane.IsCurrentlyFlying);
+		Assert.Equal(1, airplane.LastVisitedAirportIndex);
+		Assert.Equal(money + flight.FlightRewardCash, Player.Instance.TotalMoney);
+		Assert.Equal(flight.FlightRewardXP, Player.Instance.TotalXP);
+		Assert.Equal(1, ChildCount("IdleAirplanes/Grid"));
+		Assert.Equal("Boston", TextOf("IdleAirplanesTile0/IdleAirplanesTileDetail"));
+		Assert.Equal(0, ChildCount("ActiveFlights/Grid"));
+	}
+
+	[Fact]
+	public void NoFlightToAnAirportNotYetUnlockedOrWithoutFuel()
+	{
+		BootInto("WorldMapButton");
+		Click("AirplaneShopTile0");
+		Click("IdleAirplanesTile0");
+
+		Click("Airport_KORD");
+		Click("StartFlight");
+		Assert.Empty(FlightTunnelManager.Instance.FlightTunnelsCollection);
+
+		Player.Instance.AddFuel(-Player.Instance.TotalFuel);
+		Click("Airport_KBOS");
+		Click("StartFlight");
+		Assert.Empty(FlightTunnelManager.Instance.FlightTunnelsCollection);
+		Assert.False(InternationalAirplaneManager.Instance.GetIdleAirplanes()[0].IsCurrentlyFlying);
+	}
+}
