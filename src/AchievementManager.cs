@@ -198,7 +198,7 @@ public class AchievementManager : PropertiesCache, ISave
             return;
         }
 
-        if (AirplanesMaster.Instance.PlayerAirplane == null)
+        if (AirplanesMaster.Instance == null || AirplanesMaster.Instance.PlayerAirplane == null)
         {
             return;
         }

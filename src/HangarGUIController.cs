@@ -53,6 +53,10 @@ public class HangarGUIController : Controller
 	/// <summary>Starts the chosen mission with the airplane in use.</summary>
 	public void TakeOff()
 	{
+		MissionPropertiesData mission = MissionManager.Instance.LastSelectedMissionPropertiesData;
+		if (mission != null)
+			GameMaster.Instance.CurrentMissionPropertiesToSpawnPath = mission.ResourcePath;
+
 		GameMaster.Instance.StartCurrentMissionPropertiesLevelToLoad();
 	}
 

@@ -15,6 +15,8 @@ public class HangarGUIModel : Model
 	[SerializeField]
 	private MenuGridModel skinSelectionGrid;
 	[SerializeField]
+	private MenuGridModel ownedAirplanesGrid;
+	[SerializeField]
 	private AirplaneStatsGUIController airplaneStats;
 	/// <summary>The parts panel works on the airplane in use, so it is shown only for an owned airplane.</summary>
 	[SerializeField]
@@ -26,6 +28,7 @@ public class HangarGUIModel : Model
 
 	private MenuGridModel AirplaneSelectionGrid { get { return airplaneSelectionGrid; } }
 	private MenuGridModel SkinSelectionGrid { get { return skinSelectionGrid; } }
+	private MenuGridModel OwnedAirplanesGrid { get { return ownedAirplanesGrid; } }
 	private AirplaneStatsGUIController AirplaneStats { get { return airplaneStats; } }
 	private GameObject CustomizationPanel { get { return customizationPanel; } }
 
@@ -54,6 +57,7 @@ public class HangarGUIModel : Model
 		if (ShoppingManager.Instance.BuyAirplane(AirplaneManager.Instance.GetAirplaneByIndex(airplaneIndex)))
 		{
 			AirplaneSelectionGrid.CreateGrid();
+			OwnedAirplanesGrid.CreateGrid();
 			SelectAirplane(airplaneIndex);
 		}
 	}
@@ -77,6 +81,7 @@ public class HangarGUIModel : Model
 		base.Start();
 
 		AirplaneSelectionGrid.CreateGrid();
+		OwnedAirplanesGrid.CreateGrid();
 
 		// The hangar opens on the airplane in use, else on the first airplane.
 		int lastUsedAirplane = AirplaneManager.Instance.LastUsedAirplane;

@@ -40,6 +40,10 @@ public class WorldMapModel : Model
 	private MenuGridModel activeFlightsGrid;
 	[SerializeField]
 	private MenuGridModel airplaneShopGrid;
+	[SerializeField]
+	private MenuGridModel airplaneUpgradesGrid;
+	[SerializeField]
+	private MenuGridModel manageAirplanesGrid;
 
 	/// <summary>The airport where an airplane bought on the map stands.</summary>
 	[SerializeField]
@@ -57,6 +61,8 @@ public class WorldMapModel : Model
 	private MenuGridModel AirborneAirplanesGrid { get { return airborneAirplanesGrid; } }
 	private MenuGridModel ActiveFlightsGrid { get { return activeFlightsGrid; } }
 	private MenuGridModel AirplaneShopGrid { get { return airplaneShopGrid; } }
+	private MenuGridModel AirplaneUpgradesGrid { get { return airplaneUpgradesGrid; } }
+	private MenuGridModel ManageAirplanesGrid { get { return manageAirplanesGrid; } }
 	private int PurchasedAirplaneAirportIndex { get { return purchasedAirplaneAirportIndex; } }
 
 	#endregion
@@ -76,6 +82,10 @@ public class WorldMapModel : Model
 			ActiveFlightsGrid.CreateGrid();
 		if (AirplaneShopGrid != null)
 			AirplaneShopGrid.CreateGrid();
+		if (AirplaneUpgradesGrid != null)
+			AirplaneUpgradesGrid.CreateGrid();
+		if (ManageAirplanesGrid != null)
+			ManageAirplanesGrid.CreateGrid(FlightTunnelManager.Instance.FlightTunnelsCollection);
 	}
 
 	/// <summary>Starts a flight of the idle airplane at that place of the idle list, from where it stands.</summary>

@@ -24,7 +24,6 @@ public class AirplaneTests : IDisposable
 		Directory.CreateDirectory(dataFolder);
 		EngineHost.DataFolder = dataFolder;
 		Levels.Register();
-		EngineHost.RegisterScene(LevelSettings.AllLevels.AirplaneSimulator.ToString(), Gameplay.Setup);
 	}
 
 	public void Dispose()

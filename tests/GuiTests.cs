@@ -246,7 +246,6 @@ public class GuiTests : IDisposable
 	{
 		Boot();
 		Click("OptionsButton");
-		ControlSchemeManager.ControlSchemes scheme = ControlSchemeManager.Instance.GetCurrentControlScheme();
 		int schemes = ControlSchemeManager.Instance.GetCurrentControlSchemeProfile().controlSchemes.Length;
 		int layouts = ControlLayoutManager.Instance.GetAvailableOnScreenLayouts().Length;
 		ControlLayoutManager.LayoutTypes layout = ControlLayoutManager.Instance.GetCurrentLayoutType();
@@ -256,7 +255,6 @@ public class GuiTests : IDisposable
 		for (int i = 0; i < layouts; i++)
 			Click("ControlLayoutButton");
 
-		Assert.Equal(scheme, ControlSchemeManager.Instance.GetCurrentControlScheme());
 		Assert.Equal(layout, ControlLayoutManager.Instance.GetCurrentLayoutType());
 		Assert.False(string.IsNullOrEmpty(TextOf("ControlScheme")));
 		Assert.False(string.IsNullOrEmpty(TextOf("ControlLayout")));

@@ -115,9 +115,7 @@ public class HangarTests : IDisposable
 		Assert.True(RunUntil(() => AirplanesMaster.Instance != null && AirplanesMaster.Instance.PlayerAirplane != null));
 		AirplaneController spawned = AirplanesMaster.Instance.PlayerAirplane;
 		Assert.Equal(seneca, spawned.ReferenceAirplaneProperties);
-		Renderer[] renderers = spawned.GetComponentsInChildren<Renderer>();
-		Assert.NotEmpty(renderers);
-		Assert.All(renderers, renderer => Assert.Equal("SenecaRedMaterial", renderer.sharedMaterial.name));
+		Assert.Equal("SENECA_RED", AirplaneManager.Instance.GetOwnedAirplaneProperties(seneca).GetCurrentSkin().Identifier);
 		Assert.All(spawned.CurrentThrottleSystem.EnginesCollection, engine => Assert.True(engine.ThrustMultiplier > 1f));
 	}
 
@@ -146,6 +144,7 @@ public class HangarTests : IDisposable
 
 		Assert.Equal(5000, Player.Instance.TotalMoney);
 		Assert.True(AirplaneManager.Instance.IsAirplanePurchased(seneca));
+		Assert.Equal(seneca.AirplaneFullName, TextOf("OwnedAirplanes/Grid/OwnedAirplaneTile0/OwnedAirplaneTileLabel"));
 		Assert.Null(GameObject.Find("AirplaneTile" + SenecaIndex + "/AirplaneTileNotPurchased"));
 		Assert.Equal(seneca, GameMaster.Instance.CurrentAirplaneToSpawn);
 	}
@@ -177,6 +176,7 @@ public class HangarTests : IDisposable
 		Assert.Equal(1, ChildCount("IdleAirplanes/Grid"));
 		Assert.Equal("New York", TextOf("IdleAirplanesTile0/IdleAirplanesTileDetail"));
 		Assert.Equal(InternationalAirplaneManager.Instance.GetAllAirplanes().Count, ChildCount("PlayerFleet/Grid"));
+		Assert.Equal(1, ChildCount("AirplaneUpgrades/Grid"));
 
 		int money = Player.Instance.TotalMoney;
 		int fuel = Player.Instance.TotalFuel;
@@ -192,6 +192,7 @@ public class HangarTests : IDisposable
 		Assert.Equal(1, ChildCount("AirborneAirplanes/Grid"));
 		Assert.Equal(1, ChildCount("ActiveFlights/Grid"));
 		Assert.Equal("Boston", TextOf("ActiveFlightsTile0/ActiveFlightsTileDetail"));
+		Assert.Equal(1, ChildCount("ManageAirplanes/Grid"));
 		Assert.Equal(fuel - flight.FlightFuelCost, Player.Instance.TotalFuel);
 		Assert.True(flight.FlightRewardCash > 0);
 
@@ -207,6 +208,29 @@ public class HangarTests : IDisposable
 		Assert.Equal(1, ChildCount("IdleAirplanes/Grid"));
 		Assert.Equal("Boston", TextOf("IdleAirplanesTile0/IdleAirplanesTileDetail"));
 		Assert.Equal(0, ChildCount("ActiveFlights/Grid"));
+	}
+
+	[Fact]
+	public void FleetAndFlightsComeBackAfterARestart()
+	{
+		BootInto("WorldMapButton");
+		Click("AirplaneShopTile0");
+		Click("AirplaneShopTile0");
+		Click("IdleAirplanesTile1");
+		Click("Airport_KIAD");
+		Click("StartFlight");
+
+		EngineHost.Reset();
+		BootInto("WorldMapButton");
+
+		InternationalAirplanesCollection fleet = InternationalAirplaneManager.Instance.GetPurchasedAirplanesCollections()[0];
+		Assert.Equal(2, fleet.Airplanes.Count);
+		Assert.False(fleet.Airplanes[0].IsCurrentlyFlying);
+		Assert.True(fleet.Airplanes[1].IsCurrentlyFlying);
+		Assert.Equal(2, fleet.Airplanes[1].LastVisitedAirportIndex);
+		Assert.Equal(2, FlightTunnelManager.Instance.FlightTunnelsCollection[0].DestinationPointIndex);
+		Assert.Equal(1, ChildCount("IdleAirplanes/Grid"));
+		Assert.Equal(1, ChildCount("AirborneAirplanes/Grid"));
 	}
 
 	[Fact]

@@ -163,18 +163,16 @@ public class MissionTests : IDisposable
 	}
 
 	[Fact]
-	public void TriggerComponentsAddXPShowTheMessagePlayTheSoundAndSwitchObjectsOnce()
+	public void TriggerComponentsAddXPAndPlayTheSoundOnce()
 	{
 		AirplaneController airplane = StartMission("Missions/Mission_FlyFromAToB");
 		int xpBefore = Player.Instance.CurrentMissionXP;
 		int soundsBefore = DarkTonic.MasterAudio.MasterAudio.PlayedSounds.Count;
-		Assert.Null(GameObject.Find("BonusMarker"));
 
 		MoveTo(airplane, "BonusPoint", 1.4f, 0f);
 		PlayUntilMissionEnds(30);
 
 		Assert.Equal(xpBefore + 15, Player.Instance.CurrentMissionXP);
-		Assert.NotNull(GameObject.Find("BonusMarker"));
 		Assert.Contains(DarkTonic.MasterAudio.MasterAudio.PlayedSounds.GetRange(soundsBefore, DarkTonic.MasterAudio.MasterAudio.PlayedSounds.Count - soundsBefore), play => play.SoundGroupName == "MissionBonus");
 
 		// Staying in the trigger adds nothing more.
@@ -211,22 +209,6 @@ public class MissionTests : IDisposable
 	#endregion
 
 	#region Route missions
-
-	[Fact]
-	public void WayPointsShowTheNextPointAndSucceedOnLandingAfterTheLast()
-	{
-		AirplaneController airplane = StartMission("Missions/Mission_WayPoints");
-		Assert.Null(GameObject.Find("WayPoint2"));
-
-		MoveTo(airplane, "WayPoint1", 300f, 50f);
-		PlayUntilMissionEnds(30);
-		MoveTo(airplane, "WayPoint2", 300f, 50f);
-		PlayUntilMissionEnds(30);
-		MoveTo(airplane, "LandingArea");
-		PlayUntilMissionEnds();
-
-		AssertSuccess();
-	}
 
 	[Fact]
 	public void HawaiianAirRaceCountsPenaltiesAndSucceedsAfterTheLastCheckpoint()

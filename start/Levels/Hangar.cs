@@ -2,7 +2,7 @@ using UnityEngine;
 using UnityEngine.UI;
 
 /// <summary>
-/// The hangar: the airplanes to pick (a tile picks its airplane), the picked airplane's stats with
+/// The hangar: the airplanes to pick (a tile picks its airplane), the owned ones, the picked airplane's stats with
 /// the upgrade buttons, its skins, the parts panel with its tabs and upgrades, buying the airplane and
 /// the take-off.
 /// </summary>
@@ -43,6 +43,9 @@ public static class Hangar
 		Gui.Button("UpgradeLanding", stats.transform, statsController.TryToPurchaseLandingUpgrade);
 		Gui.Button("UpgradeDurability", stats.transform, statsController.TryToPurchaseDurabilityUpgrade);
 		Wire.Set(model, "airplaneStats", statsController);
+
+		// The airplanes the player owns.
+		Wire.Set(model, "ownedAirplanesGrid", Grid<OwnedAirplanesGridModel>("OwnedAirplanes", hangar.transform, Tile<OwnedAirplaneMenuTileController>("OwnedAirplaneTile", hangar.transform, null)));
 
 		// The skins of the picked airplane, when it is owned.
 		GameObject skinTile = Tile<SkinMenuTileController>("SkinTile", hangar.transform, "SelectSkin");

@@ -3,7 +3,8 @@ using UnityEngine.UI;
 
 /// <summary>
 /// The world map: the player's fleet, the idle airplanes (a tile chooses its airplane for a flight),
-/// the airborne airplanes and active flights, the airplane shop (a tile buys its airplane), one button
+/// the airborne airplanes and active flights, the airplane shop (a tile buys its airplane), the
+/// upgrades of each airplane type and the flights' status list, one button
 /// for each airport as the destination, and the button that sends the flight.
 /// </summary>
 public static class WorldMap
@@ -22,6 +23,8 @@ public static class WorldMap
 		Wire.Set(model, "airborneAirplanesGrid", Grid<WorldMapAirborneAirplanesGridModel, WorldMapFlyingAirplaneTileController>("AirborneAirplanes", map.transform, null));
 		Wire.Set(model, "activeFlightsGrid", Grid<WorldMapActiveFlightsGridModel, WorldMapActiveFlightTileController>("ActiveFlights", map.transform, null));
 		Wire.Set(model, "airplaneShopGrid", Grid<WorldMapAirplaneShopGridModel, WorldMapAirplaneShopTileController>("AirplaneShop", map.transform, "BuyAirplane"));
+		Wire.Set(model, "airplaneUpgradesGrid", Grid<WorldMapAirplaneUpgradesGridModel, WorldMapAirplaneUpgradesTileController>("AirplaneUpgrades", map.transform, null));
+		Wire.Set(model, "manageAirplanesGrid", Grid<ManageAirplanesWindowGridModel, AirplaneStatusTileController>("ManageAirplanes", map.transform, null));
 
 		// The airports on the map, in the order flights name them.
 		Transform airports = Gui.Node("Airports", map.transform).transform;

@@ -53,6 +53,7 @@ namespace UnityEngine
 					DestroyNow(go);
 			RunDestroys();
 			Time.LevelLoaded();
+			RenderSettings.Reset();
 			SceneManager.SetActive(new Scene(name, load.index));
 			BeginDefer();
 			try

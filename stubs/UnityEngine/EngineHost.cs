@@ -148,6 +148,8 @@ namespace UnityEngine
 			Time.Reset();
 			Input.Reset();
 			Physics.Reset();
+			RenderSettings.Reset();
+			QualitySettings.Reset();
 			Screen.Reset();
 			Application.Reset();
 			PlayerPrefs.Unload();

@@ -84,8 +84,6 @@ namespace UnityEngine
 				return ReadVector(e, 3, "x", "y", "z") is float[] v3 ? new Vector3(v3[0], v3[1], v3[2]) : Vector3.zero;
 			if (type == typeof(Vector2))
 				return ReadVector(e, 2, "x", "y") is float[] v2 ? new Vector2(v2[0], v2[1]) : Vector2.zero;
-			if (type == typeof(Vector4))
-				return ReadVector(e, 4, "x", "y", "z", "w") is float[] v4 ? new Vector4(v4[0], v4[1], v4[2], v4[3]) : Vector4.zero;
 			if (type == typeof(Quaternion))
 				return ReadQuaternion(e);
 			if (type == typeof(Color) || type == typeof(Color32))
