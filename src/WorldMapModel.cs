@@ -122,10 +122,16 @@ public class WorldMapModel : Model
 		return true;
 	}
 
-	/// <summary>Sends the chosen airplane on the chosen flight; false when the flight isn't complete or there isn't enough fuel.</summary>
+	/// <summary>
+	/// Sends the chosen airplane on the chosen flight; false when the flight isn't complete, there isn't
+	/// enough fuel, or the server time a flight is timed by isn't known yet.
+	/// </summary>
 	public bool StartFlight()
 	{
 		if (CurrentFlightData == null || CurrentFlightData.TargetDestination < 0 || Player.Instance.TotalFuel < CurrentFlightData.UsedFuel)
+			return false;
+
+		if (!ServerTimeManager.Instance.HaveServerConection)
 			return false;
 
 		FlightTunnelManager.Instance.AddNewFlightTunnel(CurrentFlightData);

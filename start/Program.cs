@@ -14,6 +14,14 @@ public static class Program
 {
 	public static void Main(string[] args)
 	{
+		// The time server the game asks is this machine's, unless the setting names another.
+		if (Environment.GetEnvironmentVariable("GAME_TIME_SERVER_URL") == null)
+		{
+			LocalTimeServer timeServer = new LocalTimeServer();
+			timeServer.Start(0);
+			Environment.SetEnvironmentVariable("GAME_TIME_SERVER_URL", timeServer.Url);
+		}
+
 		Levels.Register();
 		Levels.Boot();
 

@@ -214,6 +214,7 @@ public class HangarTests : IDisposable
 	public void FleetAndFlightsComeBackAfterARestart()
 	{
 		BootInto("WorldMapButton");
+		Assert.True(RunUntil(() => ServerTimeManager.Instance.HaveServerConection));
 		Click("AirplaneShopTile0");
 		Click("AirplaneShopTile0");
 		Click("IdleAirplanesTile1");
@@ -237,6 +238,7 @@ public class HangarTests : IDisposable
 	public void NoFlightToAnAirportNotYetUnlockedOrWithoutFuel()
 	{
 		BootInto("WorldMapButton");
+		Assert.True(RunUntil(() => ServerTimeManager.Instance.HaveServerConection));
 		Click("AirplaneShopTile0");
 		Click("IdleAirplanesTile0");
 

@@ -344,5 +344,35 @@ public class ProgressTests : IDisposable
 		Assert.Equal(xp + 20, Player.Instance.TotalXP);
 	}
 
+	[Fact]
+	public void TheF12CheatEndsTheFlightAsASuccess()
+	{
+		Boot();
+		GameMaster.Instance.CurrentAirplaneToSpawn = Resources.Load<AirplaneProperties>("Airplanes/Cessna172");
+		LevelLoader.Instance.LoadLevel(LevelSettings.AllLevels.AirplaneSimulator);
+		Assert.True(RunUntil(() => AirplanesMaster.Instance != null && AirplanesMaster.Instance.PlayerAirplane != null, 60));
+		// The mission's briefing is closed first, as the player would.
+		for (int i = 0; i < 10 && PopUpManager.Instance.CurrentPopUpController != null; i++)
+		{
+			PopUpManager.Instance.CurrentPopUpController.HidePopUpWindowWithSuccess();
+			EngineHost.Step();
+		}
+		new GameObject("InGameCheats").AddComponent<InGameCheats_Component>();
+		EngineHost.Step();
+
+		string output = Output(() =>
+		{
+			Input.SetKey("f12", true);
+			EngineHost.Step();
+			Input.SetKey("f12", false);
+			EngineHost.Run(3);
+		});
+
+		// The mission success screen is up.
+		Assert.NotNull(PopUpManager.Instance.CurrentPopUpController.GetComponent<MissionSuccessScreenView>());
+		// The flown mission's achievement takes the success.
+		Assert.Contains("SUCCESSFUL_LANDINGS  1/10", output);
+	}
+
 	#endregion
 }

@@ -25,6 +25,7 @@ public static class Gameplay
 		airplanesMaster.AddComponent<AirplanesMaster>();
 
 		CreateInstruments();
+		new GameObject("InGameCheats").AddComponent<InGameCheats_Component>();
 
 		GameplayGUI.Setup();
 		MissionObjects.Setup();

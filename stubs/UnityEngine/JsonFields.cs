@@ -123,7 +123,7 @@ namespace UnityEngine
 				IList list = (IList)Activator.CreateInstance(type);
 				foreach (JsonElement item in e.EnumerateArray())
 				{
-					int at = list.Add(null);
+					int at = list.Add(element.IsValueType ? Activator.CreateInstance(element) : null);
 					object value = Read(item, element, list, null, at);
 					if (value != Pending)
 						list[at] = value;
