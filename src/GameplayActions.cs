@@ -153,20 +153,6 @@ public class GameplayActions : PropertiesCache
 			OnChangeDisplayMode(displayMode);
 		}
 	}
-	public void NotifyOnLookAroundButtonDown()
-	{
-		if (OnLookAroundButtonDown != null)
-		{
-			OnLookAroundButtonDown();
-		}
-	}
-	public void NotifyOnLookAroundButtonUp()
-	{
-		if (OnLookAroundButtonUp != null)
-		{
-			OnLookAroundButtonUp();
-		}
-	}
 	public void NotifyOnSpawnFlyingSystem()
 	{
 		if (OnSpawnFlyingSystem != null)
@@ -223,13 +209,6 @@ public class GameplayActions : PropertiesCache
 			OnAutoAltitudeStabilized();
 		}
 	}
-	public void NotifyOnWorldRecenter(Vector3 offset)
-	{
-		if (OnWorldRecenter != null)
-		{
-			OnWorldRecenter(offset);
-		}
-	}
 	public void NotifyOnUISelectionChanged(GameObject selection)
 	{
 		if (OnUISelectionChanged != null)
@@ -277,27 +256,6 @@ public class GameplayActions : PropertiesCache
 		if (OnPurchaseUsingCashSuccessful != null)
 		{
 			OnPurchaseUsingCashSuccessful(amount);
-		}
-	}
-	public void NotifyOnPurchaseUsingFuelSuccessful(int amount)
-	{
-		if (OnPurchaseUsingFuelSuccessful != null)
-		{
-			OnPurchaseUsingFuelSuccessful(amount);
-		}
-	}
-	public void NotifyOnInAppCashPurchaseSuccessful(int amount)
-	{
-		if (OnInAppCashPurchaseSuccessful != null)
-		{
-			OnInAppCashPurchaseSuccessful(amount);
-		}
-	}
-	public void NotifyOnInAppFuelPurchaseSuccessful(int amount)
-	{
-		if (OnInAppFuelPurchaseSuccessful != null)
-		{
-			OnInAppFuelPurchaseSuccessful(amount);
 		}
 	}
 	public void NotifyOnHaveAllAirplanesTypes()
@@ -368,27 +326,6 @@ public class GameplayActions : PropertiesCache
 		if (OnContinentalFlightSuccess != null)
 		{
 			OnContinentalFlightSuccess(tunnel);
-		}
-	}
-	public void NotifyOnFlyToNewDestination()
-	{
-		if (OnFlyToNewDestination != null)
-		{
-			OnFlyToNewDestination();
-		}
-	}
-	public void NotifyOnUnlockNewDestination(int count)
-	{
-		if (OnUnlockNewDestination != null)
-		{
-			OnUnlockNewDestination(count);
-		}
-	}
-	public void NotifyOnUnlockAllDestination()
-	{
-		if (OnUnlockAllDestination != null)
-		{
-			OnUnlockAllDestination();
 		}
 	}
 	#endregion

@@ -73,20 +73,6 @@ public class GameplayGUIActions : PropertiesCache
 			OnShowWorldMapMenu();
 		}
 	}
-	public void NotifyOnShowHawaiiMap()
-	{
-		if (OnShowHawaiiMap != null)
-		{
-			OnShowHawaiiMap();
-		}
-	}
-	public void NotifyOnHideHawaiiMap()
-	{
-		if (OnHideHawaiiMap != null)
-		{
-			OnHideHawaiiMap();
-		}
-	}
 	#endregion
 
 	#region Unity Methods

@@ -23,13 +23,6 @@ public class GameplayInputActions : PropertiesCache
 	/// </summary>
 	public static GameplayInputActions Instance { get; private set; }
 
-	public void NotifyOnBackButton()
-	{
-		if (OnBackButton != null)
-		{
-			OnBackButton();
-		}
-	}
 	public void NotifyOnRoll(float value)
 	{
 		if (OnRoll != null)
@@ -42,34 +35,6 @@ public class GameplayInputActions : PropertiesCache
 		if (OnCameraZoom != null)
 		{
 			OnCameraZoom(zoomValue);
-		}
-	}
-	public void NotifyOnBeginDrag(PointerEventData pointerData)
-	{
-		if (OnBeginDrag != null)
-		{
-			OnBeginDrag(pointerData);
-		}
-	}
-	public void NotifyOnDrag(PointerEventData pointerData)
-	{
-		if (OnDrag != null)
-		{
-			OnDrag(pointerData);
-		}
-	}
-	public void NotifyOnEndDrag(PointerEventData pointerData)
-	{
-		if (OnEndDrag != null)
-		{
-			OnEndDrag(pointerData);
-		}
-	}
-	public void NotifyOnUIButtonDoubleClick(PointerEventData pointerData)
-	{
-		if (OnUIButtonDoubleClick != null)
-		{
-			OnUIButtonDoubleClick(pointerData);
 		}
 	}
 	#endregion

@@ -149,4 +149,16 @@ public class MissionProperties : MonoBehaviour
 	}
 
 	#endregion
+
+	#region METHODS unity
+
+	/// <summary>
+	/// The mission's copy in the flight level announces that the mission has spawned.
+	/// </summary>
+	private void Start()
+	{
+		GameplayActions.Instance.NotifyOnMissionSpawn();
+	}
+
+	#endregion
 }

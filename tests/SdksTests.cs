@@ -79,7 +79,9 @@ public class SdksTests : IDisposable
 		GoogleAnalyticsManager.Instance.SetTotalGameplayTime(0f);
 		Assert.NotEqual(savedMoney, Player.Instance.TotalMoney);
 
-		UM_GameServiceManager.Instance.Connect();
+		// The game signed the local player in while booting; a download is what a connection starts.
+		Assert.Equal(UM_ConnectionState.CONNECTED, UM_GameServiceManager.Instance.ConnectionSate);
+		cloud.TryToDownloadSaveFilesFromCloud();
 		EngineHost.Run(10);
 
 		Assert.Equal(savedMoney, Player.Instance.TotalMoney);
