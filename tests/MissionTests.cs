@@ -10,7 +10,7 @@ using Xunit;
 /// the mission's success (or, once, its failure) through the graphs' own nodes.
 /// </summary>
 [Collection("Engine")]
-public class MissionTests : IDisposable
+public partial class MissionTests : IDisposable
 {
 	private const int BootFrames = 300;
 	private const int LoadFrames = 300;
