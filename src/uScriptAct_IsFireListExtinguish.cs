@@ -2,7 +2,8 @@ using System;
 using UnityEngine;
 
 /// <summary>
-/// Branches on whether every fire of the list is put out, that is, no longer active.
+/// Branches on whether every fire of the list is put out: its ground fire effect is extinguished,
+/// or it is no longer active.
 /// </summary>
 [NodePath("Actions/Mission")]
 [FriendlyNameAttribute("Is Fire List Extinguish")]
@@ -22,7 +23,7 @@ public class uScriptAct_IsFireListExtinguish : uScriptLogic
 			return;
 		foreach (GameObject fire in fireArray)
 		{
-			if (fire != null && fire.activeInHierarchy)
+			if (fire != null && fire.activeInHierarchy && (fire.GetComponent<GroundFireEffect>() == null || !fire.GetComponent<GroundFireEffect>().IsExtinguish))
 			{
 				EverythingExtinguished = false;
 				return;

@@ -1,0 +1,124 @@
+using System;
+using UnityEngine;
+using Xunit;
+
+/// <summary>
+/// The task missions: cargo, fire, carrier landing, sightseeing, target tracking, time limit and
+/// the flight to an international airport, each reaching its success through its graph's nodes.
+/// </summary>
+public partial class MissionTests
+{
+	#region Helpers
+
+	/// <summary>
+	/// Puts the airplane at the mission's marker, found even while the graph keeps it hidden, at
+	/// rest or moving north at the given speed.
+	/// </summary>
+	private static void MoveToMarker(AirplaneController airplane, string missionName, string markerName, float height = 1.4f, float speedInMetersPerSecond = 0f)
+	{
+		Vector3 position = GameObject.Find(missionName).transform.Find(markerName).position;
+		position.y = Math.Max(position.y, height);
+		airplane.transform.position = position;
+		airplane.transform.rotation = Quaternion.identity;
+		airplane.CachedRigidbody.velocity = Vector3.forward * speedInMetersPerSecond;
+		airplane.CachedRigidbody.angularVelocity = Vector3.zero;
+	}
+
+	#endregion
+
+	#region Task missions
+
+	[Fact]
+	public void CargoFlightSucceedsAfterDeliveringAndReturning()
+	{
+		AirplaneController airplane = StartMission("Missions/Mission_CargoFlight");
+		float massWithCargo = airplane.CachedRigidbody.mass;
+
+		MoveToMarker(airplane, "Mission_CargoFlight", "DeliverPoint");
+		PlayUntilMissionEnds(300);
+		MoveToMarker(airplane, "Mission_CargoFlight", "EndPoint");
+		PlayUntilMissionEnds();
+
+		Assert.True(airplane.CachedRigidbody.mass < massWithCargo);
+		AssertSuccess();
+	}
+
+	[Fact]
+	public void FireExtinguishSucceedsOnceEveryFireIsOut()
+	{
+		StartMission("Missions/Mission_FireExtinguish");
+		GameObject fire = GameObject.Find("Mission_FireExtinguish").transform.Find("Fire1").gameObject;
+		PlayUntilMissionEnds(60);
+		Assert.False(missionSucceeded);
+
+		// No airplane in the data carries a water drop system; the fire is hit as its water rays hit it.
+		fire.GetComponent<GroundFireEffect>().Extinguish(2f);
+		PlayUntilMissionEnds();
+
+		AssertSuccess();
+	}
+
+	[Fact]
+	public void LandOnCarrierSucceedsWhenCaughtByTheCables()
+	{
+		AirplaneController airplane = StartMission("Missions/Mission_LandOnCarrier");
+		MoveTo(airplane, "CarrierHeading1", 21f, 30f);
+
+		PlayUntilMissionEnds();
+
+		AssertSuccess();
+	}
+
+	[Fact]
+	public void SightseeingSucceedsAfterEveryPlaceAndTheLanding()
+	{
+		AirplaneController airplane = StartMission("Missions/Mission_Sightseeing");
+		airplane.CachedRigidbody.isKinematic = true;
+		MoveToMarker(airplane, "Mission_Sightseeing", "Place1", 300f);
+		PlayUntilMissionEnds(60);
+		airplane.CachedRigidbody.isKinematic = false;
+		MoveToMarker(airplane, "Mission_Sightseeing", "LandingArea");
+
+		PlayUntilMissionEnds();
+
+		AssertSuccess();
+	}
+
+	[Fact]
+	public void TargetTrackingSucceedsAfterStayingInTheArea()
+	{
+		AirplaneController airplane = StartMission("Missions/Mission_TargetTracking");
+		airplane.CachedRigidbody.isKinematic = true;
+		MoveToMarker(airplane, "Mission_TargetTracking", "TrackingArea", 1000f / 3.28084f);
+
+		PlayUntilMissionEnds(900);
+
+		AssertSuccess();
+	}
+
+	[Fact]
+	public void TimeLimitMissionSucceedsWithTheLandingInTime()
+	{
+		AirplaneController airplane = StartMission("Missions/Mission_TimeLimit");
+		MoveTo(airplane, "LandingArea");
+
+		PlayUntilMissionEnds();
+
+		AssertSuccess();
+	}
+
+	[Fact]
+	public void FlyToInternationalAirportSucceedsOnTheRequiredFlight()
+	{
+		AirplaneController airplane = StartMission("Missions/Mission_FlyToInternationalAirport");
+		airplane.CachedRigidbody.isKinematic = true;
+		airplane.transform.position = new Vector3(0f, 2500f / 3.28084f, 500f);
+		airplane.transform.rotation = Quaternion.Euler(0f, 100f, 0f);
+
+		PlayUntilMissionEnds();
+
+		AssertSuccess();
+	}
+
+	#endregion
+}
