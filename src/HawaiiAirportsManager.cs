@@ -1,65 +1,11 @@
-using System.Collections.Generic;
-using System.IO;
 using UnityEngine;
 
 /// <summary>
-/// The airports of the Hawaiian islands, kept and saved like the world map's.
+/// The airports of the Hawaiian islands.
 /// </summary>
-public class HawaiiAirportsManager : PropertiesCache, ISave
+public class HawaiiAirportsManager : AirportsManager
 {
-	#region Fields
-
-	[SerializeField]
-	private List<AirportProperties> airportsCollection = new List<AirportProperties>();
-
-	#endregion
-
-	#region Properties
-
 	public static HawaiiAirportsManager Instance { get; private set; }
-
-	public List<AirportProperties> AirportsCollection { get { return airportsCollection; } }
-
-	#endregion
-
-	#region Public methods
-
-	/// <summary>Null for an index outside the list.</summary>
-	public AirportProperties GetAirportByIndex(int index)
-	{
-		return index >= 0 && index < AirportsCollection.Count ? AirportsCollection[index] : null;
-	}
-
-	public void Load(BinaryReader binaryReader)
-	{
-		if (binaryReader == null)
-			return;
-
-		try
-		{
-			int count = binaryReader.ReadInt32();
-			for (int i = 0; i < count && i < AirportsCollection.Count; i++)
-				AirportsCollection[i].Load(binaryReader);
-		}
-		catch (System.Exception exception)
-		{
-			Debug.Log("[HawaiiAirportsManager] " + exception.Message);
-		}
-	}
-
-	public void Save(BinaryWriter binaryWriter)
-	{
-		if (binaryWriter == null)
-			return;
-
-		binaryWriter.Write(AirportsCollection.Count);
-		foreach (AirportProperties airport in AirportsCollection)
-			airport.Save(binaryWriter);
-	}
-
-	#endregion
-
-	#region Unity methods
 
 	protected override void Awake()
 	{
@@ -67,6 +13,4 @@ public class HawaiiAirportsManager : PropertiesCache, ISave
 
 		Instance = this;
 	}
-
-	#endregion
 }
