@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 /// <summary>
-/// Counts the time the actor stays touching the trigger: AfterInteractSuccess once it has stayed for the time limit (scaled seconds), AfterInteractFail if it leaves first. Time only counts while touching; Stop ends the wait.
+/// Waits for the actor to end its touch of the trigger: AfterInteractSuccess once it leaves within the time limit (scaled seconds), AfterInteractFail if it is still touching when the time is up. Time only counts while touching; Stop ends the wait.
 /// </summary>
 [NodePath("Actions/Interaction")]
 [FriendlyNameAttribute("Wait Time For End Interaction")]
@@ -58,8 +58,8 @@ public class uScriptAct_WaitTimeForEndInteraction : uScriptLogic
 				return;
 
 			IsWaiting = false;
-			if (AfterInteractSuccess != null)
-				AfterInteractSuccess(this, new EventArgs());
+			if (AfterInteractFail != null)
+				AfterInteractFail(this, new EventArgs());
 			return;
 		}
 
@@ -67,8 +67,8 @@ public class uScriptAct_WaitTimeForEndInteraction : uScriptLogic
 			return;
 
 		IsWaiting = false;
-		if (AfterInteractFail != null)
-			AfterInteractFail(this, new EventArgs());
+		if (AfterInteractSuccess != null)
+			AfterInteractSuccess(this, new EventArgs());
 	}
 
 	public delegate void uScriptEventHandler(object sender, EventArgs args);

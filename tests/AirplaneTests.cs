@@ -248,6 +248,31 @@ public class AirplaneTests : IDisposable
 	}
 
 	[Fact]
+	public void TheStallAlarmSoundsOnlyWhileTheAirplaneStalls()
+	{
+		AirplaneController airplane = StartFlight();
+		AudioSource alarm = airplane.GetComponent<AudioSource>();
+		TakeOff(airplane);
+		Assert.False(alarm.isPlaying);
+
+		Fly("Throttle", 0f, 1);
+		Input.SetAxis("Pitch", 1f);
+		for (int i = 0; i < 1800 && !airplane.CurrentWarningSystem.IsPlaneInStall; i++)
+			EngineHost.Step();
+		EngineHost.Step();
+		Assert.True(alarm.isPlaying);
+
+		// Nose down with full power the airplane gathers speed again and the alarm stops.
+		Input.SetAxis("Throttle", 1f);
+		Input.SetAxis("Pitch", 0f);
+		for (int i = 0; i < 1800 && airplane.CurrentWarningSystem.IsPlaneInStall; i++)
+			EngineHost.Step();
+		EngineHost.Step();
+		Assert.False(airplane.CurrentWarningSystem.IsPlaneInStall);
+		Assert.False(alarm.isPlaying);
+	}
+
+	[Fact]
 	public void StandingOnTheRunwayIsNeitherStallNorCrash()
 	{
 		AirplaneController airplane = StartFlight();
@@ -298,6 +323,22 @@ public class AirplaneTests : IDisposable
 		Assert.False(chase.IsCameraActive);
 		Assert.Equal(AircraftCamera.CameraTypes.COCKPIT, announced);
 		Assert.Equal(cockpit.transform.position, Camera.main.transform.position);
+	}
+
+	[Fact]
+	public void TheCinematicCameraShowsTheAirplanesViewsAndLeadsBackToTheChase()
+	{
+		AirplaneController airplane = StartFlight();
+		Press("C");
+		Press("C");
+
+		Assert.Equal(AircraftCamera.CameraTypes.CINEMATIC, airplane.CurrentAircraft.CurrentCamera.CameraType);
+		// Its first shot is the next of the airplane's own views, the cockpit.
+		Transform cockpit = airplane.transform.Find("CockpitCamera");
+		Assert.Equal(cockpit.position, Camera.main.transform.position);
+
+		Press("C");
+		Assert.Equal(AircraftCamera.CameraTypes.CHASE, airplane.CurrentAircraft.CurrentCamera.CameraType);
 	}
 
 	#endregion

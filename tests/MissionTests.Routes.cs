@@ -1,4 +1,8 @@
+using System;
+using System.Collections.Generic;
 using UnityEngine;
+using UnityEngine.UI;
+using Object = UnityEngine.Object;
 using Xunit;
 
 /// <summary>
@@ -7,6 +11,42 @@ using Xunit;
 /// </summary>
 public partial class MissionTests
 {
+	/// <summary>
+	/// Plays until the mission ends (or until done says so), calling steer before each frame with
+	/// every text shown so far, so the test flies the airplane as the mentor's messages ask.
+	/// </summary>
+	private void PlayFollowingMessages(int frames, Action<HashSet<string>> steer, Func<bool> done = null)
+	{
+		HashSet<string> shown = new HashSet<string>();
+		for (int i = 0; i < frames && !missionSucceeded && !missionFailed && (done == null || !done()); i++)
+		{
+			foreach (Text label in Object.FindObjectsOfType<Text>())
+			{
+				if (label.gameObject.activeInHierarchy && !string.IsNullOrEmpty(label.text))
+					shown.Add(label.text);
+			}
+			steer(shown);
+			CloseInformationPopUp();
+			EngineHost.Step();
+		}
+	}
+
+	/// <summary>
+	/// Holds the airplane (kinematic) at the given height, speed and heading.
+	/// </summary>
+	private static void Hold(AirplaneController airplane, float feet, float knots, float heading)
+	{
+		airplane.CachedRigidbody.isKinematic = true;
+		airplane.transform.position = new Vector3(0f, feet / 3.28084f, 0f);
+		airplane.transform.rotation = Quaternion.Euler(0f, heading, 0f);
+		airplane.CachedRigidbody.velocity = airplane.transform.forward * (knots / 1.94384f);
+	}
+
+	private static bool IsTextShown(string text)
+	{
+		return Array.Exists(Object.FindObjectsOfType<Text>(), label => label.gameObject.activeInHierarchy && label.text == text);
+	}
+
 	#region Trigger components
 
 	[Fact]
@@ -30,23 +70,91 @@ public partial class MissionTests
 	{
 		AirplaneController airplane = StartMission("Missions/Mission_WayPoints");
 		PlayUntilMissionEnds(10);
-		Assert.NotNull(GameObject.Find("WayPoint1/Indicator"));
-		Assert.Null(GameObject.Find("WayPoint2/Indicator"));
+		Assert.NotNull(GameObject.Find("WayPoint1Indicator"));
+		Assert.Null(GameObject.Find("WayPoint2Indicator"));
 
 		airplane.CachedRigidbody.isKinematic = true;
 		MoveTo(airplane, "WayPoint1", 300f, 0f);
 		PlayUntilMissionEnds(10);
-		Assert.Null(GameObject.Find("WayPoint1/Indicator"));
-		Assert.NotNull(GameObject.Find("WayPoint2/Indicator"));
+		Assert.Null(GameObject.Find("WayPoint1Indicator"));
+		Assert.NotNull(GameObject.Find("WayPoint2Indicator"));
 
 		MoveTo(airplane, "WayPoint2", 300f, 0f);
 		PlayUntilMissionEnds(10);
-		Assert.Null(GameObject.Find("WayPoint2/Indicator"));
+		Assert.Null(GameObject.Find("WayPoint2Indicator"));
 
 		airplane.CachedRigidbody.isKinematic = false;
 		MoveTo(airplane, "LandingArea");
 		PlayUntilMissionEnds();
 		AssertSuccess();
+	}
+
+	[Fact]
+	public void FlyInAirwaySucceedsOnLandingInsideTheAirway()
+	{
+		AirplaneController airplane = StartMission("Missions/Mission_FlyInAirway");
+		MoveTo(airplane, "LandingArea");
+
+		PlayUntilMissionEnds();
+
+		AssertSuccess();
+	}
+
+	[Fact]
+	public void TestFlightSucceedsAfterEveryTaskAndTheLanding()
+	{
+		AirplaneController airplane = StartMission("Missions/Mission_TestFlight");
+		Vector3 landingArea = GameObject.Find("Mission_TestFlight").transform.Find("LandingArea").position;
+
+		PlayFollowingMessages(1500, shown =>
+		{
+			if (shown.Contains("MISSION_TEST_LAND"))
+			{
+				// Rolled to a stop in the landing area.
+				airplane.transform.position = landingArea + Vector3.up * 1.4f;
+				airplane.CachedRigidbody.velocity = Vector3.zero;
+				return;
+			}
+			Hold(airplane, shown.Contains("MISSION_TEST_ALTITUDE") ? 1000f : 150f, shown.Contains("MISSION_TEST_SPEED") ? 100f : 80f, shown.Contains("MISSION_TEST_HEADING") ? 90f : 0f);
+			if (shown.Contains("MISSION_TEST_GEAR_UP"))
+				airplane.CurrentLandingGearSystem.GearUp();
+			if (shown.Contains("MISSION_TEST_FLAPS"))
+				airplane.CurrentFlapsSystem.SetFlapsIndex(1);
+		});
+
+		AssertSuccess();
+	}
+
+	[Fact]
+	public void TutorialFlightLeadsThroughTheTakeOffAndBothCheckpointsToTheCockpitCamera()
+	{
+		AirplaneController airplane = StartMission("Missions/Mission_TutorialFlight");
+		Transform mission = GameObject.Find("Mission_TutorialFlight").transform;
+		GameObject wayPoints = mission.Find("WayPoints").gameObject;
+		GameObject afterCamera = mission.Find("AfterCamera").gameObject;
+		Vector3 firstCheckPoint = GameObject.Find("CheckPoint1").transform.position;
+		Vector3 secondCheckPoint = GameObject.Find("CheckPoint2").transform.position;
+		Assert.False(wayPoints.activeSelf);
+		Input.SetAxis("Throttle", 1f);
+
+		// Full power, then airborne at the take-off height with the gear up.
+		int frame = 0;
+		PlayFollowingMessages(2400, shown =>
+		{
+			frame++;
+			Hold(airplane, 150f, 80f, 0f);
+			airplane.CurrentLandingGearSystem.GearUp();
+			if (wayPoints.activeSelf)
+			{
+				// Through both checkpoints, then into the cockpit view.
+				airplane.transform.position = frame % 2 == 0 ? firstCheckPoint : secondCheckPoint;
+				airplane.CurrentAircraft.SetCameraType(AircraftCamera.CameraTypes.COCKPIT);
+			}
+		}, () => afterCamera.activeSelf);
+
+		Assert.True(wayPoints.activeSelf);
+		Assert.True(afterCamera.activeSelf);
+		Assert.False(missionFailed);
 	}
 
 	#endregion

@@ -44,17 +44,24 @@ public partial class MissionTests
 	}
 
 	[Fact]
-	public void FireExtinguishSucceedsOnceEveryFireIsOut()
+	public void FireExtinguishSucceedsOnceTheWaterPutsTheFireOut()
 	{
-		StartMission("Missions/Mission_FireExtinguish");
-		GameObject fire = GameObject.Find("Mission_FireExtinguish").transform.Find("Fire1").gameObject;
+		AirplaneController airplane = StartMission("Missions/Mission_FireExtinguish");
+		Assert.False(airplane.CurrentWaterDropSystem.IsSystemDisable);
+		Assert.Equal(1f, airplane.CurrentWaterDropSystem.GetWaterCapacityRatio());
+		GroundFireEffect fire = GameObject.Find("Fire1").GetComponent<GroundFireEffect>();
 		PlayUntilMissionEnds(60);
 		Assert.False(missionSucceeded);
 
-		// No airplane in the data carries a water drop system; the fire is hit as its water rays hit it.
-		fire.GetComponent<GroundFireEffect>().Extinguish(2f);
+		// Over the fire, the water is dropped as the drop button does.
+		airplane.CachedRigidbody.isKinematic = true;
+		MoveTo(airplane, "Fire1", 50f);
+		airplane.transform.position -= Vector3.forward * 10f;
+		airplane.CurrentWaterDropSystem.OpenWaterTanks();
 		PlayUntilMissionEnds();
 
+		Assert.True(fire.IsExtinguish);
+		Assert.True(airplane.CurrentWaterDropSystem.GetWaterCapacityRatio() < 1f);
 		AssertSuccess();
 	}
 
@@ -66,6 +73,8 @@ public partial class MissionTests
 
 		PlayUntilMissionEnds();
 
+		Assert.True(airplane.IsCaughtByCarrierArrestorCables);
+		Assert.True(airplane.CachedRigidbody.isKinematic);
 		AssertSuccess();
 	}
 
@@ -108,12 +117,31 @@ public partial class MissionTests
 	}
 
 	[Fact]
+	public void TimeLimitMissionFailsWhenTheTimeRunsOutInFlight()
+	{
+		AirplaneController airplane = StartMission("Missions/Mission_TimeLimit");
+		// A short limit, as the mission's inspector could set it, keeps the test fast.
+		GameObject.Find("Mission_TimeLimit").GetComponent<Mission_TimeLimit_Component>().TimeToFail = 2f;
+		airplane.CachedRigidbody.isKinematic = true;
+		airplane.transform.position = new Vector3(0f, 300f, 500f);
+		airplane.CachedRigidbody.velocity = Vector3.forward * 50f;
+
+		PlayUntilMissionEnds();
+
+		Assert.True(missionFailed);
+		Assert.False(missionSucceeded);
+		Assert.False(airplane.IsAirplaneCrashed);
+		Assert.NotNull(PopUpManager.Instance.CurrentPopUpController.GetComponent<MissionFailScreenController>());
+	}
+
+	[Fact]
 	public void FlyToInternationalAirportSucceedsOnTheRequiredFlight()
 	{
 		AirplaneController airplane = StartMission("Missions/Mission_FlyToInternationalAirport");
 		airplane.CachedRigidbody.isKinematic = true;
 		airplane.transform.position = new Vector3(0f, 2500f / 3.28084f, 500f);
 		airplane.transform.rotation = Quaternion.Euler(0f, 100f, 0f);
+		airplane.CachedRigidbody.velocity = airplane.transform.forward * (125f / 1.94384f);
 
 		PlayUntilMissionEnds();
 

@@ -1,9 +1,12 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
 using UnityEngine;
 
 /// <summary>
-/// The flight level: the ground the airplane rolls on, the main camera the airplane's camera points
-/// drive, and the airplanes master, whose position and rotation are where the player's airplane
-/// spawns; then the HUD and the mission's objects.
+/// The flight level: the ground the airplane rolls on, the airport around the runway, the main
+/// camera the airplane's camera points drive, and the airplanes master, whose position and rotation
+/// are where the player's airplane spawns; then the HUD and the mission's objects.
 /// </summary>
 public static class Gameplay
 {
@@ -15,6 +18,8 @@ public static class Gameplay
 	public static void Setup()
 	{
 		CreateGround();
+		CreateAirport();
+		CreateAirPollution();
 
 		GameObject mainCamera = new GameObject("Main Camera");
 		mainCamera.tag = "MainCamera";
@@ -54,6 +59,82 @@ public static class Gameplay
 		Wire.Set(altitudeWarning, "altitudeHeader", Gui.Label("AltitudeHeader", altitude.transform, "Altitude"));
 		Wire.Set(altitudeWarning, "altitudeValue", Gui.Label("AltitudeValue", altitude.transform));
 		Wire.Set(altitudeWarning, "altitudePanel", Gui.Picture("AltitudePanel", altitude.transform));
+	}
+
+	/// <summary>
+	/// The runway the airplane starts on, which follows the world when it recentres: its edge lights,
+	/// the approach lights that redden as the player climbs, the glide slope (VASI) lights, the
+	/// markings lifted off the runway as the player climbs, and the turning beacon.
+	/// </summary>
+	private static void CreateAirport()
+	{
+		GameObject airport = new GameObject("Airport");
+		airport.AddComponent<WorldRecenterListener>();
+
+		Lights<AirportGuidingLights>("RunwayEdgeLights", airport.transform, new Vector3(-15f, 0f, 0f), new Vector3(-15f, 0f, 2000f));
+		Lights<AirportHeightCheckLights>("ApproachLights", airport.transform, new Vector3(0f, 0f, -600f), new Vector3(0f, 0f, -50f));
+		Lights<AirportVASILights>("VASILights", airport.transform, new Vector3(-30f, 0f, 300f), new Vector3(-45f, 0f, 300f));
+
+		GameObject markings = new GameObject("RunwayMarkings");
+		markings.transform.SetParent(airport.transform, false);
+		markings.transform.position = new Vector3(0f, 0.02f, 1000f);
+		markings.AddComponent<MeshRenderer>();
+		markings.AddComponent<HideObjectWhenFarFromCamera>();
+		Wire.Set(markings.AddComponent<ZFightingFixer>(), "objectOffsetCurve", AnimationCurve.Linear(0f, 0f, 10000f, 2f));
+
+		GameObject beacon = new GameObject("Beacon");
+		beacon.transform.SetParent(airport.transform, false);
+		beacon.transform.position = new Vector3(-80f, 15f, 400f);
+		ContinuousRotation rotation = beacon.AddComponent<ContinuousRotation>();
+		Wire.Set(rotation, "rotationAxis", Vector3.up);
+		Wire.Set(rotation, "rotationSpeed", 90f);
+	}
+
+	/// <summary>
+	/// A row of lights: a particle system whose particles stand on the path its children make.
+	/// </summary>
+	private static void Lights<T>(string name, Transform parent, params Vector3[] path) where T : AirportGuidingLights
+	{
+		GameObject lights = new GameObject(name);
+		lights.transform.SetParent(parent, false);
+		lights.AddComponent<ParticleSystem>();
+		lights.AddComponent<T>();
+		for (int i = 0; i < path.Length; i++)
+		{
+			GameObject point = new GameObject("Point" + i);
+			point.transform.SetParent(lights.transform, false);
+			point.transform.position = path[i];
+		}
+	}
+
+	/// <summary>
+	/// The haze and dust the player flies through, low over the ground and high up.
+	/// </summary>
+	private static void CreateAirPollution()
+	{
+		GameObject pollution = new GameObject("AirPollution");
+		AirPollutionParticleEffects effects = pollution.AddComponent<AirPollutionParticleEffects>();
+		Type setupType = typeof(AirPollutionParticleEffects).GetNestedType("ParticlesSetup", BindingFlags.NonPublic);
+		Array setups = Array.CreateInstance(setupType, 2);
+		setups.SetValue(PollutionSetup(setupType, "Dust", pollution.transform, new Vector2(0f, 300f), 0), 0);
+		setups.SetValue(PollutionSetup(setupType, "Haze", pollution.transform, new Vector2(3000f, 12000f), 1), 1);
+		Wire.Set(effects, "particleEmissionSetup", setups);
+		Wire.Set(effects, "effectDisableCameras", new List<AircraftCamera.CameraTypes> { AircraftCamera.CameraTypes.COCKPIT });
+	}
+
+	private static object PollutionSetup(Type setupType, string name, Transform parent, Vector2 heights, int heightReadMode)
+	{
+		GameObject emitter = new GameObject(name);
+		emitter.transform.SetParent(parent, false);
+		ParticleSystem particles = emitter.AddComponent<ParticleSystem>();
+		particles.simulationSpace = ParticleSystemSimulationSpace.World;
+		emitter.AddComponent<ParticleSystemRecenterListener>();
+
+		object setup = Activator.CreateInstance(setupType, true);
+		Wire.Set(setup, "sourceParticleSystem", particles);
+		Wire.Set(setup, "appearenceRange", heights);
+		Wire.Set(setup, "heightReadMode", Enum.ToObject(typeof(AirPollutionParticleEffects).GetNestedType("HeightReadMode", BindingFlags.NonPublic), heightReadMode));
+		return setup;
 	}
 
 	private static void CreateGround()
