@@ -53,11 +53,11 @@ public partial class MissionTests
 		PlayUntilMissionEnds(60);
 		Assert.False(missionSucceeded);
 
-		// Over the fire, the water is dropped as the drop button does.
+		// Over the fire, the drop button lets the water go.
 		airplane.CachedRigidbody.isKinematic = true;
 		MoveTo(airplane, "Fire1", 50f);
 		airplane.transform.position -= Vector3.forward * 10f;
-		airplane.CurrentWaterDropSystem.OpenWaterTanks();
+		Program.Click("DropWater");
 		PlayUntilMissionEnds();
 
 		Assert.True(fire.IsExtinguish);

@@ -9,28 +9,29 @@ public partial class MissionTests
 	[Fact]
 	public void ZzDebug()
 	{
-		AirplaneController airplane = StartMission("Missions/Mission_TutorialFlight");
-		Input.SetAxis("Throttle", 1f);
+		AirplaneController airplane = StartMission("Missions/Mission_FuelDuringFlight");
 		HashSet<string> seen = new HashSet<string>();
-		Transform root = GameObject.Find("Mission_TutorialFlight").transform;
-		for (int i = 0; i < 3000 && !missionSucceeded && !missionFailed; i++)
+		GameObject envelope = GameObject.Find("Envelope");
+		object g = GameObject.Find("Mission_FuelDuringFlight").GetComponent<Mission_FuelDuringFlight_Component>().ExposedVariables;
+		FieldInfo ft = g.GetType().GetField("FuelingTime");
+		bool connected = false;
+		for (int i = 0; i < 1500 && !missionSucceeded && !missionFailed; i++)
 		{
 			foreach (Text t in UnityEngine.Object.FindObjectsOfType<Text>())
-				if (t.gameObject.activeInHierarchy && !string.IsNullOrEmpty(t.text) && seen.Add(t.text))
+				if (t.gameObject.activeInHierarchy && !string.IsNullOrEmpty(t.text) && !char.IsDigit(t.text[0]) && seen.Add(t.text))
 					Console.WriteLine("T " + i + " " + t.text);
-			foreach (string n in new[]{"WayPoints","AfterCamera","AltitudeObject","HeadingObject"})
-				if (root.Find(n).gameObject.activeSelf && seen.Add("ON " + n)) Console.WriteLine("T " + i + " ON " + n);
-			if (i == 200) { Console.WriteLine("rpm=" + airplane.CurrentThrottleSystem.GetEnginesRPMRatio()); }
+			if (seen.Contains("MISSION_REFUEL_CONNECT")) connected = true;
+			if (!connected)
+			{
+				airplane.CachedRigidbody.isKinematic = true;
+				airplane.transform.position = envelope.transform.position;
+				airplane.transform.rotation = Quaternion.identity;
+				airplane.CachedRigidbody.velocity = Vector3.forward * (150f / 1.94384f);
+			}
+			if (i % 100 == 0) Console.WriteLine("P " + i + " pl=" + airplane.transform.position + " env=" + envelope.transform.position + " ft=" + ft.GetValue(g) + " kin=" + airplane.CachedRigidbody.isKinematic + " v=" + airplane.CachedRigidbody.velocity);
 			CloseInformationPopUp();
 			EngineHost.Step();
 		}
-		object g = GameObject.Find("Mission_TutorialFlight").GetComponent<Mission_TutorialFlight_Component>().ExposedVariables;
-		foreach (FieldInfo f in g.GetType().GetFields(BindingFlags.Instance|BindingFlags.NonPublic|BindingFlags.Public))
-		{
-			object v = f.GetValue(g);
-			string s = v is Array a ? "[" + string.Join(",", System.Linq.Enumerable.Select(System.Linq.Enumerable.Cast<object>(a), x => x == null ? "null" : x.ToString())) + "]" : (v == null ? "null" : v.ToString());
-			Console.WriteLine("F " + f.Name + " = " + s);
-		}
-		Console.WriteLine("succ=" + missionSucceeded + " fail=" + missionFailed + " kn=" + airplane.CurrentThrottleSystem.SpeedInKnots + " ft=" + airplane.CurrentThrottleSystem.RelativeHeightInFeets);
+		Console.WriteLine("succ=" + missionSucceeded + " fail=" + missionFailed);
 	}
 }

@@ -20,6 +20,8 @@ public static class GameplayGUI
 		GameObject hud = Gui.Node("HUD", gameGUI.transform);
 		GameObject message = Gui.Node("PlayerMessage", gameGUI.transform, false);
 		GameObject dropWater = Gui.Node<Button>("DropWater", hud.transform, false).gameObject;
+		// The button opens the tanks of the player's airplane, which spawns after the level is built.
+		dropWater.GetComponent<Button>().onClick.AddListener(() => AirplanesMaster.Instance.PlayerAirplane.CurrentWaterDropSystem.OpenWaterTanks());
 		Wire.Set(controller, "gameHUD", hud);
 		Wire.Set(controller, "playerMessagePanel", message);
 		Wire.Set(controller, "playerMessageLabel", Gui.Label("PlayerMessageText", message.transform));
