@@ -42,11 +42,6 @@ public partial class MissionTests
 		airplane.CachedRigidbody.velocity = airplane.transform.forward * (knots / 1.94384f);
 	}
 
-	private static bool IsTextShown(string text)
-	{
-		return Array.Exists(Object.FindObjectsOfType<Text>(), label => label.gameObject.activeInHierarchy && label.text == text);
-	}
-
 	#region Trigger components
 
 	[Fact]
@@ -63,7 +58,7 @@ public partial class MissionTests
 
 	#endregion
 
-	#region Route missions
+	#region Route and flight missions
 
 	[Fact]
 	public void WayPointsShowsEachNextPointAndSucceedsOnLanding()
@@ -155,6 +150,29 @@ public partial class MissionTests
 		Assert.True(wayPoints.activeSelf);
 		Assert.True(afterCamera.activeSelf);
 		Assert.False(missionFailed);
+	}
+
+	[Fact]
+	public void FuelDuringFlightConnectsToTheTankerFuelsAndSucceeds()
+	{
+		AirplaneController airplane = StartMission("Missions/Mission_FuelDuringFlight");
+		Transform mission = GameObject.Find("Mission_FuelDuringFlight").transform;
+		GameObject hose = mission.Find("RefuelingHose").gameObject;
+		Vector3 envelope = GameObject.Find("Envelope").transform.position;
+
+		// Into the tanker's refuelling envelope at 150 knots; from there the graph holds the airplane.
+		PlayFollowingMessages(1200, shown =>
+		{
+			if (hose.activeSelf)
+				return;
+			airplane.CachedRigidbody.isKinematic = true;
+			airplane.transform.position = envelope;
+			airplane.transform.rotation = Quaternion.identity;
+			airplane.CachedRigidbody.velocity = Vector3.forward * (150f / 1.94384f);
+		});
+
+		Assert.True(hose.activeSelf);
+		AssertSuccess();
 	}
 
 	#endregion
