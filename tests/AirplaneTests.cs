@@ -10,28 +10,10 @@ using Xunit;
 /// and the crash, the cameras and the HUD's flight values.
 /// </summary>
 [Collection("Engine")]
-public class AirplaneTests : IDisposable
+public class AirplaneTests : GameTest
 {
 	private const int BootFrames = 300;
 	private const int LoadFrames = 300;
-
-	private readonly string dataFolder;
-
-	public AirplaneTests()
-	{
-		EngineHost.Reset();
-		dataFolder = Path.Combine(Path.GetTempPath(), "airplane-tests-" + Guid.NewGuid().ToString("N"));
-		Directory.CreateDirectory(dataFolder);
-		EngineHost.DataFolder = dataFolder;
-		Levels.Register();
-	}
-
-	public void Dispose()
-	{
-		EngineHost.Reset();
-		EngineHost.DataFolder = null;
-		Directory.Delete(dataFolder, true);
-	}
 
 	/// <summary>
 	/// Boots the game, picks the airplane and loads the flight level as the game does, and returns

@@ -10,27 +10,9 @@ using Xunit;
 /// loading progress, profiles, and pausing and game speed.
 /// </summary>
 [Collection("Engine")]
-public class CoreTests : IDisposable
+public class CoreTests : GameTest
 {
 	private const int BootFrames = 300;
-
-	private readonly string dataFolder;
-
-	public CoreTests()
-	{
-		EngineHost.Reset();
-		dataFolder = Path.Combine(Path.GetTempPath(), "core-tests-" + Guid.NewGuid().ToString("N"));
-		Directory.CreateDirectory(dataFolder);
-		EngineHost.DataFolder = dataFolder;
-		Levels.Register();
-	}
-
-	public void Dispose()
-	{
-		EngineHost.Reset();
-		EngineHost.DataFolder = null;
-		Directory.Delete(dataFolder, true);
-	}
 
 	/// <summary>
 	/// Starts the game as the program does, from the loading scene, and runs it until the first

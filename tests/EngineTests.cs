@@ -10,28 +10,9 @@ using Xunit;
 /// that pushes its airplane's rigidbody.
 /// </summary>
 [Collection("Engine")]
-public class EngineTests : IDisposable
+public class EngineTests : GameTest
 {
 	private const string TestLevel = "EngineTests_Level";
-
-	private readonly string dataFolder;
-
-	public EngineTests()
-	{
-		EngineHost.Reset();
-		dataFolder = Path.Combine(Path.GetTempPath(), "engine-tests-" + Guid.NewGuid().ToString("N"));
-		Directory.CreateDirectory(dataFolder);
-		EngineHost.DataFolder = dataFolder;
-	}
-
-	public void Dispose()
-	{
-		EngineHost.Reset();
-		EngineHost.DataFolder = null;
-		Directory.Delete(dataFolder, true);
-		// Puts back the real setups of the levels a test stood in for.
-		Levels.Register();
-	}
 
 	private static void LoadTestLevel(Action setup)
 	{

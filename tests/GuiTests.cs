@@ -12,31 +12,16 @@ using Xunit;
 /// missions, options, player profile, pause menu and the mission end screens.
 /// </summary>
 [Collection("Engine")]
-public class GuiTests : IDisposable
+public class GuiTests : GameTest
 {
 	private const int BootFrames = 300;
 	private const int FadeFrames = 60;
 	private const string FlightGUIScene = "GuiTestsFlightGUI";
 
-	private readonly string dataFolder;
-
 	public GuiTests()
 	{
-		EngineHost.Reset();
-		dataFolder = Path.Combine(Path.GetTempPath(), "gui-tests-" + Guid.NewGuid().ToString("N"));
-		Directory.CreateDirectory(dataFolder);
-		EngineHost.DataFolder = dataFolder;
-		Levels.Register();
-		EngineHost.RegisterScene(LevelSettings.AllLevels.Level_103_PlayerProfile.ToString(), PlayerProfile.Setup);
 		// The in-flight GUI on its own, over the lasting managers, as the flight level ends its setup.
 		EngineHost.RegisterScene(FlightGUIScene, GameplayGUI.Setup);
-	}
-
-	public void Dispose()
-	{
-		EngineHost.Reset();
-		EngineHost.DataFolder = null;
-		Directory.Delete(dataFolder, true);
 	}
 
 	#region Helpers

@@ -10,31 +10,11 @@ using Xunit;
 /// its stats, skins, parts and upgrades, buying with game money, and world-map flights.
 /// </summary>
 [Collection("Engine")]
-public class HangarTests : IDisposable
+public class HangarTests : GameTest
 {
 	private const int BootFrames = 300;
 	private const int LoadFrames = 200;
 	private const int SenecaIndex = 1;
-
-	private readonly string dataFolder;
-
-	public HangarTests()
-	{
-		EngineHost.Reset();
-		dataFolder = Path.Combine(Path.GetTempPath(), "hangar-tests-" + Guid.NewGuid().ToString("N"));
-		Directory.CreateDirectory(dataFolder);
-		EngineHost.DataFolder = dataFolder;
-		Levels.Register();
-	}
-
-	public void Dispose()
-	{
-		EngineHost.Reset();
-		EngineHost.FrameTime = 1f / 60f;
-		EngineHost.DataFolder = null;
-		LocalServices.TimeServer.Offset = TimeSpan.Zero;
-		Directory.Delete(dataFolder, true);
-	}
 
 	#region Helpers
 

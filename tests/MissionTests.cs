@@ -10,32 +10,14 @@ using Xunit;
 /// the mission's success (or, once, its failure) through the graphs' own nodes.
 /// </summary>
 [Collection("Engine")]
-public partial class MissionTests : IDisposable
+public partial class MissionTests : GameTest
 {
 	private const int BootFrames = 300;
 	private const int LoadFrames = 300;
 	private const int MissionFrames = 600;
 
-	private readonly string dataFolder;
 	private bool missionSucceeded;
 	private bool missionFailed;
-
-	public MissionTests()
-	{
-		EngineHost.Reset();
-		dataFolder = Path.Combine(Path.GetTempPath(), "mission-tests-" + Guid.NewGuid().ToString("N"));
-		Directory.CreateDirectory(dataFolder);
-		EngineHost.DataFolder = dataFolder;
-		Levels.Register();
-		EngineHost.RegisterScene(LevelSettings.AllLevels.AirplaneSimulator.ToString(), Gameplay.Setup);
-	}
-
-	public void Dispose()
-	{
-		EngineHost.Reset();
-		EngineHost.DataFolder = null;
-		Directory.Delete(dataFolder, true);
-	}
 
 	#region Helpers
 

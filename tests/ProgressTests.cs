@@ -11,27 +11,8 @@ using Xunit;
 /// analytics, the licence check, the server time, the social page and the in-game cheats.
 /// </summary>
 [Collection("Engine")]
-public class ProgressTests : IDisposable
+public class ProgressTests : GameTest
 {
-	private readonly string dataFolder;
-
-	public ProgressTests()
-	{
-		EngineHost.Reset();
-		dataFolder = Path.Combine(Path.GetTempPath(), "progress-tests-" + Guid.NewGuid().ToString("N"));
-		Directory.CreateDirectory(dataFolder);
-		EngineHost.DataFolder = dataFolder;
-		Levels.Register();
-	}
-
-	public void Dispose()
-	{
-		EngineHost.Reset();
-		EngineHost.Platform = null;
-		EngineHost.DataFolder = null;
-		LocalServices.TimeServer.Offset = TimeSpan.Zero;
-		Directory.Delete(dataFolder, true);
-	}
 
 	/// <summary>
 	/// Starts the game as the program does and runs it until the main menu is up.

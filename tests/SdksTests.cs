@@ -10,27 +10,8 @@ using Xunit;
 /// time, analytics, ads, push notifications and the social page.
 /// </summary>
 [Collection("Engine")]
-public class SdksTests : IDisposable
+public class SdksTests : GameTest
 {
-	private readonly string dataFolder;
-
-	public SdksTests()
-	{
-		EngineHost.Reset();
-		dataFolder = Path.Combine(Path.GetTempPath(), "sdks-tests-" + Guid.NewGuid().ToString("N"));
-		Directory.CreateDirectory(dataFolder);
-		EngineHost.DataFolder = dataFolder;
-	}
-
-	public void Dispose()
-	{
-		EngineHost.Reset();
-		EngineHost.Platform = null;
-		EngineHost.DataFolder = null;
-		LocalServices.TimeServer.Offset = TimeSpan.Zero;
-		Environment.SetEnvironmentVariable("GAME_TIME_SERVER_URL", LocalServices.TimeServer.Url);
-		Directory.Delete(dataFolder, true);
-	}
 
 	/// <summary>
 	/// Runs frames, waiting a little real time between them, until the condition holds or the

@@ -9,26 +9,13 @@ using Xunit;
 /// master object).
 /// </summary>
 [Collection("Engine")]
-public class UScriptTests : IDisposable
+public class UScriptTests : GameTest
 {
 	private const float FrameTime = 0.1f;
 
-	private readonly string dataFolder;
-
 	public UScriptTests()
 	{
-		EngineHost.Reset();
-		dataFolder = Path.Combine(Path.GetTempPath(), "uscript-tests-" + Guid.NewGuid().ToString("N"));
-		Directory.CreateDirectory(dataFolder);
-		EngineHost.DataFolder = dataFolder;
 		EngineHost.FrameTime = FrameTime;
-	}
-
-	public void Dispose()
-	{
-		EngineHost.Reset();
-		EngineHost.DataFolder = null;
-		Directory.Delete(dataFolder, true);
 	}
 
 	#region Helpers
