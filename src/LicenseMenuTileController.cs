@@ -4,7 +4,7 @@ using UnityEngine;
 /// Tile of the pilot licence list. Picking an open licence opens its missions; a locked one is only
 /// scrolled to.
 /// </summary>
-public class LicenseMenuTileController : Controller
+public class LicenseMenuTileController : TileController
 {
 	#region Properties
 
@@ -21,11 +21,6 @@ public class LicenseMenuTileController : Controller
 	#endregion
 
 	#region Public methods
-
-	public void SetTileIndex(int index)
-	{
-		LicenseTileModel.TileIndex = index;
-	}
 
 	public MissionManager.PilotLicense GetReferencedLicense()
 	{
@@ -74,25 +69,6 @@ public class LicenseMenuTileController : Controller
 		}
 
 		LicenseSelectionGUIController.Instance.SelectLicenseByIndex(LicenseTileModel.TileIndex);
-	}
-
-	#endregion
-
-	#region Unity methods
-
-	protected override void Start()
-	{
-		base.Start();
-	}
-
-	protected override void Update()
-	{
-		base.Update();
-	}
-
-	protected override void Awake()
-	{
-		base.Awake();
 	}
 
 	#endregion

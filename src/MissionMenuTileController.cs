@@ -4,14 +4,9 @@ using UnityEngine;
 /// Tile of a licence's mission list. Picking it centres the mission and, unless it is locked, opens
 /// its details.
 /// </summary>
-public class MissionMenuTileController : Controller
+public class MissionMenuTileController : TileController
 {
 	#region Properties
-
-	private TileModel Tile
-	{
-		get { return (TileModel)CurrentModel; }
-	}
 
 	private MissionMenuTileView MissionTileView
 	{
@@ -27,11 +22,6 @@ public class MissionMenuTileController : Controller
 	#endregion
 
 	#region Public methods
-
-	public void SetTileIndex(int index)
-	{
-		Tile.TileIndex = index;
-	}
 
 	public void UpdateTileHeader(int index)
 	{
@@ -77,25 +67,6 @@ public class MissionMenuTileController : Controller
 	public void SelectMission()
 	{
 		FindObjectOfType<MissionSelectionGUIController>().SelectMissionByIndex(Tile.TileIndex);
-	}
-
-	#endregion
-
-	#region Unity methods
-
-	protected override void Start()
-	{
-		base.Start();
-	}
-
-	protected override void Update()
-	{
-		base.Update();
-	}
-
-	protected override void Awake()
-	{
-		base.Awake();
 	}
 
 	#endregion

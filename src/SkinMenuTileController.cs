@@ -3,33 +3,9 @@ using UnityEngine;
 /// <summary>
 /// Tile of the skin grid: shows the skin number.
 /// </summary>
-public class SkinMenuTileController : Controller
+public class SkinMenuTileController : TileController
 {
-	#region Properties
-
-	private TileModel Tile
-	{
-		get { return (TileModel)CurrentModel; }
-	}
-
-	private TileView TileView
-	{
-		get { return (TileView)CurrentView; }
-	}
-
-	#endregion
-
 	#region Public methods
-
-	public void SetTileIndex(int index)
-	{
-		Tile.TileIndex = index;
-	}
-
-	public void UpdateTileText(string text)
-	{
-		TileView.SetTileText(text);
-	}
 
 	/// <summary>Puts this skin on the airplane in use.</summary>
 	public void SelectSkin()

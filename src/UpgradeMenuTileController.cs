@@ -3,7 +3,7 @@ using UnityEngine;
 /// <summary>
 /// Tile of the upgrades grid: header, cost, description and state of one upgrade (an owned or installed upgrade shows that in place of its cost).
 /// </summary>
-public class UpgradeMenuTileController : Controller
+public class UpgradeMenuTileController : TileController
 {
 	[SerializeField]
 	private string installedKey = "HANGAR_UPGRADE_INSTALLED";
@@ -12,27 +12,12 @@ public class UpgradeMenuTileController : Controller
 
 	#region Properties
 
-	private TileModel Tile
-	{
-		get { return (TileModel)CurrentModel; }
-	}
-
-	private TileView TileView
-	{
-		get { return (TileView)CurrentView; }
-	}
-
 	private string InstalledKey { get { return installedKey; } }
 	private string PurchasedKey { get { return purchasedKey; } }
 
 	#endregion
 
 	#region Public methods
-
-	public void SetTileIndex(int index)
-	{
-		Tile.TileIndex = index;
-	}
 
 	public void SetUpgradeHeaderWithIndex(string header, int index)
 	{

@@ -4,10 +4,8 @@ using UnityEngine;
 /// Tile of the world map airborne airplanes grid: airplane, destination, progress and remaining time
 /// of a flight, with its skip and land-now buttons.
 /// </summary>
-public class WorldMapFlyingAirplaneTileController : Controller
+public class WorldMapFlyingAirplaneTileController : TileController
 {
-	[SerializeField]
-	private GameObject skipFlightButton;
 	[SerializeField]
 	private GameObject landNowButton;
 	[SerializeField]
@@ -17,55 +15,13 @@ public class WorldMapFlyingAirplaneTileController : Controller
 
 	#region Properties
 
-	private TileModel Tile
-	{
-		get { return (TileModel)CurrentModel; }
-	}
-
-	private TileView TileView
-	{
-		get { return (TileView)CurrentView; }
-	}
-
-	private GameObject SkipFlightButton { get { return skipFlightButton; } }
 	private GameObject LandNowButton { get { return landNowButton; } }
 	private UnityEngine.UI.Slider FlightProgressBar { get { return flightProgressBar; } }
 	private UnityEngine.UI.Text SimilarPlanesCountLabel { get { return similarPlanesCountLabel; } }
 
-	private FlightTunnel ReferencedFlight
-	{
-		get;
-		set;
-	}
-
 	#endregion
 
 	#region Public methods
-
-	public void SetTileIndex(int index)
-	{
-		Tile.TileIndex = index;
-	}
-
-	public void SetAirplaneName(string airplaneName)
-	{
-		TileView.SetTileText(airplaneName);
-	}
-
-	public void SetDestinationName(string destinationName)
-	{
-		TileView.SetDetailText(destinationName);
-	}
-
-	public void SetRemainingTime(string remainingTime)
-	{
-		TileView.SetValueText(remainingTime);
-	}
-
-	public void SetReferencedFlight(FlightTunnel flight)
-	{
-		ReferencedFlight = flight;
-	}
 
 	public void ShowSkipFlightButton(bool state)
 	{

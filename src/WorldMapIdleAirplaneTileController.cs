@@ -3,19 +3,9 @@ using UnityEngine;
 /// <summary>
 /// Tile of the world map idle airplanes grid: an airplane waiting at an airport.
 /// </summary>
-public class WorldMapIdleAirplaneTileController : Controller
+public class WorldMapIdleAirplaneTileController : TileController
 {
 	#region Properties
-
-	private TileModel Tile
-	{
-		get { return (TileModel)CurrentModel; }
-	}
-
-	private TileView TileView
-	{
-		get { return (TileView)CurrentView; }
-	}
 
 	private InternationalAirplaneProperties ReferencedAirplane
 	{
@@ -27,24 +17,9 @@ public class WorldMapIdleAirplaneTileController : Controller
 
 	#region Public methods
 
-	public void SetTileIndex(int index)
-	{
-		Tile.TileIndex = index;
-	}
-
-	public void SetAirplaneName(string airplaneName)
-	{
-		TileView.SetTileText(airplaneName);
-	}
-
 	public void SetReferencedAirplane(InternationalAirplaneProperties airplane)
 	{
 		ReferencedAirplane = airplane;
-	}
-
-	public void SetDestinationName(string destinationName)
-	{
-		TileView.SetDetailText(destinationName);
 	}
 
 	public void SetSimilarPlanesCount(int count)

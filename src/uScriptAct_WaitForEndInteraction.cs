@@ -1,4 +1,3 @@
-using System;
 using UnityEngine;
 
 /// <summary>
@@ -6,19 +5,12 @@ using UnityEngine;
 /// </summary>
 [NodePath("Actions/Interaction")]
 [FriendlyNameAttribute("Wait For End Interaction")]
-public class uScriptAct_WaitForEndInteraction : uScriptLogic
+public class uScriptAct_WaitForEndInteraction : uScriptAct_WaitForInteraction
 {
 	[FriendlyNameAttribute("After Interact")]
 	public event uScriptEventHandler AfterInteract;
 
-	[FriendlyNameAttribute("Immediate")]
-	public bool Immediate { get { return true; } }
-
-	private bool IsWaiting { get; set; }
 	private bool HaveTouched { get; set; }
-	private GameObject Actor { get; set; }
-	private GameObject Trigger { get; set; }
-	private float OverlapSphereRange { get; set; }
 
 	[FriendlyNameAttribute("In")]
 	public void In(
@@ -26,11 +18,8 @@ public class uScriptAct_WaitForEndInteraction : uScriptLogic
 		[FriendlyNameAttribute("Trigger")] GameObject trigger,
 		[FriendlyNameAttribute("Overlap Sphere Range")] float overlapSphereRange)
 	{
-		Actor = actor;
-		Trigger = trigger;
-		OverlapSphereRange = overlapSphereRange;
 		HaveTouched = false;
-		IsWaiting = true;
+		StartWaiting(actor, trigger, overlapSphereRange);
 	}
 
 	public void Update()
@@ -38,19 +27,9 @@ public class uScriptAct_WaitForEndInteraction : uScriptLogic
 		if (IsWaiting == false)
 			return;
 
-		bool touching = uScriptAct_IsInteractionWithTrigger.HaveInteraction(Actor, Trigger, OverlapSphereRange);
-		if (touching)
-		{
+		if (HaveInteraction())
 			HaveTouched = true;
-			return;
-		}
-		if (HaveTouched == false)
-			return;
-
-		IsWaiting = false;
-		if (AfterInteract != null)
-			AfterInteract(this, new EventArgs());
+		else if (HaveTouched)
+			StopWaiting(AfterInteract);
 	}
-
-	public delegate void uScriptEventHandler(object sender, EventArgs args);
 }

@@ -1,4 +1,3 @@
-using System;
 using UnityEngine;
 
 /// <summary>
@@ -6,18 +5,10 @@ using UnityEngine;
 /// </summary>
 [NodePath("Actions/Interaction")]
 [FriendlyNameAttribute("Wait For Start Interaction")]
-public class uScriptAct_WaitForStartInteraction : uScriptLogic
+public class uScriptAct_WaitForStartInteraction : uScriptAct_WaitForInteraction
 {
 	[FriendlyNameAttribute("After Interact")]
 	public event uScriptEventHandler AfterInteract;
-
-	[FriendlyNameAttribute("Immediate")]
-	public bool Immediate { get { return true; } }
-
-	private bool IsWaiting { get; set; }
-	private GameObject Actor { get; set; }
-	private GameObject Trigger { get; set; }
-	private float OverlapSphereRange { get; set; }
 
 	[FriendlyNameAttribute("In")]
 	public void In(
@@ -25,21 +16,12 @@ public class uScriptAct_WaitForStartInteraction : uScriptLogic
 		[FriendlyNameAttribute("Trigger")] GameObject trigger,
 		[FriendlyNameAttribute("Overlap Sphere Range")] float overlapSphereRange)
 	{
-		Actor = actor;
-		Trigger = trigger;
-		OverlapSphereRange = overlapSphereRange;
-		IsWaiting = true;
+		StartWaiting(actor, trigger, overlapSphereRange);
 	}
 
 	public void Update()
 	{
-		if (IsWaiting == false || uScriptAct_IsInteractionWithTrigger.HaveInteraction(Actor, Trigger, OverlapSphereRange) == false)
-			return;
-
-		IsWaiting = false;
-		if (AfterInteract != null)
-			AfterInteract(this, new EventArgs());
+		if (IsWaiting && HaveInteraction())
+			StopWaiting(AfterInteract);
 	}
-
-	public delegate void uScriptEventHandler(object sender, EventArgs args);
 }

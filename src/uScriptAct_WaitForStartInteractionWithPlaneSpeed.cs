@@ -1,4 +1,3 @@
-using System;
 using UnityEngine;
 
 /// <summary>
@@ -6,20 +5,14 @@ using UnityEngine;
 /// </summary>
 [NodePath("Actions/Interaction")]
 [FriendlyNameAttribute("Wait For Start Interaction With Plane Speed")]
-public class uScriptAct_WaitForStartInteractionWithPlaneSpeed : uScriptLogic
+public class uScriptAct_WaitForStartInteractionWithPlaneSpeed : uScriptAct_WaitForInteraction
 {
 	[FriendlyNameAttribute("After Interact")]
 	public event uScriptEventHandler AfterInteract;
 
-	[FriendlyNameAttribute("Immediate")]
-	public bool Immediate { get { return true; } }
-
-	private bool IsWaiting { get; set; }
 	private AirplaneController Actor { get; set; }
-	private GameObject Trigger { get; set; }
 	private float TargetSpeed { get; set; }
 	private float SpeedInaccuracy { get; set; }
-	private float OverlapSphereRange { get; set; }
 
 	[FriendlyNameAttribute("In")]
 	public void In(
@@ -30,11 +23,9 @@ public class uScriptAct_WaitForStartInteractionWithPlaneSpeed : uScriptLogic
 		[FriendlyNameAttribute("Overlap Sphere Range")] float overlapSphereRange)
 	{
 		Actor = airplaneController;
-		Trigger = trigger;
 		TargetSpeed = targetSpeed;
 		SpeedInaccuracy = speedInaccuracy;
-		OverlapSphereRange = overlapSphereRange;
-		IsWaiting = true;
+		StartWaiting(airplaneController != null ? airplaneController.gameObject : null, trigger, overlapSphereRange);
 	}
 
 	public void Update()
@@ -43,13 +34,7 @@ public class uScriptAct_WaitForStartInteractionWithPlaneSpeed : uScriptLogic
 			return;
 		if (Mathf.Abs(Actor.CurrentFlyingSystem.SpeedInKnots - TargetSpeed) > SpeedInaccuracy)
 			return;
-		if (uScriptAct_IsInteractionWithTrigger.HaveInteraction(Actor.gameObject, Trigger, OverlapSphereRange) == false)
-			return;
-
-		IsWaiting = false;
-		if (AfterInteract != null)
-			AfterInteract(this, new EventArgs());
+		if (HaveInteraction())
+			StopWaiting(AfterInteract);
 	}
-
-	public delegate void uScriptEventHandler(object sender, EventArgs args);
 }

@@ -1,4 +1,3 @@
-using System;
 using UnityEngine;
 
 /// <summary>
@@ -6,7 +5,7 @@ using UnityEngine;
 /// </summary>
 [NodePath("Actions/Interaction")]
 [FriendlyNameAttribute("Wait Time For End Interaction")]
-public class uScriptAct_WaitTimeForEndInteraction : uScriptLogic
+public class uScriptAct_WaitTimeForEndInteraction : uScriptAct_WaitForInteraction
 {
 	[FriendlyNameAttribute("After Interact Success")]
 	public event uScriptEventHandler AfterInteractSuccess;
@@ -14,15 +13,8 @@ public class uScriptAct_WaitTimeForEndInteraction : uScriptLogic
 	[FriendlyNameAttribute("After Interact Fail")]
 	public event uScriptEventHandler AfterInteractFail;
 
-	[FriendlyNameAttribute("Immediate")]
-	public bool Immediate { get { return true; } }
-
-	private bool IsWaiting { get; set; }
 	private bool HaveTouched { get; set; }
 	private float TimeLeft { get; set; }
-	private GameObject Actor { get; set; }
-	private GameObject Trigger { get; set; }
-	private float OverlapSphereRange { get; set; }
 
 	[FriendlyNameAttribute("In")]
 	public void In(
@@ -31,12 +23,9 @@ public class uScriptAct_WaitTimeForEndInteraction : uScriptLogic
 		[FriendlyNameAttribute("Time Limit")] float timeLimit,
 		[FriendlyNameAttribute("Overlap Sphere Range")] float overlapSphereRange)
 	{
-		Actor = actor;
-		Trigger = trigger;
 		TimeLeft = timeLimit;
-		OverlapSphereRange = overlapSphereRange;
 		HaveTouched = false;
-		IsWaiting = true;
+		StartWaiting(actor, trigger, overlapSphereRange);
 	}
 
 	[FriendlyNameAttribute("Stop")]
@@ -50,26 +39,16 @@ public class uScriptAct_WaitTimeForEndInteraction : uScriptLogic
 		if (IsWaiting == false)
 			return;
 
-		if (uScriptAct_IsInteractionWithTrigger.HaveInteraction(Actor, Trigger, OverlapSphereRange))
+		if (HaveInteraction())
 		{
 			HaveTouched = true;
 			TimeLeft -= Time.deltaTime;
 			if (TimeLeft > 0f)
 				return;
 
-			IsWaiting = false;
-			if (AfterInteractFail != null)
-				AfterInteractFail(this, new EventArgs());
-			return;
+			StopWaiting(AfterInteractFail);
 		}
-
-		if (HaveTouched == false)
-			return;
-
-		IsWaiting = false;
-		if (AfterInteractSuccess != null)
-			AfterInteractSuccess(this, new EventArgs());
+		else if (HaveTouched)
+			StopWaiting(AfterInteractSuccess);
 	}
-
-	public delegate void uScriptEventHandler(object sender, EventArgs args);
 }

@@ -1,4 +1,3 @@
-using System;
 using UnityEngine;
 
 /// <summary>
@@ -6,7 +5,7 @@ using UnityEngine;
 /// </summary>
 [NodePath("Actions/Interaction")]
 [FriendlyNameAttribute("Wait Time For Start Interaction")]
-public class uScriptAct_WaitTimeForStartInteraction : uScriptLogic
+public class uScriptAct_WaitTimeForStartInteraction : uScriptAct_WaitForInteraction
 {
 	[FriendlyNameAttribute("After Interact Success")]
 	public event uScriptEventHandler AfterInteractSuccess;
@@ -14,14 +13,7 @@ public class uScriptAct_WaitTimeForStartInteraction : uScriptLogic
 	[FriendlyNameAttribute("After Interact Fail")]
 	public event uScriptEventHandler AfterInteractFail;
 
-	[FriendlyNameAttribute("Immediate")]
-	public bool Immediate { get { return true; } }
-
-	private bool IsWaiting { get; set; }
 	private float TimeLeft { get; set; }
-	private GameObject Actor { get; set; }
-	private GameObject Trigger { get; set; }
-	private float OverlapSphereRange { get; set; }
 
 	[FriendlyNameAttribute("In")]
 	public void In(
@@ -30,11 +22,8 @@ public class uScriptAct_WaitTimeForStartInteraction : uScriptLogic
 		[FriendlyNameAttribute("Time Limit")] float timeLimit,
 		[FriendlyNameAttribute("Overlap Sphere Range")] float overlapSphereRange)
 	{
-		Actor = actor;
-		Trigger = trigger;
 		TimeLeft = timeLimit;
-		OverlapSphereRange = overlapSphereRange;
-		IsWaiting = true;
+		StartWaiting(actor, trigger, overlapSphereRange);
 	}
 
 	public void Update()
@@ -42,11 +31,9 @@ public class uScriptAct_WaitTimeForStartInteraction : uScriptLogic
 		if (IsWaiting == false)
 			return;
 
-		if (uScriptAct_IsInteractionWithTrigger.HaveInteraction(Actor, Trigger, OverlapSphereRange))
+		if (HaveInteraction())
 		{
-			IsWaiting = false;
-			if (AfterInteractSuccess != null)
-				AfterInteractSuccess(this, new EventArgs());
+			StopWaiting(AfterInteractSuccess);
 			return;
 		}
 
@@ -54,10 +41,6 @@ public class uScriptAct_WaitTimeForStartInteraction : uScriptLogic
 		if (TimeLeft > 0f)
 			return;
 
-		IsWaiting = false;
-		if (AfterInteractFail != null)
-			AfterInteractFail(this, new EventArgs());
+		StopWaiting(AfterInteractFail);
 	}
-
-	public delegate void uScriptEventHandler(object sender, EventArgs args);
 }
