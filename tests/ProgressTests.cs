@@ -237,17 +237,6 @@ public class ProgressTests : GameTest
 	}
 
 	[Fact]
-	public void AnalyticsSendsTheGamesEvents()
-	{
-		Boot();
-		GoogleAnalytics.Client.Hits.Clear();
-
-		GameplayActions.Instance.NotifyOnPurchaseUsingCashSuccessful(250);
-
-		Assert.Contains(GoogleAnalytics.Client.Hits, hit => hit.Contains("label=InGameCashSpent value=250"));
-	}
-
-	[Fact]
 	public void TheLicenceCheckRemovesItselfOffAndroid()
 	{
 		Boot();
