@@ -6,35 +6,14 @@ using UnityEngine;
 /// </summary>
 [NodePath("Actions/Mission")]
 [FriendlyNameAttribute("Mission Fail")]
-public class uScriptAct_MissionFail : uScriptLogic
+public class uScriptAct_MissionFail : uScriptAct_MissionEnd
 {
-	[FriendlyNameAttribute("Out")]
-	public bool Out { get; private set; }
-
 	[FriendlyNameAttribute("Fail Reason Key")]
 	public string FailReasonKey { get; set; } = "MissionFail_Description";
 
-	private bool IsWaiting { get; set; }
-	private LevelSettings.AllLevels LevelToLoad { get; set; }
-
-	[FriendlyNameAttribute("In")]
-	public void In([FriendlyNameAttribute("Level To Load")] LevelSettings.AllLevels levelToLoad)
+	protected override void EndMission(LevelSettings.AllLevels levelToLoad)
 	{
-		if (Out)
-			return;
-		LevelToLoad = levelToLoad;
-		IsWaiting = true;
-	}
-
-	public void Update()
-	{
-		if (IsWaiting == false || PopUpManager.Instance.CurrentPopUpController != null)
-			return;
-
-		IsWaiting = false;
-		Out = true;
-		SceneFlagsManager.Instance.ActivateIsWaitingForEndMissionScreenStateFlag();
 		GameplayActions.Instance.NotifyOnMissionFail();
-		PopUpManager.Instance.ShowMissionFailScreen(FailReasonKey, LevelToLoad);
+		PopUpManager.Instance.ShowMissionFailScreen(FailReasonKey, levelToLoad);
 	}
 }
