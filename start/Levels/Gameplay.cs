@@ -37,28 +37,49 @@ public static class Gameplay
 	}
 
 	/// <summary>
-	/// The HUD's flight values read from the player's airplane, with the speed and altitude fields
-	/// that turn to warning colours.
+	/// The HUD's flight values read from the player's airplane and shown in its fields, with the
+	/// speed and altitude fields that turn to warning colours.
 	/// </summary>
 	private static void CreateInstruments()
 	{
 		Transform canvas = Gui.Canvas("InstrumentsCanvas");
 		GameObject instruments = Gui.Node("Instruments", canvas);
-		instruments.AddComponent<PlayerSpeedValue>();
-		instruments.AddComponent<PlayerTargetAltitudeValue>();
-		instruments.AddComponent<PlayerFlapsIndexValue>();
+		PlayerSpeedValue speedValue = instruments.AddComponent<PlayerSpeedValue>();
+		PlayerTargetAltitudeValue altitudeValue = instruments.AddComponent<PlayerTargetAltitudeValue>();
+		PlayerFlapsIndexValue flapsValue = instruments.AddComponent<PlayerFlapsIndexValue>();
 
 		GameObject speed = Gui.Node("SpeedField", instruments.transform);
 		SetWarningColorOnSpeedField speedWarning = speed.AddComponent<SetWarningColorOnSpeedField>();
 		Wire.Set(speedWarning, "speedHeader", Gui.Label("SpeedHeader", speed.transform, "Speed"));
-		Wire.Set(speedWarning, "speedValue", Gui.Label("SpeedValue", speed.transform));
+		Wire.Set(speedWarning, "speedValue", Gui.ValueText("SpeedValue", speed.transform, speedValue));
 		Wire.Set(speedWarning, "speedPanel", Gui.Picture("SpeedPanel", speed.transform));
+		WarningColors(speedWarning, "Speed");
 
 		GameObject altitude = Gui.Node("AltitudeField", instruments.transform);
 		SetWarningColorInAltitudeField altitudeWarning = altitude.AddComponent<SetWarningColorInAltitudeField>();
 		Wire.Set(altitudeWarning, "altitudeHeader", Gui.Label("AltitudeHeader", altitude.transform, "Altitude"));
-		Wire.Set(altitudeWarning, "altitudeValue", Gui.Label("AltitudeValue", altitude.transform));
+		Wire.Set(altitudeWarning, "altitudeValue", Gui.ValueText("AltitudeValue", altitude.transform, altitudeValue));
 		Wire.Set(altitudeWarning, "altitudePanel", Gui.Picture("AltitudePanel", altitude.transform));
+		WarningColors(altitudeWarning, "Altitude");
+
+		GameObject flaps = Gui.Node("FlapsField", instruments.transform);
+		Gui.Label("FlapsHeader", flaps.transform, "Flaps");
+		Gui.ValueText("FlapsValue", flaps.transform, flapsValue);
+	}
+
+	/// <summary>
+	/// White labels on a dim panel; near the limit the labels pulse to yellow, at it they turn red
+	/// and the panel pulses red.
+	/// </summary>
+	private static void WarningColors(PropertiesCache field, string name)
+	{
+		Wire.Set(field, "defaultLabelColor", Color.white);
+		Wire.Set(field, "warning" + name + "HeaderColor", new Color(1f, 1f, 0f));
+		Wire.Set(field, "warning" + name + "ValueColor", new Color(1f, 1f, 0f));
+		Wire.Set(field, "criticalWarning" + name + "HeaderColor", Color.red);
+		Wire.Set(field, "criticalWarning" + name + "ValueColor", Color.red);
+		Wire.Set(field, "defaultPanel" + name + "Color", new Color(0f, 0f, 0f, 0.5f));
+		Wire.Set(field, "warningPanel" + name + "Color", new Color(1f, 0f, 0f, 0.5f));
 	}
 
 	/// <summary>

@@ -31,6 +31,16 @@ public static class Gui
 		return label;
 	}
 
+	/// <summary>A text that shows the value, read anew every frame.</summary>
+	public static Text ValueText(string name, Transform parent, Value value)
+	{
+		Text label = Label(name, parent);
+		ValueLabel shown = label.gameObject.AddComponent<ValueLabel>();
+		Wire.Set(shown, "value", value);
+		Wire.Set(shown, "label", label);
+		return label;
+	}
+
 	public static Image Picture(string name, Transform parent)
 	{
 		return Node<Image>(name, parent);

@@ -23,6 +23,7 @@ public static class PlayerProfile
 		Wire.Set(view, "companyInputField", Field("CompanyName", profile.transform));
 		Wire.Set(view, "playerRankLabel", Gui.Label("PlayerRank", profile.transform));
 		Wire.Set(view, "playerLevelLabel", Gui.Label("PlayerLevel", profile.transform));
+		Gui.ValueText("CurrentProfileName", profile.transform, profile.AddComponent<CurrentProfileNameValue>());
 		Wire.Set(view, "companyIconImage", Gui.Picture("CompanyLogo", profile.transform));
 		Wire.Set(view, "playerPhotoImage", Gui.Picture("PlayerPhoto", profile.transform));
 
