@@ -74,7 +74,7 @@ public class LanguageManager : PropertiesCache, ISave
 	}
 
 	/// <summary>
-	/// Switches to the given language and lets the texts on screen refresh.
+	/// Switches to the given language, saves it and lets the texts on screen refresh.
 	/// </summary>
 	public void ChangeLanguage(Languages language)
 	{
@@ -82,6 +82,7 @@ public class LanguageManager : PropertiesCache, ISave
 			return;
 
 		SetLanguage(language);
+		GameSaveManager.Instance.SaveLanguageManager();
 		GameplayActions.Instance.NotifyOnLanguageChange();
 	}
 

@@ -36,6 +36,7 @@ public class OptionsMenuPopUpController : PopUpController
 
     public void UpdateQualitySetting ()
     {
+        (CurrentView as OptionsMenuPopUpView).UpdateQualitySetting ();
     }
 
     public void SaveSlidersValues ()

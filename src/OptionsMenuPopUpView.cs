@@ -348,6 +348,21 @@ public class OptionsMenuPopUpView : PopUpView
         MusicVolumeSlider.value = MusicVolumeSlider.maxValue * SoundManager.Instance.CurrentMusicVolume;
         SoundVolumeSlider.value = SoundVolumeSlider.maxValue * SoundManager.Instance.CurrentSoundVolume;
         AccelerometerSlider.value = InputSettings.Instance.AccelerometerSensitivityMultiplier;
+        GraphicQualitySlider.value = QualityManager.Instance.CurrentQualityLevelIndex;
+    }
+
+    /// <summary>
+    /// The quality slider's position is the quality level's index.
+    /// </summary>
+    public void UpdateQualitySetting ()
+    {
+        QualityManager.Instance.SetQualityLevelIndex ((int) GraphicQualitySlider.value);
+        UpdateGraphicsQualityText ();
+    }
+
+    public void UpdateGraphicsQualityText ()
+    {
+        CurrentGraphicsQualityLabel.text = QualityManager.Instance.CurrentQualityLevelName;
     }
 
     public void UpdateControlSchemeView ()
@@ -469,6 +484,7 @@ public class OptionsMenuPopUpView : PopUpView
         UpdateInvertCameraAxisText ();
         UpdateControlLayoutText ();
         UpdateHUDHidingText ();
+        UpdateGraphicsQualityText ();
     }
 
     // Functions.

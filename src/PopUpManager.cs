@@ -133,9 +133,14 @@ public class PopUpManager : PropertiesCache
 		AddToQueue(CreatePopUp(optionsMenuPopUp, null));
 	}
 
+	/// <summary>
+	/// Shown at once, over the options window it is opened from.
+	/// </summary>
 	public void ShowLanguageSelectionPopUp()
 	{
-		AddToQueue(CreatePopUp(languageSelectionPopUp, null));
+		PopUpController popUp = CreatePopUp(languageSelectionPopUp, null);
+		LastAddedPopUpControllerWithoutQueue = popUp;
+		popUp.DisplayPopUp();
 	}
 
 	public void ShowAddMoneyPopUp()

@@ -76,12 +76,24 @@ public class QualityManager : PropertiesCache, ISave
 
     public void Load(BinaryReader binaryReader)
     {
-        
+        if (binaryReader == null) return;
+
+        SetDefaultData();
+        try
+        {
+            SetQualityLevelIndex(binaryReader.ReadInt32());
+        }
+        catch (Exception e)
+        {
+            Debug.Log("[QualityManager] zostanie uzupelniony domyslnymi wartosciami.  [" + e.Message + "]");
+        }
     }
 
     public void Save(BinaryWriter binaryWriter)
     {
-        
+        if (binaryWriter == null) return;
+
+        binaryWriter.Write(CurrentQualityLevelIndex);
     }
 
     #endregion
@@ -166,7 +178,7 @@ public class QualityManager : PropertiesCache, ISave
         
     }
 
-    void SetQualityLevelIndex(int index)
+    public void SetQualityLevelIndex(int index)
     {
         QualitySettings.SetQualityLevel(index);
 

@@ -1,4 +1,5 @@
 using System.IO;
+using DarkTonic.MasterAudio;
 using UnityEngine;
 
 /// <summary>
@@ -20,9 +21,23 @@ public class SoundManager : PropertiesCache, ISave
 
 	public static SoundManager Instance { get; private set; }
 
-	public float CurrentMusicVolume { get; set; }
+	/// <summary>
+	/// The audio's music (playlists) volume.
+	/// </summary>
+	public float CurrentMusicVolume
+	{
+		get { return MasterAudio.PlaylistMasterVolume; }
+		set { MasterAudio.PlaylistMasterVolume = value; }
+	}
 
-	public float CurrentSoundVolume { get; set; }
+	/// <summary>
+	/// The audio's sound effects volume.
+	/// </summary>
+	public float CurrentSoundVolume
+	{
+		get { return MasterAudio.MasterVolumeLevel; }
+		set { MasterAudio.MasterVolumeLevel = value; }
+	}
 
 	#endregion
 

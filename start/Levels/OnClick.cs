@@ -7,7 +7,7 @@ using UnityEngine.UI;
 /// Plays the part of a Button's onClick entry saved in a scene or prefab (target, method, argument):
 /// on Awake, in the scene object or in any copy of a prefab, it binds the Button on its object to the
 /// method of the named component, looked up on the object and its parents, else on the type's
-/// static Instance.
+/// static Instance. On a Slider it plays the part of its onValueChanged entry.
 /// </summary>
 public class OnClick : MonoBehaviour
 {
@@ -26,7 +26,11 @@ public class OnClick : MonoBehaviour
 
 	private void Awake()
 	{
-		GetComponent<Button>().onClick.AddListener(Call);
+		Button button = GetComponent<Button>();
+		if (button != null)
+			button.onClick.AddListener(Call);
+		else
+			GetComponent<Slider>().onValueChanged.AddListener(value => Call());
 	}
 
 	private void Call()

@@ -67,7 +67,9 @@ public static class PopUps
 
 		Wire.Set(view, "musicVolumeSlider", Slider("MusicVolume", window, 10.0f));
 		Wire.Set(view, "soundVolumeSlider", Slider("SoundVolume", window, 10.0f));
-		Wire.Set(view, "graphicQualitySlider", Slider("GraphicQuality", window, 2.0f));
+		Slider quality = Slider("GraphicQuality", window, QualitySettings.names.Length - 1);
+		OnClick.Add(quality.gameObject, target, "UpdateQualitySetting");
+		Wire.Set(view, "graphicQualitySlider", quality);
 		Wire.Set(view, "accelerometerSlider", Slider("AccelerometerSensitivity", Gui.Node("SensitivityOption", window).transform, 2.0f));
 		Wire.Set(view, "sensitivityOption", window.Find("SensitivityOption").gameObject);
 

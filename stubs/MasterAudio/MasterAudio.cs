@@ -1,4 +1,4 @@
-// Stands in for the audio middleware's MasterAudio API: plays are recorded (which group, from when to when); nothing is heard.
+// Stands in for the audio middleware's MasterAudio API: plays are recorded (which group, from when to when, at what volume) and the music and sound master volumes are held; nothing is heard.
 using System.Collections.Generic;
 using UnityEngine;
 
@@ -16,6 +16,16 @@ namespace DarkTonic.MasterAudio
 		/// The volume the playlists were last faded to.
 		/// </summary>
 		public static float PlaylistsVolume { get; private set; } = 1f;
+
+		/// <summary>
+		/// The music's master volume, over every playlist.
+		/// </summary>
+		public static float PlaylistMasterVolume { get; set; } = 1f;
+
+		/// <summary>
+		/// The sound effects' master volume, over every sound played.
+		/// </summary>
+		public static float MasterVolumeLevel { get; set; } = 1f;
 
 		/// <summary>
 		/// One voice a group, made on its first play and used again by later plays.
@@ -76,11 +86,11 @@ namespace DarkTonic.MasterAudio
 			if (sourceTrans != null)
 				variation.transform.position = sourceTrans.position;
 			AudioSource source = variation.GetComponent<AudioSource>();
-			source.volume = volume;
+			source.volume = volume * MasterVolumeLevel;
 			if (pitch.HasValue)
 				source.pitch = pitch.Value;
 
-			SoundPlay play = new SoundPlay(sType, Time.time + delay);
+			SoundPlay play = new SoundPlay(sType, Time.time + delay, source.volume);
 			variation.Play = play;
 			PlayedSounds.Add(play);
 			return new PlaySoundResult(variation);
