@@ -283,8 +283,10 @@ public class ActionXPManager : PropertiesCache
     {
         if (IsXPAddedForAcquireAllPilotLicenses == false)
         {
-            Player.Instance.AddXP(XPForAcquireAllPilotLicenses);
+            // Marked before the XP is added: the level it reaches refreshes the licences, which
+            // come back here.
             IsXPAddedForAcquireAllPilotLicenses = true;
+            Player.Instance.AddXP(XPForAcquireAllPilotLicenses);
 
             GameSaveManager.Instance.SaveActionXPManager();
             Debug.Log("AddXPForAcquireAllPilotLicenses  " + XPForAcquireAllPilotLicenses);

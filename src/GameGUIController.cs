@@ -64,6 +64,7 @@ public class GameGUIController : Controller
 	public void ShowGameHUD()
 	{
 		GameHUD.SetActive(true);
+		UpdateHUDFading();
 	}
 
 	public void HideGameHUD()
@@ -114,6 +115,24 @@ public class GameGUIController : Controller
 		}
 	}
 
+	/// <summary>
+	/// Lets the part of the HUD the options chose fade out a while after it shows: the on-screen
+	/// controls (FADE_CONTROLS), the whole HUD (FADE_ALL) or nothing (NONE). Showing the HUD again
+	/// brings the faded part back.
+	/// </summary>
+	public void UpdateHUDFading()
+	{
+		GUISettings.GUIFadeType fadeType = GUISettings.Instance.CurrentGUIFadeType;
+		UpdateCurrentControlLayout();
+
+		foreach (GameObject controlLayout in ControlLayouts)
+		{
+			SetFading(controlLayout, fadeType == GUISettings.GUIFadeType.FADE_CONTROLS);
+		}
+
+		SetFading(GameHUD, fadeType == GUISettings.GUIFadeType.FADE_ALL);
+	}
+
 	public void ShowDropWaterButton(bool state)
 	{
 		DropWaterButton.SetActive(state);
@@ -131,7 +150,7 @@ public class GameGUIController : Controller
 	protected override void Start()
 	{
 		base.Start();
-		UpdateCurrentControlLayout();
+		UpdateHUDFading();
 	}
 
 	protected override void Update()
@@ -153,6 +172,17 @@ public class GameGUIController : Controller
 		{
 			Instance = null;
 		}
+	}
+
+	#endregion
+
+	#region Private methods
+
+	private void SetFading(GameObject hudPart, bool fade)
+	{
+		FadeAfterTime fadeAfterTime = hudPart.GetComponent<FadeAfterTime>();
+		fadeAfterTime.SetDefaultValues();
+		fadeAfterTime.enabled = fade;
 	}
 
 	#endregion

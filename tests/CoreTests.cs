@@ -94,7 +94,7 @@ public class CoreTests : GameTest
 		int startXP = Player.Instance.TotalXP;
 		int startMoney = Player.Instance.TotalMoney;
 
-		Player.Instance.AddXP(700);
+		Player.Instance.AddXP(400);
 		Player.Instance.AddMoney(300);
 		InputSettings.Instance.AccelerometerSensitivityMultiplier = 1.5f;
 		SoundManager.Instance.CurrentMusicVolume = 0.25f;
@@ -105,7 +105,7 @@ public class CoreTests : GameTest
 		InputSettings.Instance.AccelerometerSensitivityMultiplier = 1.0f;
 		Restart();
 
-		Assert.Equal(startXP + 700, Player.Instance.TotalXP);
+		Assert.Equal(startXP + 400, Player.Instance.TotalXP);
 		Assert.Equal(startMoney + 300, Player.Instance.TotalMoney);
 		Assert.Equal(1.5f, InputSettings.Instance.AccelerometerSensitivityMultiplier);
 		Assert.Equal(0.25f, SoundManager.Instance.CurrentMusicVolume);

@@ -252,8 +252,8 @@ public class GuiTests : GameTest
 		Click("OptionsButton");
 		Click("LanguageButton");
 
-		// The language window waits behind the options window.
-		Click("OK");
+		// The language window opens at once, over the options window.
+		Assert.True(IsShown("OptionsMenuPopUp(Clone)"));
 		Assert.True(IsShown("LanguageSelectionPopUp(Clone)"));
 		Click("Language" + LanguageManager.Languages.ENGLISH);
 

@@ -67,11 +67,12 @@ public class ProgressTests : GameTest
 		AirportProperties chicago = InternationalAirportsManager.Instance.AirportsCollection.Find(a => a.AirportName == "KORD");
 		int startXP = Player.Instance.TotalXP;
 
-		// Two licences at 500 each, the once-only all-licences reward of 1000, and a mission's 99.
+		// Two licences at 500 each, the once-only all-licences reward of 1000, 10 for each of the four
+		// missions levels 1 and 2 open, and a mission's 59.
 		GameplayActions.Instance.NotifyOnAcquireNewPilotLicense(2);
 		GameplayActions.Instance.NotifyOnAcquireAllPilotLicenses();
 		GameplayActions.Instance.NotifyOnAcquireAllPilotLicenses();
-		Player.Instance.AddCurrentMissionXP(99);
+		Player.Instance.AddCurrentMissionXP(59);
 		Player.Instance.FlushMissionXPToPlayerXP();
 
 		Assert.Equal(startXP + 2099, Player.Instance.TotalXP);

@@ -34,6 +34,11 @@ public static class GameplayGUI
 			Gui.Node("LayoutDoubleSlidersFlipped", hud.transform),
 			Gui.Node("LayoutVirtualJoyFlipped", hud.transform)
 		});
+		// The HUD and its control layouts fade out as the options' HUD hiding lets them.
+		Fading(hud);
+		foreach (Transform part in hud.transform)
+			if (part.name.StartsWith("Layout"))
+				Fading(part.gameObject);
 
 		GameObject pause = Gui.Node("PauseMenu", gameGUI.transform);
 		PauseMenuView pauseView = pause.AddComponent<PauseMenuView>();
@@ -146,6 +151,16 @@ public static class GameplayGUI
 	private static Button Exit(GameObject window, string name)
 	{
 		return Gui.Node<Button>(name, window.transform, false);
+	}
+
+	/// <summary>Fades the part out 5 s after it shows, in half a second; off until the GUI's controller lets it.</summary>
+	private static void Fading(GameObject part)
+	{
+		FadeAfterTime fade = part.AddComponent<FadeAfterTime>();
+		Wire.Set(fade, "timeToFadeOut", 5.0f);
+		Wire.Set(fade, "fadeOutProcess", AnimationCurve.Linear(0.0f, 1.0f, 0.5f, 0.0f));
+		Wire.Set(fade, "OnFadeOutFinish", new UnityEngine.Events.UnityEvent());
+		fade.enabled = false;
 	}
 
 	private static CustomMasterAudioSoundController Sound(GameObject window, string group)
