@@ -102,6 +102,25 @@ public class GameGUIController : Controller
 	}
 
 	/// <summary>
+	/// The speed-up button steps the game speed x1, x2, x4 and back to x1.
+	/// </summary>
+	public void SwitchGameSpeed()
+	{
+		switch (GameMaster.Instance.CurrentGameSpeed)
+		{
+			case GameMaster.GameSpeed.SPEED_UP_X1:
+				GameMaster.Instance.SetDoubleTimeScale();
+				break;
+			case GameMaster.GameSpeed.SPEED_UP_X2:
+				GameMaster.Instance.SetFourfoldTimeScale();
+				break;
+			default:
+				GameMaster.Instance.SetDefaultTimeScale();
+				break;
+		}
+	}
+
+	/// <summary>
 	/// Shows only the on-screen controls of the layout chosen in the options.
 	/// </summary>
 	public void UpdateCurrentControlLayout()

@@ -23,6 +23,13 @@ public class GameplayInputActions : PropertiesCache
 	/// </summary>
 	public static GameplayInputActions Instance { get; private set; }
 
+	public void NotifyOnBackButton()
+	{
+		if (OnBackButton != null)
+		{
+			OnBackButton();
+		}
+	}
 	public void NotifyOnRoll(float value)
 	{
 		if (OnRoll != null)
@@ -49,6 +56,12 @@ public class GameplayInputActions : PropertiesCache
 	protected override void Update()
 	{
 		base.Update();
+
+		// The engine reports the device's back button as the Escape key.
+		if (Input.GetKeyDown(KeyCode.Escape))
+		{
+			NotifyOnBackButton();
+		}
 	}
 
 	protected override void Awake()

@@ -6,12 +6,24 @@ using UnityEngine;
 /// </summary>
 public class HangarGUIController : Controller
 {
+	#region Inspector values
+
+	[SerializeField]
+	private GameObject takeOffButton;
+
+	#endregion
+
 	#region Properties
 
 	public static HangarGUIController Instance
 	{
 		get;
 		private set;
+	}
+
+	private GameObject TakeOffButton
+	{
+		get { return takeOffButton; }
 	}
 
 	private HangarGUIModel HangarModel
@@ -67,6 +79,8 @@ public class HangarGUIController : Controller
 	protected override void Start()
 	{
 		base.Start();
+		// Take-off is offered only when the menu came here to start a mission or a free flight.
+		TakeOffButton.SetActive(SceneFlagsManager.Instance.EnableTakeOffButtonInHangarFlag);
 	}
 
 	protected override void Update()
@@ -78,16 +92,33 @@ public class HangarGUIController : Controller
 	{
 		base.Awake();
 		Instance = this;
+		GameplayInputActions.Instance.OnBackButton += HandleBackButtonInput;
 	}
 
 	protected override void OnDestroy()
 	{
 		base.OnDestroy();
+		GameplayInputActions.Instance.OnBackButton -= HandleBackButtonInput;
 
 		if (Instance == this)
 		{
 			Instance = null;
 		}
+	}
+
+	#endregion
+
+	#region Private methods
+
+	/// <summary>
+	/// The back button goes back to the main menu, unless a pop-up is open.
+	/// </summary>
+	private void HandleBackButtonInput()
+	{
+		if (PopUpManager.Instance.CurrentPopUpController != null || PopUpManager.Instance.LastAddedPopUpControllerWithoutQueue != null)
+			return;
+
+		LevelLoader.Instance.LoadLevel(LevelSettings.Instance.MainMenu);
 	}
 
 	#endregion

@@ -25,6 +25,7 @@ public class MissionDetailsGUIModel : Model
 		// The mission is stored only after the view has been filled. UpdateTakeOffButtonVisibility
 		// depends on this value.
 		CurrentDisplayedMission = mission;
+		UpdateTakeOffButtonVisibility();
 	}
 
 	/// <summary>

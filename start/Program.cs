@@ -48,6 +48,19 @@ public static class Program
 			case "click":
 				Click(string.Join(" ", words, 1, words.Length - 1));
 				break;
+			case "type":
+				InputField field = Find<InputField>(words[1]);
+				if (field != null && field.interactable)
+				{
+					field.text = string.Join(" ", words, 2, words.Length - 2);
+					field.onEndEdit.Invoke(field.text);
+				}
+				break;
+			case "slide":
+				Slider slider = Find<Slider>(words[1]);
+				if (slider != null && slider.interactable)
+					slider.value = float.Parse(words[2], CultureInfo.InvariantCulture);
+				break;
 			case "axis":
 				Input.SetAxis(words[1], float.Parse(words[2], CultureInfo.InvariantCulture));
 				break;
@@ -65,7 +78,18 @@ public static class Program
 				Console.WriteLine("unknown command: " + words[0]);
 				break;
 		}
-		return true;
+		// Application.Quit ends the program.
+		return !EngineHost.QuitRequested;
+	}
+
+	/// <summary>The component of that type on the active object of that name.</summary>
+	private static T Find<T>(string name) where T : Component
+	{
+		GameObject target = GameObject.Find(name);
+		T component = target != null ? target.GetComponent<T>() : null;
+		if (component == null)
+			Console.WriteLine("no active " + typeof(T).Name + " named " + name);
+		return component;
 	}
 
 	/// <summary>Presses the button, toggle or pointer handler of the active object of that name.</summary>
@@ -93,6 +117,16 @@ public static class Program
 	public static void Show()
 	{
 		Console.WriteLine("level: " + SceneManager.GetActiveScene().name);
+
+		// What the player sees through: the main camera, moved by the airplane's active camera point.
+		AirplaneController airplane = AirplanesMaster.Instance != null ? AirplanesMaster.Instance.PlayerAirplane : null;
+		AircraftCamera point = airplane != null && airplane.CurrentAircraft != null ? airplane.CurrentAircraft.CurrentCamera : null;
+		if (Camera.main != null)
+			Console.WriteLine("camera: " + Camera.main.name + (point != null ? ", " + point.CameraType + " point " + point.name : ""));
+		if (airplane != null)
+			Console.WriteLine("airplane: " + airplane.name
+				+ (airplane.CurrentLandingGearSystem != null ? ", gear " + (airplane.CurrentLandingGearSystem.IsGearDown ? "down" : "up") : "")
+				+ (airplane.CurrentFlapsSystem != null ? ", flaps " + airplane.CurrentFlapsSystem.CurrentFlapsIndex + "/" + airplane.CurrentFlapsSystem.MaxFlapsIndex : ""));
 		foreach (Transform root in UnityEngine.Object.FindObjectsOfType<Transform>())
 		{
 			if (root.parent == null)

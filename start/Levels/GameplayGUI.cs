@@ -45,6 +45,7 @@ public static class GameplayGUI
 		Gui.Button("QuitMission", panel.transform, pauseController.QuitMission);
 		Gui.Button("PauseOptions", panel.transform, pauseController.ShowOptionsMenuPopup);
 		Gui.Button("PauseButton", hud.transform, pauseController.PauseGame);
+		Gui.Button(uScriptAct_HideTimeSpeedUpButton.TimeSpeedUpButtonName, hud.transform, controller.SwitchGameSpeed);
 		Wire.Set(controller, "gamePauseMenuController", pauseController);
 	}
 

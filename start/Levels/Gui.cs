@@ -96,6 +96,22 @@ public static class Gui
 		return grid.gameObject.AddComponent<MenuGridController>();
 	}
 
+	/// <summary>The player's fuel with the time and progress to the next hourly bonus; its button opens the add-fuel pop-up.</summary>
+	public static void FuelAmount(Transform parent)
+	{
+		GameObject fuel = Node("FuelAmount", parent);
+		fuel.AddComponent<FuelAmountGUIModel>();
+		FuelAmountGUIView view = fuel.AddComponent<FuelAmountGUIView>();
+		FuelAmountGUIController controller = fuel.AddComponent<FuelAmountGUIController>();
+		Wire.Set(view, "fuelLabel", Label("FuelAmountText", fuel.transform));
+		Wire.Set(view, "timeNextBonusLabel", Label("NextFuelBonus", fuel.transform));
+		Image progress = Picture("NextFuelBonusProgress", fuel.transform);
+		progress.type = Image.Type.Filled;
+		Wire.Set(view, "progressImage", progress);
+		Wire.Set(view, "playerTotalFuelValue", fuel.AddComponent<PlayerTotalFuelValue>());
+		Button("AddFuelButton", fuel.transform, controller.ShowFuelPopUp);
+	}
+
 	/// <summary>An event as the scene saves it, calling the action.</summary>
 	public static UnityEvent Event(UnityAction action)
 	{

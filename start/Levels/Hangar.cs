@@ -17,7 +17,8 @@ public static class Hangar
 		HangarGUIModel model = hangar.AddComponent<HangarGUIModel>();
 		HangarGUIController controller = hangar.AddComponent<HangarGUIController>();
 		Gui.Button("BuyAirplane", hangar.transform, controller.BuySelectedAirplane);
-		Gui.Button("TakeOff", hangar.transform, controller.TakeOff);
+		Gui.FuelAmount(hangar.transform);
+		Wire.Set(controller, "takeOffButton", Gui.Button("TakeOff", hangar.transform, controller.TakeOff).gameObject);
 
 		// The airplanes; a tile shows its level, image and whether it is locked or not bought.
 		GameObject airplaneTile = Tile<AirplaneMenuTileController>("AirplaneTile", hangar.transform, "SelectAirplane");

@@ -21,6 +21,7 @@ public static class MainMenu
 		CustomSoundEventHandler listSoundEvent = listSound.gameObject.AddComponent<CustomSoundEventHandler>();
 		Wire.Set(listSoundEvent, "sound", listSound);
 		Wire.Set(model, "onListDisplaySound", listSoundEvent);
+		Gui.FuelAmount(menu.transform);
 
 		// The office background, scrolled between its options by the arrows.
 		Transform options;
@@ -40,7 +41,9 @@ public static class MainMenu
 		Gui.Button("ProfileButton", menuButtons, controller.CallGoToPlayerProfile);
 		Gui.Button("HangarButton", menuButtons, controller.CallGoToHangarWithoutMissionStart);
 		Gui.Button("FreeFlightButton", menuButtons, controller.CallGoToHangarToFreeFlight);
-		Gui.Button("WorldMapButton", menuButtons, controller.CallGoToWorldMap);
+		Button worldMapButton = Gui.Button("WorldMapButton", menuButtons, controller.CallGoToWorldMap);
+		Wire.Set(worldMapButton.gameObject.AddComponent<LockWorldMapButton>(), "lockInfoText", Gui.Label("WorldMapLockInfo", worldMapButton.transform));
+		Gui.Button("AchievementsButton", menuButtons, controller.ShowSocialDataAchievements);
 		Button campaignButton = Gui.Button("LicensesButton", menuButtons, controller.GoToLicenseView);
 		StartPulsingElementOnEnable campaignPulse = campaignButton.gameObject.AddComponent<StartPulsingElementOnEnable>();
 		campaignPulse.enabled = false;

@@ -30,6 +30,9 @@ public static class PlayerProfile
 		Gui.Button("NewProfile", profile.transform, controller.CreateNewProfile);
 		Gui.Button("ShowProfiles", profile.transform, controller.DisplayPlayerProfilesList);
 		Gui.Button("QuitGame", profile.transform, controller.QuitGame);
+		Gui.Button("LeaderboardsButton", profile.transform, controller.ShowSocialDataLeaderboards);
+		Gui.Button("ResetAchievementsButton", profile.transform, controller.ResetAllAchievements);
+		Gui.Button("FacebookAccountButton", profile.transform, controller.CallForFacebookAccountData);
 
 		// The company logo and player photo choices, each a magnet scroll in a window of its own.
 		ScreenFadeController logoFade = Gui.Screen("CompanyLogoSelection", profile.transform, false);

@@ -35,6 +35,7 @@ public static class WorldMap
 		}
 
 		Gui.Button("StartFlight", map.transform, controller.StartFlight);
+		Gui.FuelAmount(map.transform);
 	}
 
 	/// <summary>A list of the tile's copies: the tile has its name, detail and value labels.</summary>
