@@ -185,6 +185,9 @@ public class GuiTests : GameTest
 	public void StartingAMissionTakesItToTheHangarForTakeOff()
 	{
 		Boot();
+		// Take-off is offered for a mission that lists the airplane in use.
+		AirplaneManager.Instance.AddAirplaneToPurchased(0);
+		AirplaneManager.Instance.SetLastUsedAirplane(0);
 		OpenFirstOpenLicense();
 		Click("MissionTile0");
 

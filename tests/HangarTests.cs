@@ -91,6 +91,11 @@ public class HangarTests : GameTest
 		Click("UpgradeDurability");
 		Assert.True(owned.IsUpgradeOwned("SENECA_DURABILITY_1"));
 
+		// Take-off is offered once the menu sends the player here to fly: back, then free flight.
+		Program.Run("key Escape");
+		EngineHost.Run(LoadFrames);
+		Click("FreeFlightButton");
+		EngineHost.Run(LoadFrames);
 		Click("TakeOff");
 		Assert.True(RunUntil(() => AirplanesMaster.Instance != null && AirplanesMaster.Instance.PlayerAirplane != null));
 		AirplaneController spawned = AirplanesMaster.Instance.PlayerAirplane;

@@ -42,7 +42,10 @@ public static class MainMenu
 		Gui.Button("HangarButton", menuButtons, controller.CallGoToHangarWithoutMissionStart);
 		Gui.Button("FreeFlightButton", menuButtons, controller.CallGoToHangarToFreeFlight);
 		Button worldMapButton = Gui.Button("WorldMapButton", menuButtons, controller.CallGoToWorldMap);
-		Wire.Set(worldMapButton.gameObject.AddComponent<LockWorldMapButton>(), "lockInfoText", Gui.Label("WorldMapLockInfo", worldMapButton.transform));
+		// The world map opens at the level PlayerBonusManager announces it at, with a server connection.
+		LockWorldMapButton worldMapLock = worldMapButton.gameObject.AddComponent<LockWorldMapButton>();
+		Wire.Set(worldMapLock, "requiredPlayerLevel", 9);
+		Wire.Set(worldMapLock, "lockInfoText", Gui.Label("WorldMapLockInfo", worldMapButton.transform));
 		Gui.Button("AchievementsButton", menuButtons, controller.ShowSocialDataAchievements);
 		Button campaignButton = Gui.Button("LicensesButton", menuButtons, controller.GoToLicenseView);
 		StartPulsingElementOnEnable campaignPulse = campaignButton.gameObject.AddComponent<StartPulsingElementOnEnable>();
