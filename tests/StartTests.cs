@@ -108,13 +108,14 @@ public class StartTests : GameTest
 		Run("click HangarButton", "frames 400", "key Escape", "frames 400");
 		Assert.Equal(LevelSettings.AllLevels.Level_101_MainMenu.ToString(), SceneManager.GetActiveScene().name);
 
+		Run("click LicensesButton", "frames 60", "key Escape", "frames 60");
+		Assert.True(IsShown("OfficeMenu"));
+
 		Player.Instance.AddXP(20000);
 		Assert.True(RunUntil(() => ServerTimeManager.Instance.HaveServerConection));
 		Run("frames 2", "click WorldMapButton", "frames 400", "key Escape", "frames 400");
 		Assert.Equal(LevelSettings.AllLevels.Level_101_MainMenu.ToString(), SceneManager.GetActiveScene().name);
 
-		Run("click OK", "frames 30", "click OK", "frames 30", "click LicensesButton", "frames 60", "key Escape", "frames 60");
-		Assert.True(IsShown("OfficeMenu"));
 		Run("key Escape", "frames 400", "key Escape", "frames 30");
 		Assert.Equal(LevelSettings.AllLevels.Level_103_PlayerProfile.ToString(), SceneManager.GetActiveScene().name);
 		Assert.Equal("Do you want to quit the game?", TextOf("ConfirmationPopUp(Clone)/PopUpMessage"));
