@@ -607,6 +607,7 @@ public class Component_MissionFailAfterTriggerInteract : uScriptLogic
             return;  
         }
       logic_uScriptAct_MissionFail_levelToLoad_16 = LevelToLoadAfterFail;
+      logic_uScriptAct_MissionFail_uScriptAct_MissionFail_16.FailReasonKey = FailInformationKey;
       logic_uScriptAct_MissionFail_uScriptAct_MissionFail_16.In(logic_uScriptAct_MissionFail_levelToLoad_16);
      }
      else

@@ -588,6 +588,7 @@ public class Component_MissionFailAfterTriggerInteractWithSpeed : uScriptLogic
          // The level enum is read at the moment of failing, so the inspector value at that time
          // decides which level loads. Its default is the main menu.
          logic_uScriptAct_MissionFail_levelToLoad_18 = LevelToLoadAfterFail;
+         logic_uScriptAct_MissionFail_uScriptAct_MissionFail_18.FailReasonKey = FailInformationKey;
          logic_uScriptAct_MissionFail_uScriptAct_MissionFail_18.In(logic_uScriptAct_MissionFail_levelToLoad_18);
       }
       else

@@ -511,6 +511,7 @@ public partial class Mission_FlyInAirway : uScriptLogic
          // failure is the one that gets loaded.
          logic_uScriptAct_MissionFail_levelToLoad_193 = LevelToLoadAfterFail;
          // Mission fail has no outgoing relay. Nothing in this graph runs after it on this path.
+         logic_uScriptAct_MissionFail_uScriptAct_MissionFail_193.FailReasonKey = MissionFailLocalizationKey;
          logic_uScriptAct_MissionFail_uScriptAct_MissionFail_193.In(logic_uScriptAct_MissionFail_levelToLoad_193);
       
       }

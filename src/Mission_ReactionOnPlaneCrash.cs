@@ -690,6 +690,7 @@ public class Mission_ReactionOnPlaneCrash : uScriptLogic
             return;
          }
          logic_uScriptAct_MissionFail_levelToLoad_19 = LevelToLoadAfterFail;
+         logic_uScriptAct_MissionFail_uScriptAct_MissionFail_19.FailReasonKey = InformationKeyOnAirplaneCrash;
          logic_uScriptAct_MissionFail_uScriptAct_MissionFail_19.In(logic_uScriptAct_MissionFail_levelToLoad_19);
       }
       else

@@ -1122,6 +1122,7 @@ public class Mission_TimeLimit : uScriptLogic
             }
 
             logic_uScriptAct_MissionFail_levelToLoad_36 = LevelToLoadAfterFail;
+            logic_uScriptAct_MissionFail_uScriptAct_MissionFail_36.FailReasonKey = FailMessageLocalizationKey;
             logic_uScriptAct_MissionFail_uScriptAct_MissionFail_36.In(logic_uScriptAct_MissionFail_levelToLoad_36);
         }
         else

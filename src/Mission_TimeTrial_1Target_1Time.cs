@@ -1078,6 +1078,7 @@ public class Mission_TimeTrial_1Target_1Time : uScriptLogic
     {
         if ( relayCallCount++ < MaxRelayCallCount ) {   if (CheckDebugBreak("ab2e1663-5db6-47bc-ae82-ff96fa4bb8ae", "Mission_Fail", new ContinueExecution(Relay_In_59))) return;
             logic_uScriptAct_MissionFail_levelToLoad_59 = LevelToLoadAfterFail;
+            logic_uScriptAct_MissionFail_uScriptAct_MissionFail_59.FailReasonKey = FailDescriptionKey;
             logic_uScriptAct_MissionFail_uScriptAct_MissionFail_59.In(logic_uScriptAct_MissionFail_levelToLoad_59);
         } else { uScriptDebug.Log("Possible infinite loop detected in uScript Mission_TimeTrial_1Target_1Time.uscript at Mission Fail.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning); }
     }

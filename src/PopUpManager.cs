@@ -41,6 +41,14 @@ public class PopUpManager : PropertiesCache
 	private string fillProfileInformationKey = "PLAYERPROFILE_FILL_PROFILE_INFORMATION";
 	[SerializeField]
 	private string quitGameKey = "PLAYERPROFILE_QUIT_GAME_POPUP";
+	[SerializeField]
+	private string addMoneyHeaderKey = "ADD_MONEY_POPUP_HEADER";
+	[SerializeField]
+	private string addMoneyMessageKey = "ADD_MONEY_POPUP_MESSAGE";
+	[SerializeField]
+	private string addFuelHeaderKey = "ADD_FUEL_POPUP_HEADER";
+	[SerializeField]
+	private string addFuelMessageKey = "ADD_FUEL_POPUP_MESSAGE";
 
 	#endregion
 
@@ -138,14 +146,20 @@ public class PopUpManager : PropertiesCache
 		AddToQueue(CreatePopUp(languageSelectionPopUp, null));
 	}
 
+	/// <summary>
+	/// The player's money, with a header; nothing is bought here.
+	/// </summary>
 	public void ShowAddMoneyPopUp()
 	{
-		AddToQueue(CreatePopUp(addMoneyPopUp, null));
+		AddToQueue(CreateValuePopUp(addMoneyPopUp, addMoneyHeaderKey, addMoneyMessageKey, Player.Instance.TotalMoney));
 	}
 
+	/// <summary>
+	/// The player's fuel, with a header; nothing is bought here.
+	/// </summary>
 	public void ShowAddFuelPopUp()
 	{
-		AddToQueue(CreatePopUp(addFuelPopUp, null));
+		AddToQueue(CreateValuePopUp(addFuelPopUp, addFuelHeaderKey, addFuelMessageKey, Player.Instance.TotalFuel));
 	}
 
 	/// <summary>
@@ -235,6 +249,14 @@ public class PopUpManager : PropertiesCache
 			popUp.SetPopUpMessage(LanguageManager.Instance.GetFinalTextForCurrentLanguage(messageKey));
 		}
 
+		return popUp;
+	}
+
+	private PopUpController CreateValuePopUp(PopUpController prefab, string headerKey, string messageKey, int value)
+	{
+		PopUpController popUp = CreatePopUp(prefab, null);
+		popUp.SetPopUpHeader(LanguageManager.Instance.GetFinalTextForCurrentLanguage(headerKey));
+		popUp.SetPopUpMessage(LanguageManager.Instance.GetFinalTextForCurrentLanguage(messageKey, value));
 		return popUp;
 	}
 

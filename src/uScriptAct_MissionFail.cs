@@ -8,6 +8,9 @@ using UnityEngine;
 [FriendlyNameAttribute("Mission Fail")]
 public class uScriptAct_MissionFail : uScriptAct_MissionEnd
 {
+	/// <summary>
+	/// The reason the failing graph gives (its fail message's key) before In; a graph that gives none shows the default.
+	/// </summary>
 	[FriendlyNameAttribute("Fail Reason Key")]
 	public string FailReasonKey { get; set; } = "MissionFail_Description";
 

@@ -251,7 +251,7 @@ public partial class MissionTests
 		Assert.Equal(2, gatePopUps.Count);
 		Assert.Contains(gatePopUps, texts => texts.Contains(LanguageManager.Instance.GetFinalTextForCurrentLanguage("MISSION_SET_HEADING_GATE")));
 		Assert.Contains(gatePopUps, texts => texts.Contains(LanguageManager.Instance.GetFinalTextForCurrentLanguage(uScriptAct_ShowSuccessMedalPopUp.SuccessMedalMessageKey)));
-		Assert.Equal("MISSION_SET_HEADING_GATE_SHORT", PlayerMessage());
+		Assert.Equal(LanguageManager.Instance.GetFinalTextForCurrentLanguage("MISSION_SET_HEADING_GATE_SHORT"), PlayerMessage());
 		Transform marker = GameObject.Find("HeadingGateMarkerPosition").transform.Find("HeadingGateMarker(Clone)");
 		Assert.NotNull(marker);
 		Assert.Equal(GameObject.Find("HeadingGateMarkerPosition").transform.position, marker.position);
@@ -264,7 +264,7 @@ public partial class MissionTests
 		Assert.Equal(2, PopUpsShownDuring(10).Count);
 		Assert.False(IsManualAssistanceActive(airplane));
 		Assert.True(indicator.enabled);
-		Assert.Equal("MISSION_SET_HEADING_TURN_SHORT", PlayerMessage());
+		Assert.Equal(LanguageManager.Instance.GetFinalTextForCurrentLanguage("MISSION_SET_HEADING_TURN_SHORT"), PlayerMessage());
 	}
 
 	[Fact]

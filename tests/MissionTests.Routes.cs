@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using UnityEngine;
 using UnityEngine.UI;
 using Object = UnityEngine.Object;
@@ -101,8 +102,11 @@ public partial class MissionTests
 		AirplaneController airplane = StartMission("Missions/Mission_TestFlight");
 		Vector3 landingArea = GameObject.Find("Mission_TestFlight").transform.Find("LandingArea").position;
 
-		PlayFollowingMessages(1500, shown =>
+		PlayFollowingMessages(1500, texts =>
 		{
+			// A task's English text, up to the first value put in it.
+			HashSet<string> shown = new HashSet<string>(new[] { "MISSION_TEST_LAND", "MISSION_TEST_ALTITUDE", "MISSION_TEST_SPEED", "MISSION_TEST_HEADING", "MISSION_TEST_GEAR_UP", "MISSION_TEST_FLAPS" }
+				.Where(key => texts.Any(text => text.StartsWith(LanguageManager.Instance.GetFinalTextForCurrentLanguage(key).Split('{')[0]))));
 			if (shown.Contains("MISSION_TEST_LAND"))
 			{
 				// Rolled to a stop in the landing area.

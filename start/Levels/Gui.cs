@@ -24,10 +24,11 @@ public static class Gui
 		return Node(name, parent, active).AddComponent<T>();
 	}
 
+	/// <summary>A text; a localisation key in it shows in the current language, as the game's views look keys up.</summary>
 	public static Text Label(string name, Transform parent, string text = "")
 	{
 		Text label = Node<Text>(name, parent);
-		label.text = text;
+		label.text = LanguageManager.Instance.GetFinalTextForCurrentLanguage(text);
 		return label;
 	}
 
