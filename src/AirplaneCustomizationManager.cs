@@ -176,8 +176,12 @@ public class AirplaneCustomizationManager : PropertiesCache, ISave
     public AirplaneUpgradesCollection GetUpgradesCollectionForCurrentAirplane()
     {
         OwnedAirplaneProperties currentlyUsedAirplane = AirplaneManager.Instance.GetCurrentlyUsedCustomAirplane();
-        // This expects a currently used airplane, because the result is dereferenced without a
-        // check.
+        // Upgrades are offered only for an owned airplane in use; a new player has none yet.
+        if (currentlyUsedAirplane == null)
+        {
+            return null;
+        }
+
         AirplaneProperties airplaneProperties = currentlyUsedAirplane.OriginalProperties;
 
         return GetUpgradesCollectionForAirplane(airplaneProperties);

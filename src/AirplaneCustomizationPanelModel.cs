@@ -120,11 +120,13 @@ public class AirplaneCustomizationPanelModel : Model
 	public void InstallUpgrade(int index)
 	{
 		CurrentAirplane.InstallUpgrade(GetUpgradeAt(index).Identifier);
+		GameSaveManager.Instance.SaveCurrentPlayerGame();
 	}
 
 	public void UninstallUpgrade(int index)
 	{
 		CurrentAirplane.UninstallUpgrade(GetUpgradeAt(index).Identifier);
+		GameSaveManager.Instance.SaveCurrentPlayerGame();
 	}
 
 	/// <summary>

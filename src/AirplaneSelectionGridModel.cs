@@ -45,7 +45,7 @@ public class AirplaneSelectionGridModel : MenuGridModel
             {
                 newAirplaneMenu.LockForPurchase();
             }
-            else if (AirplaneManager.Instance.IsAirplaneWithIndexPurchased(airplaneIndex) == false && airplanes[i].GetPrice() > 0)
+            else if (AirplaneManager.Instance.IsAirplaneWithIndexPurchased(airplaneIndex) == false)
             {
                 newAirplaneMenu.SetAsNotPurchased();
             }

@@ -34,10 +34,9 @@ public class AirplaneStatsGUIModel : Model
       return;
     }
 
-    ShoppingManager.Instance.BuyUpgrade(customAirplane, upgradesCollection.EngineUpgrades[numberOfInstalledUpgrades]);
-    // The type is set after BuyUpgrade returns. If the success event fires during that call, the
-    // handler sees the type from the previous purchase instead.
+    // The type is set before BuyUpgrade, whose success event the handler reads it in.
     CachedUpgradeType = typeof(EngineUpgrade);
+    ShoppingManager.Instance.BuyUpgrade(customAirplane, upgradesCollection.EngineUpgrades[numberOfInstalledUpgrades]);
   }
 
   public void TryToPurchaseDurabilityUpgrade(int airplaneIndex)
@@ -58,8 +57,8 @@ public class AirplaneStatsGUIModel : Model
       return;
     }
 
-    ShoppingManager.Instance.BuyUpgrade(customAirplane, upgradesCollection.DurabilityUpgrades[numberOfInstalledUpgrades]);
     CachedUpgradeType = typeof(DurabilityUpgrade);
+    ShoppingManager.Instance.BuyUpgrade(customAirplane, upgradesCollection.DurabilityUpgrades[numberOfInstalledUpgrades]);
   }
 
   public void TryToPurchaseLandingUpgrade(int airplaneIndex)
@@ -80,8 +79,8 @@ public class AirplaneStatsGUIModel : Model
       return;
     }
 
-    ShoppingManager.Instance.BuyUpgrade(customAirplane, upgradesCollection.LandingUpgrades[numberOfInstalledUpgrades]);
     CachedUpgradeType = typeof(LandingUpgrade);
+    ShoppingManager.Instance.BuyUpgrade(customAirplane, upgradesCollection.LandingUpgrades[numberOfInstalledUpgrades]);
   }
 
   public void TryToPurchaseAccelerationUpgrade(int airplaneIndex)
@@ -102,8 +101,8 @@ public class AirplaneStatsGUIModel : Model
       return;
     }
 
-    ShoppingManager.Instance.BuyUpgrade(customAirplane, upgradesCollection.AccelerationUpgrades[numberOfInstalledUpgrades]);
     CachedUpgradeType = typeof(AccelerationUpgrade);
+    ShoppingManager.Instance.BuyUpgrade(customAirplane, upgradesCollection.AccelerationUpgrades[numberOfInstalledUpgrades]);
   }
 
   #region MonoBehaviours

@@ -27,13 +27,20 @@ public class AirplaneStatsGUIView : View
 	private Slider DurabilityScoreBar { get { return durabilityScoreBar; } }
 	private GameObject UpgradeAnimation { get { return upgradeAnimation; } }
 
+	/// <summary>
+	/// Each bar shows the base score raised by the level of that kind of upgrade the airplane has
+	/// bought; an airplane not owned shows its base scores.
+	/// </summary>
 	public void UpdateDisplayedStats(AirplaneProperties airplane)
 	{
+		OwnedAirplaneProperties owned = AirplaneManager.Instance.GetOwnedAirplaneProperties(airplane);
+		AirplaneCustomizationManager upgrades = AirplaneCustomizationManager.Instance;
+
 		AirplaneNameLabel.text = airplane.AirplaneFullName;
-		EngineScoreBar.value = airplane.EngineBaseScore;
-		AccelerationScoreBar.value = airplane.AccelerationBaseScore;
-		LandingScoreBar.value = airplane.LandingBaseScore;
-		DurabilityScoreBar.value = airplane.DurabilityBaseScore;
+		EngineScoreBar.value = upgrades.GetUpgradedBaseValue(owned != null ? owned.GetInstalledEngineUpgrades().Count : 0, airplane.EngineBaseScore);
+		AccelerationScoreBar.value = upgrades.GetUpgradedBaseValue(owned != null ? owned.GetInstalledAccelerationUpgrades().Count : 0, airplane.AccelerationBaseScore);
+		LandingScoreBar.value = upgrades.GetUpgradedBaseValue(owned != null ? owned.GetInstalledLandingUpgrades().Count : 0, airplane.LandingBaseScore);
+		DurabilityScoreBar.value = upgrades.GetUpgradedBaseValue(owned != null ? owned.GetInstalledDurabilityUpgrades().Count : 0, airplane.DurabilityBaseScore);
 	}
 
 	/// <summary>

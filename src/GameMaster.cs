@@ -198,6 +198,7 @@ public class GameMaster : PropertiesCache
 		{
 			// Cleared before loading, so the world map is chosen for one exit only.
 			SceneFlagsManager.Instance.DisableLoadWorldMapOnMissionExitFlag();
+			SceneFlagsManager.Instance.DisableIsManualWorldMapLandingFlag();
 			LevelLoader.Instance.LoadLevel(LevelSettings.Instance.WorldMap);
 		}
 		else

@@ -62,10 +62,12 @@ public class HangarGUIModel : Model
 		}
 	}
 
+	/// <summary>Puts the skin on the airplane in use; a skin not yet owned is bought first.</summary>
 	public void SelectSkin(int skinIndex)
 	{
 		OwnedAirplaneProperties airplane = AirplaneManager.Instance.GetCurrentlyUsedCustomAirplane();
-		if (airplane == null || airplane.GetSkinByIndex(skinIndex) == null)
+		AirplaneSkin skin = airplane != null ? airplane.GetSkinByIndex(skinIndex) : null;
+		if (skin == null || (!AirplaneCustomizationManager.Instance.IsAirplaneSkinPurchased(skin) && !ShoppingManager.Instance.BuySkin(skin)))
 			return;
 
 		airplane.ChangeSkin(skinIndex);

@@ -41,6 +41,8 @@ public class SceneFlagsManager : PropertiesCache
 	public void ActivateShowLastSelectedMissionOnMenuLoadFlag() { ShowLastSelectedMissionOnMenuLoadFlag = true; }
 	public void DisableShowLastSelectedMissionOnMenuLoadFlag() { ShowLastSelectedMissionOnMenuLoadFlag = false; }
 
+	public void ActivateIsManualWorldMapLandingFlag() { IsManualWorldMapLandingFlag = true; }
+	public void DisableIsManualWorldMapLandingFlag() { IsManualWorldMapLandingFlag = false; }
 	public void DisableShowNetworkErrorOnWorldMapExitFlag() { ShowNetworkErrorOnWorldMapExitFlag = false; }
 
 	public void ActivateEnableTakeOffButtonInHangarFlag() { EnableTakeOffButtonInHangarFlag = true; }

@@ -67,6 +67,20 @@ public class ShoppingManager : PropertiesCache
 		return true;
 	}
 
+	/// <summary>A bought skin stays the player's; a free one needs no buying.</summary>
+	public bool BuySkin(AirplaneSkin skin)
+	{
+		if (skin == null || AirplaneCustomizationManager.Instance.IsAirplaneSkinPurchased(skin) || Player.Instance.TotalMoney < skin.Price)
+			return false;
+
+		Pay(skin.Price);
+		AirplaneCustomizationManager.Instance.AddAirplaneSkinToPurchased(skin);
+		GameSaveManager.Instance.SaveCurrentPlayerGame();
+
+		GameplayActions.Instance.NotifyOnPurchaseSuccessful();
+		return true;
+	}
+
 	/// <summary>Selling pays back the shop's sell percentage of the price.</summary>
 	public bool SellUpgrade(OwnedAirplaneProperties airplane, AirplaneUpgrade upgrade)
 	{

@@ -84,6 +84,12 @@ public class TileController : Controller
 		ReferencedFlight = flight;
 	}
 
+	/// <summary>Skips the rest of this tile's flight.</summary>
+	public void SkipFlight()
+	{
+		WorldMapController.Instance.SkipFlight(ReferencedFlight);
+	}
+
 	#endregion
 
 	#region Unity methods

@@ -8,6 +8,12 @@ public class WorldMapActiveFlightTileController : TileController
 {
 	#region Public methods
 
+	/// <summary>Finishes this tile's flight once it is ready to land.</summary>
+	public void FinishFlight()
+	{
+		WorldMapController.Instance.FinishFlight(ReferencedFlight);
+	}
+
 	public void SetSkipFlightButtonActive(bool state)
 	{
 		if (SkipFlightButton != null)

@@ -36,6 +36,21 @@ public class WorldMapController : Controller
 		WorldMap.BuyAirplane(shopIndex);
 	}
 
+	public void SkipFlight(FlightTunnel flight)
+	{
+		WorldMap.SkipFlight(flight);
+	}
+
+	public void LandFlight(FlightTunnel flight)
+	{
+		WorldMap.LandFlight(flight);
+	}
+
+	public void FinishFlight(FlightTunnel flight)
+	{
+		WorldMap.FinishFlight(flight);
+	}
+
 	#endregion
 
 	#region Unity methods

@@ -31,6 +31,12 @@ public class WorldMapFlyingAirplaneTileController : TileController
 		}
 	}
 
+	/// <summary>Lands this tile's finished flight by hand.</summary>
+	public void LandNow()
+	{
+		WorldMapController.Instance.LandFlight(ReferencedFlight);
+	}
+
 	public void ShowLandNowButton(bool state)
 	{
 		if (LandNowButton != null)

@@ -4,7 +4,7 @@ using UnityEngine;
 /// <summary>
 /// The world map screen's model: the player's fleet, idle and airborne airplanes, active flights and
 /// the airplane shop, and the flight the player is putting together before it starts. Flights move on
-/// with the server time; one whose time has passed lands, and its airplane is idle again.
+/// with the server time; one whose time has passed waits for the player to land it by hand or finish it.
 /// </summary>
 public class WorldMapModel : Model
 {
@@ -139,6 +139,33 @@ public class WorldMapModel : Model
 		return true;
 	}
 
+	/// <summary>The flight in the air reaches its destination at once.</summary>
+	public void SkipFlight(FlightTunnel flight)
+	{
+		flight.SkipFlight();
+		GameplayActions.Instance.NotifyOnFlightTunnelsChanged();
+	}
+
+	/// <summary>
+	/// Flies the landing of a finished flight by hand: its mission, then back to the map, where a
+	/// successful landing has added its bonus to the flight's reward.
+	/// </summary>
+	public void LandFlight(FlightTunnel flight)
+	{
+		if (!flight.IsFlightCompleted)
+			return;
+
+		FlightTunnelManager.Instance.SetCachedFlightTunnelToReward(flight);
+		SceneFlagsManager.Instance.ActivateIsManualWorldMapLandingFlag();
+		FlightTunnelManager.Instance.TryToLaunchLandingByFlight(flight);
+	}
+
+	/// <summary>A finished flight lands without the player: its airplane is idle again and it pays its reward.</summary>
+	public void FinishFlight(FlightTunnel flight)
+	{
+		FlightTunnelManager.Instance.FinishLandingByFlight(flight);
+	}
+
 	/// <summary>Buys the airplane at that place of the shop list for the fleet, with game money.</summary>
 	public bool BuyAirplane(int shopIndex)
 	{
@@ -192,19 +219,11 @@ public class WorldMapModel : Model
 
 	#region Private methods
 
-	/// <summary>
-	/// Moves every flight on; one that has reached its destination lands, unless the tutorial keeps
-	/// it open for a landing by hand.
-	/// </summary>
+	/// <summary>Moves every flight on; one that has reached its destination is ready to land.</summary>
 	private void UpdateFlights()
 	{
 		foreach (FlightTunnel flight in new List<FlightTunnel>(FlightTunnelManager.Instance.FlightTunnelsCollection))
-		{
 			flight.UpdateFlightProgress();
-
-			if (flight.IsFlightCompleted && !flight.PreventTutorialTunnelToBeClosed)
-				FlightTunnelManager.Instance.FinishLandingByFlight(flight);
-		}
 	}
 
 	/// <summary>A landed flight pays its reward and any bonus it earned.</summary>

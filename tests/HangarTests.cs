@@ -81,7 +81,7 @@ public class HangarTests : GameTest
 		Click("EnginesTab");
 		Click("UpgradeTile0/PurchaseUpgrade");
 		Assert.True(owned.IsUpgradeInstalled("SENECA_ENGINE_1"));
-		Assert.Equal(30000 + 5000 - seneca.GetPrice() - 1000, Player.Instance.TotalMoney);
+		Assert.Equal(30000 + 5000 - seneca.GetPrice() - owned.GetSkinByIndex(1).Price - 1000, Player.Instance.TotalMoney);
 		Click("UpgradeTile0/UninstallUpgrade");
 		Assert.False(owned.IsUpgradeInstalled("SENECA_ENGINE_1"));
 		Click("UpgradeTile0/InstallUpgrade");
@@ -176,10 +176,12 @@ public class HangarTests : GameTest
 		Assert.Equal(fuel - flight.FlightFuelCost, Player.Instance.TotalFuel);
 		Assert.True(flight.FlightRewardCash > 0);
 
-		// The server's clock moves past the flight's end; the next sync lands it.
+		// The server's clock moves past the flight's end; the next sync makes it ready, and its tile finishes it.
 		LocalServices.TimeServer.Offset = flight.GetFlightDuration() + TimeSpan.FromMinutes(1);
 		EngineHost.FrameTime = 1f;
-		Assert.True(RunUntil(() => FlightTunnelManager.Instance.FlightTunnelsCollection.Count == 0, 60));
+		Assert.True(RunUntil(() => flight.IsFlightCompleted, 60));
+		Click("ActiveFlightsTile0");
+		Assert.Empty(FlightTunnelManager.Instance.FlightTunnelsCollection);
 
 		Assert.False(airplane.IsCurrentlyFlying);
 		Assert.Equal(1, airplane.LastVisitedAirportIndex);

@@ -21,9 +21,12 @@ public static class WorldMap
 		Wire.Set(model, "playerFleetGrid", Grid<WorldMapPlayerFleetGridModel, AirplaneMenuTileController>("PlayerFleet", map.transform, null));
 		Wire.Set(model, "idleAirplanesGrid", Grid<WorldMapIdleAirplanesGridModel, WorldMapIdleAirplaneTileController>("IdleAirplanes", map.transform, "SelectAirplane"));
 		Wire.Set(model, "airborneAirplanesGrid", Grid<WorldMapAirborneAirplanesGridModel, WorldMapFlyingAirplaneTileController>("AirborneAirplanes", map.transform, null));
-		Wire.Set(model, "activeFlightsGrid", Grid<WorldMapActiveFlightsGridModel, WorldMapActiveFlightTileController>("ActiveFlights", map.transform, null));
+		Wire.Set(model, "activeFlightsGrid", Grid<WorldMapActiveFlightsGridModel, WorldMapActiveFlightTileController>("ActiveFlights", map.transform, "FinishFlight"));
 		Wire.Set(model, "airplaneShopGrid", Grid<WorldMapAirplaneShopGridModel, WorldMapAirplaneShopTileController>("AirplaneShop", map.transform, "BuyAirplane"));
 		Wire.Set(model, "airplaneUpgradesGrid", Grid<WorldMapAirplaneUpgradesGridModel, WorldMapAirplaneUpgradesTileController>("AirplaneUpgrades", map.transform, null));
+		// A flight's tiles skip it while in the air; an airborne tile lands a finished one by hand, an active flight's tile finishes it.
+		FlightButtons(map.transform.Find("AirborneAirplanesTile"), "WorldMapFlyingAirplaneTileController");
+		FlightButtons(map.transform.Find("ActiveFlightsTile"), "WorldMapActiveFlightTileController");
 		Wire.Set(model, "manageAirplanesGrid", Grid<ManageAirplanesWindowGridModel, AirplaneStatusTileController>("ManageAirplanes", map.transform, null));
 
 		// The airports on the map, in the order flights name them.
@@ -35,6 +38,14 @@ public static class WorldMap
 		}
 
 		Gui.Button("StartFlight", map.transform, controller.StartFlight);
+	}
+
+	/// <summary>The skip button of a flight's tile, and on an airborne tile the land-now button.</summary>
+	private static void FlightButtons(Transform tile, string controller)
+	{
+		Wire.Set(tile.GetComponent<TileController>(), "skipFlightButton", Gui.Button("SkipFlight", tile, controller, "SkipFlight").gameObject);
+		if (tile.GetComponent<WorldMapFlyingAirplaneTileController>() != null)
+			Wire.Set(tile.GetComponent<WorldMapFlyingAirplaneTileController>(), "landNowButton", Gui.Button("LandNow", tile, controller, "LandNow").gameObject);
 	}
 
 	/// <summary>A list of the tile's copies: the tile has its name, detail and value labels.</summary>
