@@ -139,6 +139,10 @@ public class HangarWorldMapTests : GameTest
 		Assert.True(AirplaneCustomizationManager.Instance.IsAirplaneSkinPurchased(red));
 		Assert.Single(output.ToString().Split('\n'), line => line.Contains("CHANGE_AIRPLANE_SKIN  COMPLETE"));
 
+		Program.Run("key Escape");
+		EngineHost.Run(LoadFrames);
+		Click("FreeFlightButton");
+		EngineHost.Run(LoadFrames);
 		Click("TakeOff");
 		Assert.True(RunUntil(() => AirplanesMaster.Instance != null && AirplanesMaster.Instance.PlayerAirplane != null));
 		Renderer[] renderers = AirplanesMaster.Instance.PlayerAirplane.GetComponentsInChildren<Renderer>();
