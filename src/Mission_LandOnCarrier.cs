@@ -829,9 +829,8 @@ public class Mission_LandOnCarrier : uScriptLogic
     }
 
     /// <summary>
-    /// Reacts to the same check-conditions signal as node 29, not to the rope signal. The capture
-    /// flag is therefore set as soon as the plane reaches the trigger area, whatever the gear,
-    /// heading, speed, roll and pitch checks below decide.
+    /// Reacts to the rope signal, which node 114 sends only once the gear, heading, speed, roll and
+    /// pitch checks have passed. The capture flag is therefore set only after those checks.
     /// </summary>
     void Relay_In_41()
     {
@@ -839,7 +838,7 @@ public class Mission_LandOnCarrier : uScriptLogic
         {
             if (this.CheckDebugBreak("123f1cb4-d6cb-453c-9d44-31a9fa104075", "Compare_String", Relay_In_41)) return;
             logic_uScriptCon_CompareString_A_41 = local_40_System_String;
-            logic_uScriptCon_CompareString_B_41 = local_ETAP_SPRAWDZANIE_WARUNKOW_System_String;
+            logic_uScriptCon_CompareString_B_41 = local_ETAP_ROPE_System_String;
             logic_uScriptCon_CompareString_uScriptCon_CompareString_41.In(logic_uScriptCon_CompareString_A_41, logic_uScriptCon_CompareString_B_41 );
             bool test = logic_uScriptCon_CompareString_uScriptCon_CompareString_41.Same;
             if ( test ) {
@@ -1593,8 +1592,8 @@ public class Mission_LandOnCarrier : uScriptLogic
     }
 
     /// <summary>
-    /// The rope signal goes to the master object. Compare nodes 29 and 41 look only for the
-    /// check-conditions name, so this graph does not react to it itself.
+    /// The rope signal goes to the master object, which echoes it back to handler 39; compare node
+    /// 41 then sets the capture flag.
     /// </summary>
     void Relay_SendSignal_114()
     {
@@ -2273,8 +2272,8 @@ public class Mission_LandOnCarrier : uScriptLogic
     }
 
     /// <summary>
-    /// Same signal stream as handler 26, routed to compare node 41. A single send of the
-    /// check-conditions signal therefore starts both the flight checks and the capture branch.
+    /// Same signal stream as handler 26, routed to compare node 41: the check-conditions signal
+    /// starts the flight checks, and the rope signal sent after them starts the capture branch.
     /// </summary>
     void Instance_OnReceiveSignal_39(object o, uScript_ReceiveSignal.ReceiveSignalEventArgs e)
     {

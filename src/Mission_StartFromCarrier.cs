@@ -3,10 +3,11 @@ using UnityEngine;
 
 /// <summary>
 /// Start from an aircraft carrier: the player's airplane is put on the carrier's start position
-/// and held on the deck by a down force while the pilot runs the engines up. Hints show as the
-/// engines pass their speeds; once the engines reach the launch speed with the airplane in the
-/// start area, the launch objects (the catapult) are switched on and the deck hold ends. The
-/// mission goal after the launch comes from the mission's other components.
+/// and held there, pressed on the deck by a down force, while the pilot runs the engines up. Hints
+/// show as the engines pass their speeds; once the engines reach the launch speed with the airplane
+/// in the start area, the launch objects (the catapult) are switched on, the deck hold ends and the
+/// catapult pushes the airplane along until its shuttle reaches the catapult's end. The mission
+/// goal after the launch comes from the mission's other components.
 /// </summary>
 [FriendlyName("Untitled", "")]
 [NodePath("Graphs")]
@@ -42,6 +43,10 @@ public class Mission_StartFromCarrier : uScriptLogic
 	public bool AircraftCarrierPositionSnap = true;
 	public Vector3 DownForce = Vector3.zero;
 	public GameObject[] ObjectsToEnableOnLaunch = new GameObject[0];
+	/// <summary>
+	/// Acceleration in m/s2 the catapult adds to the airplane's own along its stroke.
+	/// </summary>
+	public float CatapultAcceleration = 0f;
 
 	#endregion
 
@@ -55,6 +60,7 @@ public class Mission_StartFromCarrier : uScriptLogic
 
 	private AirplaneController PlayerAirplane { get; set; }
 	private bool IsLaunched { get; set; }
+	private Vector3 HoldPosition { get; set; }
 	private bool[] InformationShown { get; } = new bool[6];
 
 	public void Awake()
@@ -86,10 +92,18 @@ public class Mission_StartFromCarrier : uScriptLogic
 	public void Update()
 	{
 		waitForPlayerAirplane.Update();
-		if (PlayerAirplane == null || IsLaunched)
+		if (PlayerAirplane == null)
 			return;
 
+		if (IsLaunched)
+		{
+			PushByCatapults();
+			return;
+		}
+
 		PlayerAirplane.CachedRigidbody.AddForce(DownForce);
+		PlayerAirplane.transform.position = HoldPosition;
+		PlayerAirplane.CachedRigidbody.velocity = Vector3.zero;
 
 		float rpmRatio = PlayerAirplane.CurrentThrottleSystem.GetEnginesRPMRatio();
 		TryToShowInformation(0, FirstInformationRPMCanShow, FirstInformationRPM, FirstInformationRPMMessageKey, rpmRatio);
@@ -125,6 +139,7 @@ public class Mission_StartFromCarrier : uScriptLogic
 			airplaneGameObject.transform.rotation = AircraftCarrierPosition.transform.rotation;
 			PlayerAirplane.CachedRigidbody.velocity = Vector3.zero;
 		}
+		HoldPosition = airplaneGameObject.transform.position;
 	}
 
 	/// <summary>
@@ -137,6 +152,20 @@ public class Mission_StartFromCarrier : uScriptLogic
 
 		InformationShown[index] = true;
 		showPlayerInformation.In(messageKey, new string[0], messageKey, new string[0], false, false);
+	}
+
+	/// <summary>
+	/// Each switched-on catapult pushes the airplane along its forward axis while its shuttle,
+	/// which follows the airplane, is short of the catapult's end.
+	/// </summary>
+	private void PushByCatapults()
+	{
+		foreach (GameObject objectToEnable in ObjectsToEnableOnLaunch)
+		{
+			Component_CatapultLaunchPosition_Component catapult = objectToEnable != null ? objectToEnable.GetComponent<Component_CatapultLaunchPosition_Component>() : null;
+			if (catapult != null && catapult.ExposedVariables.LaunchBarPosition.transform.localPosition.z < catapult.ExposedVariables.CatapultLimit)
+				PlayerAirplane.CachedRigidbody.AddForce(catapult.transform.forward * CatapultAcceleration * Time.deltaTime, ForceMode.VelocityChange);
+		}
 	}
 
 	private void Launch()
