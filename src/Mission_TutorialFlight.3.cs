@@ -318,6 +318,7 @@ public partial class Mission_TutorialFlight : uScriptLogic
       logic_uScriptAct_WaitForAirplaneThrust_uScriptAct_WaitForAirplaneThrust_188.SetParent(g);
       logic_uScriptAct_CheckAirplaneCameraState_uScriptAct_CheckAirplaneCameraState_192.SetParent(g);
       logic_uScriptAct_GroupSignals_DoNothing_uScriptAct_GroupSignals_DoNothing_378.SetParent(g);
+      logic_uScriptAct_MissionSuccess_uScriptAct_MissionSuccess_379.SetParent(g);
    }
    /// <summary>
    /// Node output events are wired once in Awake and never removed; only the receive-signal
@@ -440,5 +441,6 @@ public partial class Mission_TutorialFlight : uScriptLogic
       logic_uScriptAct_WaitForLandingGearState_uScriptAct_WaitForLandingGearState_157.Update();
       logic_uScriptAct_WaitTime_uScriptAct_WaitTime_162.Update();
       logic_uScriptAct_WaitForAirplaneThrust_uScriptAct_WaitForAirplaneThrust_188.Update();
+      logic_uScriptAct_MissionSuccess_uScriptAct_MissionSuccess_379.Update();
    }
 }

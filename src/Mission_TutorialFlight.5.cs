@@ -21,6 +21,9 @@ public partial class Mission_TutorialFlight : uScriptLogic
          // string held in local_SUCCESS_System_String.
          logic_uScriptCon_CompareString_B_51 = local_SUCCESS_System_String;
          logic_uScriptCon_CompareString_uScriptCon_CompareString_51.In(logic_uScriptCon_CompareString_A_51, logic_uScriptCon_CompareString_B_51);
+         if (logic_uScriptCon_CompareString_uScriptCon_CompareString_51.Same == true) {
+            logic_uScriptAct_MissionSuccess_uScriptAct_MissionSuccess_379.In(logic_uScriptAct_MissionSuccess_levelToLoad_379);
+         }
       }
       else {
          uScriptDebug.Log("Possible infinite loop detected in uScript Mission_TutorialFlight.uscript at Compare String.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);

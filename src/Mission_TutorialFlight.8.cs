@@ -215,8 +215,7 @@ public partial class Mission_TutorialFlight : uScriptLogic
                 }
                 logic_uScriptAct_Toggle_Target_178[index++] = ObjectToEnableAfterCameraChange;
             logic_uScriptAct_Toggle_IgnoreChildren_178 = (bool)(IgnoreChildrenOnObjectToggle);
-            // No relay follows this call, so the object is switched on without advancing the
-            // tutorial from this node.
+            // No relay follows this call: the object, once switched on, sends the PART_3 signal.
             logic_uScriptAct_Toggle_uScriptAct_Toggle_178.TurnOn( logic_uScriptAct_Toggle_Target_178, logic_uScriptAct_Toggle_IgnoreChildren_178 );
             }
         else

@@ -4,7 +4,7 @@ using System.Reflection;
 using UnityEngine;
 
 /// <summary>
-/// The flight level: the ground the airplane rolls on, the airport around the runway, the main
+/// The flight level: the ground the airplane rolls on, the airport around the runway, the sky, the main
 /// camera the airplane's camera points drive, and the airplanes master, whose position and rotation
 /// are where the player's airplane spawns; then the HUD and the mission's objects.
 /// </summary>
@@ -20,6 +20,7 @@ public static class Gameplay
 		CreateGround();
 		CreateAirport();
 		CreateAirPollution();
+		new GameObject("SilverLining").AddComponent<SilverLining>();
 
 		GameObject mainCamera = new GameObject("Main Camera");
 		mainCamera.tag = "MainCamera";

@@ -1,0 +1,55 @@
+using System;
+using UnityEngine;
+using Xunit;
+
+/// <summary>
+/// The missions' joins mended in the flight level and the mission data: the sky the weather sets,
+/// the tutorial's last part and its end, the waypoints before the landing, the zero-gravity
+/// altitudes and the tanker's refuelling parts.
+/// </summary>
+public partial class MissionTests
+{
+	[Fact]
+	public void WeatherConditionsSetTheTimeOfDayAndTheCloudsOfTheSky()
+	{
+		StartMission("Missions/Mission_WeatherConditions");
+
+		Assert.Equal(18, SilverLining.Instance.hour);
+		Assert.Equal(30, SilverLining.Instance.minutes);
+		Assert.Equal(1.5f, SilverLining.Instance.cumulusCoverage);
+		Assert.Equal(0.3f, SilverLining.Instance.cumulusBrightness);
+	}
+
+	[Fact]
+	public void TutorialFlightGoesOnAfterTheCockpitCameraToItsSuccess()
+	{
+		AirplaneController airplane = StartMission("Missions/Mission_TutorialFlight");
+		Transform mission = GameObject.Find("Mission_TutorialFlight").transform;
+		GameObject wayPoints = mission.Find("WayPoints").gameObject;
+		GameObject afterCamera = mission.Find("AfterCamera").gameObject;
+		Vector3 firstCheckPoint = GameObject.Find("CheckPoint1").transform.position;
+		Vector3 secondCheckPoint = GameObject.Find("CheckPoint2").transform.position;
+		Input.SetAxis("Throttle", 1f);
+
+		int frame = 0;
+		PlayFollowingMessages(6000, shown =>
+		{
+			frame++;
+			airplane.CurrentLandingGearSystem.GearUp();
+			if (afterCamera.activeSelf)
+			{
+				// The autopilot's part: its speed, altitude and heading.
+				Hold(airplane, 1200f, 100f, 60f);
+				return;
+			}
+			Hold(airplane, 150f, 80f, 0f);
+			if (wayPoints.activeSelf)
+			{
+				airplane.transform.position = frame % 2 == 0 ? firstCheckPoint : secondCheckPoint;
+				airplane.CurrentAircraft.SetCameraType(AircraftCamera.CameraTypes.COCKPIT);
+			}
+		});
+
+		AssertSuccess();
+	}
+}
