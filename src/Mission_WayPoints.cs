@@ -230,7 +230,12 @@ public class Mission_WayPoints : uScriptLogic
 	public bool ShowInformationAboutNextPoint = true;
 	public bool ShowInformationAfterVisitsAllPoints = true;
 	[UnityEngine.MultilineAttribute(3)] public string InformationKeyAfterVisitsAllPointsShort = string.Empty;
+	/// <summary>
+	/// Switched on once every waypoint is visited, such as the landing area the landing waits for.
+	/// </summary>
+	public UnityEngine.GameObject[] ObjectsToEnableAfterVisitsAllPoints = new UnityEngine.GameObject[0];
 	// Member Nodes
+	uScriptAct_Toggle logic_uScriptAct_Toggle_uScriptAct_Toggle_64 = new uScriptAct_Toggle();
 	uScriptAct_ShowPlayerInformation logic_uScriptAct_ShowPlayerInformation_uScriptAct_ShowPlayerInformation_0 = new uScriptAct_ShowPlayerInformation();
 	/// <summary>
 	/// The node output flags below start true. The relays read each node's own Out, True or Same
@@ -330,6 +335,7 @@ public class Mission_WayPoints : uScriptLogic
       logic_uScriptCon_CompareBool_uScriptCon_CompareBool_60.SetParent(g);
       logic_uScriptCon_CompareBool_uScriptCon_CompareBool_62.SetParent(g);
       logic_uScript_GraphEvents_uScript_GraphEvents_63.SetParent(g);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_64.SetParent(g);
 	}
 	#pragma warning restore 219, 162
 	// Predefined Member Methods
@@ -2048,13 +2054,15 @@ public class Mission_WayPoints : uScriptLogic
 	}
 
 	/// <summary>
-	/// Decides at the end of the loop whether the closing message is shown.
+	/// At the end of the loop, switches on what waits for every waypoint and decides whether the
+	/// closing message is shown.
 	/// </summary>
 	private void Relay_In_58()
 	{
 		if ((relayCallCount++) < MaxRelayCallCount)
 		{
 		if (CheckDebugBreak("d9271b42-d7f3-4109-943b-2e42b8359b3b", "Compare_Bool", Relay_In_58) == true) {return;}
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_64.TurnOn(ObjectsToEnableAfterVisitsAllPoints, false);
 		logic_uScriptCon_CompareBool_Bool_58 = ShowInformationAfterVisitsAllPoints;
       logic_uScriptCon_CompareBool_uScriptCon_CompareBool_58.In(logic_uScriptCon_CompareBool_Bool_58);
 		bool test_68 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_58.True;

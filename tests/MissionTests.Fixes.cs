@@ -52,4 +52,17 @@ public partial class MissionTests
 
 		AssertSuccess();
 	}
+
+	[Fact]
+	public void WayPointsLandingCountsOnlyAfterEveryWayPoint()
+	{
+		AirplaneController airplane = StartMission("Missions/Mission_WayPoints");
+		Transform landingArea = GameObject.Find("Mission_WayPoints").transform.Find("LandingArea");
+		airplane.transform.position = landingArea.position + Vector3.up * 1.4f;
+
+		PlayUntilMissionEnds(300);
+
+		Assert.False(missionSucceeded);
+		Assert.False(landingArea.gameObject.activeSelf);
+	}
 }
