@@ -65,4 +65,15 @@ public partial class MissionTests
 		Assert.False(missionSucceeded);
 		Assert.False(landingArea.gameObject.activeSelf);
 	}
+
+	[Fact]
+	public void ZeroGravityFlightsAirplaneFliesFreelyAtTheMissionsTopAltitude()
+	{
+		AirplaneController airplane = StartMission("Missions/Mission_ZeroGravityFlight");
+		MoveTo(airplane, "Mission_ZeroGravityFlight", 32000f / 3.28084f, 60f);
+
+		PlayUntilMissionEnds(60);
+
+		Assert.False(airplane.CurrentFlyingSystem.IsToBigAltitude);
+	}
 }
