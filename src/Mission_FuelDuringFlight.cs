@@ -101,7 +101,7 @@ public partial class Mission_FuelDuringFlight : uScriptLogic
     AirplaneController logic_uScriptAct_GetAirplaneOffsetToFuelReceiverPosition_airplaneController_74 = default ( AirplaneController );
     UnityEngine.Vector3 logic_uScriptAct_GetAirplaneOffsetToFuelReceiverPosition_airplaneOffset_74;
     UnityEngine.GameObject logic_uScriptAct_GetPositionAndRotation_Target_77 = default(UnityEngine.GameObject);
-    System.Boolean logic_uScriptAct_GetPositionAndRotation_GetLocal_77 = (bool) true;
+    System.Boolean logic_uScriptAct_GetPositionAndRotation_GetLocal_77 = (bool) false;
     UnityEngine.Vector3 logic_uScriptAct_GetPositionAndRotation_Position_77;
     UnityEngine.Quaternion logic_uScriptAct_GetPositionAndRotation_Rotation_77;
     UnityEngine.Vector3 logic_uScriptAct_GetPositionAndRotation_EulerAngles_77;

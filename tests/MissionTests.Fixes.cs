@@ -76,4 +76,28 @@ public partial class MissionTests
 
 		Assert.False(airplane.CurrentFlyingSystem.IsToBigAltitude);
 	}
+
+	[Fact]
+	public void FuelDuringFlightsEnvelopeAndHoseTravelWithTheTankerToTheSuccess()
+	{
+		AirplaneController airplane = StartMission("Missions/Mission_FuelDuringFlight");
+		Transform tanker = GameObject.Find("RefuelingAirplane").transform;
+		Transform envelope = tanker.Find("Envelope");
+		Transform hose = tanker.Find("RefuelingHose");
+
+		// Into the moving envelope at the tanker's speed; once connected the airplane flies on its own.
+		PlayFollowingMessages(1200, shown =>
+		{
+			airplane.CachedRigidbody.isKinematic = !hose.gameObject.activeSelf;
+			if (hose.gameObject.activeSelf)
+				return;
+			airplane.transform.position = envelope.position;
+			airplane.transform.rotation = Quaternion.identity;
+			airplane.CachedRigidbody.velocity = Vector3.forward * (150f / 1.94384f);
+		});
+
+		Assert.True(tanker.position.z > 3500f);
+		Assert.Equal(tanker.position + new Vector3(0f, -10f, -20f), hose.position);
+		AssertSuccess();
+	}
 }

@@ -157,8 +157,8 @@ public partial class MissionTests
 	{
 		AirplaneController airplane = StartMission("Missions/Mission_FuelDuringFlight");
 		Transform mission = GameObject.Find("Mission_FuelDuringFlight").transform;
-		GameObject hose = mission.Find("RefuelingHose").gameObject;
-		Vector3 envelope = GameObject.Find("Envelope").transform.position;
+		GameObject hose = mission.Find("RefuelingAirplane/RefuelingHose").gameObject;
+		Transform envelope = GameObject.Find("Envelope").transform;
 
 		// Into the tanker's refuelling envelope at 150 knots; from there the graph holds the airplane.
 		PlayFollowingMessages(1200, shown =>
@@ -166,7 +166,7 @@ public partial class MissionTests
 			if (hose.activeSelf)
 				return;
 			airplane.CachedRigidbody.isKinematic = true;
-			airplane.transform.position = envelope;
+			airplane.transform.position = envelope.position;
 			airplane.transform.rotation = Quaternion.identity;
 			airplane.CachedRigidbody.velocity = Vector3.forward * (150f / 1.94384f);
 		});
