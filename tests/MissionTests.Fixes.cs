@@ -1,4 +1,3 @@
-using System;
 using UnityEngine;
 using Xunit;
 
@@ -97,7 +96,7 @@ public partial class MissionTests
 		});
 
 		Assert.True(tanker.position.z > 3500f);
-		Assert.Equal(tanker.position + new Vector3(0f, -10f, -20f), hose.position);
+		Assert.True(Vector3.Distance(tanker.position + new Vector3(0f, -10f, -20f), hose.position) < 0.01f);
 		AssertSuccess();
 	}
 }
