@@ -51,7 +51,7 @@ public partial class MissionTests
 		airplane.CachedRigidbody.isKinematic = true;
 		airplane.transform.position = new Vector3(0f, 21f, 2960f);
 
-		Assert.Contains(PopUpsShownDuring(200), text => text.Contains("MISSION_CARRIER_WRONG_GEAR"));
+		Assert.Contains(PopUpsShownDuring(200), text => text.Contains(LanguageManager.Instance.GetFinalTextForCurrentLanguage("MISSION_CARRIER_WRONG_GEAR")));
 		Assert.False(airplane.IsCaughtByCarrierArrestorCables);
 		Assert.False(missionSucceeded);
 	}
