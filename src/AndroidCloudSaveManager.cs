@@ -11,10 +11,25 @@ public class AndroidCloudSaveManager : CloudSaveManager
 
     public override void UploadSaveFilesToCloud()
     {
+        IsCurrentlyBusy = true;
+        StartCoroutine(CreateNewSnapshot(GetMergedCloudSaveFileByteArray()));
     }
 
+    /// <summary>
+    /// Loads the first cloud save, unless a load is running or the player is not connected; once
+    /// a load has finished, only a forced call loads again.
+    /// </summary>
     public override void TryToDownloadSaveFilesFromCloud(bool force = false)
     {
+        if( IsCurrentlyBusy || (CloudSaveFileSuccessfulyLoaded && !force) || UM_GameServiceManager.Instance.ConnectionSate != UM_ConnectionState.CONNECTED )
+        {
+            Debug.Log("[" + this + "] Cannot download save from cloud, [isBusy = " + IsCurrentlyBusy + "], [loaded = " + CloudSaveFileSuccessfulyLoaded + "], [state = " + UM_GameServiceManager.Instance.ConnectionSate + "]");
+            return;
+        }
+
+        IsCurrentlyBusy = true;
+        GooglePlaySavedGamesManager.ActionAvailableGameSavesLoaded += ActionAvailableGameSavesLoaded;
+        SA_Singleton<GooglePlaySavedGamesManager>.Instance.LoadAvailableSavedGames();
     }
 
     #endregion PUBLIC API

@@ -55,6 +55,12 @@ public class GooglePlaySavedGamesManager : SA_Singleton<GooglePlaySavedGamesMana
 			ActionGameSaveResult(result);
 	}
 
+	public void LoadAvailableSavedGames()
+	{
+		if (ActionAvailableGameSavesLoaded != null)
+			ActionAvailableGameSavesLoaded(new GooglePlayResult(true, AvailableGameSaves.Count + " saved games"));
+	}
+
 	public void LoadSnapshotByName(string name)
 	{
 		GP_SpanshotLoadResult result;
