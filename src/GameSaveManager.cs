@@ -109,6 +109,8 @@ public class GameSaveManager : PropertiesCache
 
     private FileWithSave InputSettingsSaveFile { get; set; }
 
+    private FileWithSave GoogleAnalyticsManagerSaveFile { get; set; }
+
 
 
     /// <summary>
@@ -264,6 +266,8 @@ public class GameSaveManager : PropertiesCache
 
     private string InputSettingsSaveFileName { get { return "InputSettings.foh"; } }
 
+    private string GoogleAnalyticsManagerSaveFileName { get { return "GoogleAnalyticsManager.foh"; } }
+
 
 
     public void SetCanFinishLoadingCloudSaveFlag(bool state = true)
@@ -384,6 +388,8 @@ public class GameSaveManager : PropertiesCache
         ControlSchemeManagerSaveFile = new FileWithSave(ControlSchemeManagerSaveFileName);
 
         InputSettingsSaveFile = new FileWithSave(InputSettingsSaveFileName);
+
+        GoogleAnalyticsManagerSaveFile = new FileWithSave(GoogleAnalyticsManagerSaveFileName);
 
     }
 
@@ -606,6 +612,10 @@ public class GameSaveManager : PropertiesCache
         SaveControlSchemeManager();
 
         SaveInputSettings();
+
+        // The gameplay time goes with the files it is uploaded with, so a cloud save is newer
+        // than the local one only when more was played where it was made.
+        SaveGoogleAnalyticsManager();
 
  
 
@@ -1039,6 +1049,26 @@ public class GameSaveManager : PropertiesCache
 
     }
 
+
+
+    public void SaveGoogleAnalyticsManager()
+
+    {
+
+        if (GoogleAnalyticsManager.Instance != null)
+
+        {
+
+            GoogleAnalyticsManagerSaveFile.OpenFile(PersistentDataPath, CurrentUserProfile);
+
+            GoogleAnalyticsManager.Instance.Save(GoogleAnalyticsManagerSaveFile.CurrentBinaryWriter);
+
+            GoogleAnalyticsManagerSaveFile.CloseFile();
+
+        }
+
+    }
+
  
 
  
@@ -1248,6 +1278,8 @@ public class GameSaveManager : PropertiesCache
         LoadControlSchemeManager();
 
         LoadInputSettings();
+
+        LoadGoogleAnalyticsManager();
 
     }
 
@@ -1675,6 +1707,26 @@ public class GameSaveManager : PropertiesCache
 
 
 
+    public void LoadGoogleAnalyticsManager()
+
+    {
+
+        if (GoogleAnalyticsManager.Instance != null)
+
+        {
+
+            GoogleAnalyticsManagerSaveFile.OpenFile(PersistentDataPath, CurrentUserProfile);
+
+            GoogleAnalyticsManager.Instance.Load(GoogleAnalyticsManagerSaveFile.CurrentBinaryReader);
+
+            GoogleAnalyticsManagerSaveFile.CloseFile();
+
+        }
+
+    }
+
+
+
     /// <summary>
     /// Deletes only the per-player files of the named profile. Shared files, including the profile
     /// list, stay in place.
@@ -1722,6 +1774,8 @@ public class GameSaveManager : PropertiesCache
         ControlSchemeManagerSaveFile.RemoveFile(PersistentDataPath, profileName);
 
         InputSettingsSaveFile.RemoveFile(PersistentDataPath, profileName);
+
+        GoogleAnalyticsManagerSaveFile.RemoveFile(PersistentDataPath, profileName);
 
     }
 
