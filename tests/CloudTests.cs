@@ -59,4 +59,46 @@ public class CloudTests : GameTest
 	}
 
 	#endregion
+
+	#region Rankings
+
+	[Fact]
+	public void AFlightAddsItsAirborneTimeAndItsMilesToTheRankingsAndTheRunwayNoTime()
+	{
+		// The start's example up to its take-off roll: the airplane spawns on the runway (in a
+		// frame with no physics step) and rolls, and the mission's information pop-up is closed.
+		Levels.Boot();
+		string[] example = {
+			"frames 300", "click LicensesButton", "frames 30", "click LicenseTile0", "frames 30", "click ShowMissionDetails", "frames 10",
+			"click TakeOff", "frames 400", "click TakeOff", "frames 400", "axis Throttle 1", "frames 900", "click OK", "frames 600" };
+		foreach (string line in example)
+			Program.Run(line);
+		OnlineRankingManager ranking = OnlineRankingManager.Instance;
+		AirplaneController airplane = AirplanesMaster.Instance.PlayerAirplane;
+		Assert.True(airplane.IsAirplaneOnGround);
+		Assert.Equal(0f, ranking.FullPilotTime);
+		Assert.Equal(0f, ranking.LongestTimeWithoutCrash);
+
+		// Off the ground, then ten seconds of flight.
+		Input.SetAxis("Pitch", 1f);
+		EngineHost.Run(300);
+		Input.SetAxis("Pitch", 0f);
+		Assert.False(airplane.IsAirplaneOnGround);
+		float pilotTime = ranking.FullPilotTime;
+		float miles = ranking.TotalAirMiles;
+		float speed = airplane.CurrentFlyingSystem.SpeedInKnots;
+		EngineHost.Run(600);
+
+		Assert.False(airplane.IsAirplaneOnGround);
+		Assert.Equal(pilotTime + 10f, ranking.FullPilotTime, 0.01f);
+		Assert.Equal(ranking.FullPilotTime, ranking.CurrentTimeWithoutCrash, 0.01f);
+		float expectedMiles = (speed + airplane.CurrentFlyingSystem.SpeedInKnots) / 2f * 10f / 3600f;
+		Assert.InRange(ranking.TotalAirMiles - miles, expectedMiles * 0.9f, expectedMiles * 1.1f);
+		// The rankings file is written every five seconds of play.
+		BinaryReader saved = new BinaryReader(new MemoryStream(File.ReadAllBytes(Path.Combine(dataFolder, "OnlineRankingManager.foh"))));
+		saved.ReadSingle();
+		Assert.InRange(saved.ReadSingle(), pilotTime + 5f, ranking.FullPilotTime);
+	}
+
+	#endregion
 }

@@ -25,6 +25,7 @@ namespace UnityEngine
 
 		[NonSerialized] WheelHit hit;
 		[NonSerialized] bool grounded;
+		[NonSerialized] bool stepped;
 		[NonSerialized] float compression;
 		[NonSerialized] float spin;
 
@@ -37,7 +38,8 @@ namespace UnityEngine
 		public float brakeTorque { get; set; }
 		public float steerAngle { get; set; }
 		public float rpm { get; private set; }
-		public bool isGrounded => grounded;
+		// Before its first physics step (a frame may have none) the wheel answers from where it stands.
+		public bool isGrounded => stepped ? grounded : Touch();
 
 		internal override Vector3 LocalCenter => center;
 		internal override Vector3 LocalHalfSize => new Vector3(radius, radius, radius);
@@ -57,20 +59,26 @@ namespace UnityEngine
 		}
 
 		// Grounded when a ray down from the wheel's centre within suspension + radius meets a solid collider of another body.
+		bool Touch()
+		{
+			Rigidbody body = attachedRigidbody;
+			foreach (RaycastHit h in Physics.RaycastAll(transform.TransformPoint(center), -transform.up, suspensionDistance + radius, Physics.AllLayers))
+				if (!h.collider.isTrigger && (body == null || h.collider.attachedRigidbody != body))
+				{
+					hit = new WheelHit { point = h.point, normal = h.normal, collider = h.collider };
+					return true;
+				}
+			return false;
+		}
+
 		internal void Step(float dt)
 		{
 			Rigidbody body = attachedRigidbody;
 			Vector3 up = transform.up;
 			Vector3 origin = transform.TransformPoint(center);
 			float reach = suspensionDistance + radius;
-			grounded = false;
-			foreach (RaycastHit h in Physics.RaycastAll(origin, -up, reach, Physics.AllLayers))
-				if (!h.collider.isTrigger && (body == null || h.collider.attachedRigidbody != body))
-				{
-					grounded = true;
-					hit = new WheelHit { point = h.point, normal = h.normal, collider = h.collider };
-					break;
-				}
+			stepped = true;
+			grounded = Touch();
 			float previous = compression;
 			compression = grounded ? reach - Vector3.Distance(origin, hit.point) : 0f;
 			if (!grounded)
