@@ -23,6 +23,25 @@ public class CloudTests : GameTest
 		EngineHost.Run(30);
 	}
 
+	/// <summary>
+	/// What the game's Debug output says while the action runs.
+	/// </summary>
+	private static string Output(System.Action action)
+	{
+		TextWriter console = System.Console.Out;
+		StringWriter output = new StringWriter();
+		System.Console.SetOut(output);
+		try
+		{
+			action();
+		}
+		finally
+		{
+			System.Console.SetOut(console);
+		}
+		return output.ToString();
+	}
+
 	#region Cloud save
 
 	[Fact]
@@ -56,6 +75,33 @@ public class CloudTests : GameTest
 
 		Assert.Equal(LevelSettings.AllLevels.Level_103_PlayerProfile.ToString(), SceneManager.GetActiveScene().name);
 		Assert.Equal(savedMoney, Player.Instance.TotalMoney);
+	}
+
+	#endregion
+
+	#region Achievements and leaderboards
+
+	[Fact]
+	public void TheGameServiceKeepsTheAchievementProgressAndScoresItIsSentAndShowsThem()
+	{
+		Boot();
+		new uScriptAct_AchievementAddValue().In(AchievementData.Type.SUCCESSFUL_LANDINGS, 4);
+		Player.Instance.AddXP(300);
+		// The rankings go to the leaderboards every five seconds.
+		EngineHost.Run(310);
+
+		string achievements = Output(() => Object.FindObjectOfType<MainMenuGUIModel>().ShowSocialDataAchievements());
+		Click("ProfileButton");
+		EngineHost.Run(300);
+		PlayerProfileGUIModel profile = Object.FindObjectOfType<PlayerProfileGUIModel>();
+		string leaderboards = Output(() => profile.ShowSocialDataLeaderboards());
+		profile.ResetAllAchievements();
+		string afterReset = Output(() => SocialDataManager.Instance.ShowAchievements());
+
+		Assert.Contains("SUCCESSFUL_LANDINGS: 40%", achievements);
+		Assert.Contains("EXPERIENCED_PILOT: " + Player.Instance.TotalXP, leaderboards);
+		Assert.Contains("AIR_MILES: 0", leaderboards);
+		Assert.DoesNotContain("SUCCESSFUL_LANDINGS", afterReset);
 	}
 
 	#endregion

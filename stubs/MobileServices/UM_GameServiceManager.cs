@@ -1,5 +1,7 @@
-// Stands in for the mobile-services suite's game service (sign-in, achievements, leaderboards): the local player connects one frame after Connect; no service UI or server is reached.
+// Stands in for the mobile-services suite's game service (sign-in, achievements, leaderboards): the local player connects one frame after Connect; the achievement progress and scores it is sent are kept by id, and its achievements and leaderboards UI prints them; no server is reached.
 using System;
+using System.Collections.Generic;
+using UnityEngine;
 
 public class UM_GameServiceManager : SA_Singleton<UM_GameServiceManager>
 {
@@ -10,6 +12,16 @@ public class UM_GameServiceManager : SA_Singleton<UM_GameServiceManager>
 
 	#region Properties
 	public UM_ConnectionState ConnectionSate { get; private set; }
+
+	/// <summary>
+	/// The completion last reported for each achievement, in percent, by id.
+	/// </summary>
+	public Dictionary<string, float> AchievementsProgress { get; } = new Dictionary<string, float>();
+
+	/// <summary>
+	/// The score last submitted to each leaderboard, by id.
+	/// </summary>
+	public Dictionary<string, long> Scores { get; } = new Dictionary<string, long>();
 	#endregion
 
 	#region Public methods
@@ -21,22 +33,31 @@ public class UM_GameServiceManager : SA_Singleton<UM_GameServiceManager>
 
 	public void IncrementAchievement(string id, float percentages)
 	{
+		AchievementsProgress[id] = percentages;
 	}
 
 	public void ResetAchievements()
 	{
+		AchievementsProgress.Clear();
 	}
 
 	public void ShowLeaderBoardsUI()
 	{
+		Debug.Log("[Leaderboards]");
+		foreach (KeyValuePair<string, long> score in Scores)
+			Debug.Log("  " + score.Key + ": " + score.Value);
 	}
 
 	public void ShowAchievementsUI()
 	{
+		Debug.Log("[Achievements]");
+		foreach (KeyValuePair<string, float> achievement in AchievementsProgress)
+			Debug.Log("  " + achievement.Key + ": " + achievement.Value + "%");
 	}
 
 	public void SubmitScore(string leaderboardId, long score)
 	{
+		Scores[leaderboardId] = score;
 	}
 	#endregion
 
