@@ -77,6 +77,30 @@ public class CloudTests : GameTest
 		Assert.Equal(savedMoney, Player.Instance.TotalMoney);
 	}
 
+	[Fact]
+	public void ASaveOverACloudSaveMadeElsewhereSinceLoadsTheNewerOne()
+	{
+		Boot();
+		GoogleAnalyticsManager.Instance.SetTotalGameplayTime(1000f);
+		Player.Instance.AddMoney(7000);
+		EngineHost.Step();
+		int otherMoney = Player.Instance.TotalMoney;
+		string snapshot = Directory.GetFiles(Path.Combine(dataFolder, "CloudSaves"), "*", SearchOption.AllDirectories)[0];
+		byte[] otherSave = File.ReadAllBytes(snapshot);
+		GoogleAnalyticsManager.Instance.SetTotalGameplayTime(10f);
+		Player.Instance.AddMoney(-7000);
+		EngineHost.Step();
+
+		// Another device, played longer, saves later than this game last saw the cloud.
+		File.WriteAllBytes(snapshot, otherSave);
+		File.SetLastWriteTimeUtc(snapshot, System.DateTime.UtcNow.AddHours(1));
+		Player.Instance.AddMoney(1);
+		EngineHost.Run(300);
+
+		Assert.Equal(otherMoney, Player.Instance.TotalMoney);
+		Assert.Equal(LevelSettings.AllLevels.Level_103_PlayerProfile.ToString(), SceneManager.GetActiveScene().name);
+	}
+
 	#endregion
 
 	#region Achievements and leaderboards

@@ -1,4 +1,4 @@
-// Stands in for the mobile-services suite's Google Play saved games: snapshots keep their bytes in a local folder and are given back by name; each call ends by raising its result event.
+// Stands in for the mobile-services suite's Google Play saved games: snapshots keep their bytes in a local folder and are given back by name; each call ends by raising its result event; saving over a snapshot that changed since this game last read or wrote it raises a conflict instead.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -15,6 +15,11 @@ public class GooglePlaySavedGamesManager : SA_Singleton<GooglePlaySavedGamesMana
 	#endregion
 
 	private static LocalCloudFolder Folder { get; } = new LocalCloudFolder("GooglePlay");
+
+	/// <summary>
+	/// The last change of each snapshot file as this game last read or wrote it, by path.
+	/// </summary>
+	private static Dictionary<string, long> KnownVersions { get; } = new Dictionary<string, long>();
 
 	#region Properties
 	/// <summary>
@@ -44,6 +49,15 @@ public class GooglePlaySavedGamesManager : SA_Singleton<GooglePlaySavedGamesMana
 		GP_SpanshotLoadResult result;
 		try
 		{
+			long known;
+			if (File.Exists(Folder.PathOf(name)) && (!KnownVersions.TryGetValue(Folder.PathOf(name), out known) || known != Read(name).meta.LastModifiedTimestamp))
+			{
+				// Another device saved since: the save ends with the conflict's resolution.
+				GP_Snapshot stored = Read(name);
+				if (ActionConflict != null)
+					ActionConflict(new GP_SnapshotConflict(stored, new GP_Snapshot(new GP_SnapshotMeta(name, description, DateTimeOffset.UtcNow.ToUnixTimeMilliseconds()), data)));
+				return;
+			}
 			result = new GP_SpanshotLoadResult(Write(name, description, data), "Snapshot saved");
 		}
 		catch (IOException exception)
@@ -122,6 +136,7 @@ public class GooglePlaySavedGamesManager : SA_Singleton<GooglePlaySavedGamesMana
 			string description = reader.ReadString();
 			byte[] bytes = reader.ReadBytes((int)(reader.BaseStream.Length - reader.BaseStream.Position));
 			long modified = new DateTimeOffset(File.GetLastWriteTimeUtc(path)).ToUnixTimeMilliseconds();
+			KnownVersions[path] = modified;
 			return new GP_Snapshot(new GP_SnapshotMeta(name, description, modified), bytes);
 		}
 	}
