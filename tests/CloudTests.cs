@@ -1,0 +1,174 @@
+using System.IO;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using Xunit;
+
+/// <summary>
+/// The game's outside services as the booted game reaches them: cloud saves through the options,
+/// the game service's achievements and leaderboards, and the rankings a flight adds to.
+/// </summary>
+[Collection("Engine")]
+public class CloudTests : GameTest
+{
+
+	private static void Boot()
+	{
+		Levels.Boot();
+		EngineHost.Run(300);
+	}
+
+	private static void Click(string name)
+	{
+		Program.Click(name);
+		EngineHost.Run(30);
+	}
+
+	/// <summary>
+	/// What the game's Debug output says while the action runs.
+	/// </summary>
+	private static string Output(System.Action action)
+	{
+		TextWriter console = System.Console.Out;
+		StringWriter output = new StringWriter();
+		System.Console.SetOut(output);
+		try
+		{
+			action();
+		}
+		finally
+		{
+			System.Console.SetOut(console);
+		}
+		return output.ToString();
+	}
+
+	#region Cloud save
+
+	[Fact]
+	public void ProgressSavedOnOneDeviceComesBackOnAnotherThroughTheOptionsCloudSaveButton()
+	{
+		Boot();
+		GoogleAnalyticsManager.Instance.SetTotalGameplayTime(100f);
+		// Every money change saves the game, and the save goes to the cloud.
+		Player.Instance.AddMoney(5000);
+		EngineHost.Step();
+		int savedMoney = Player.Instance.TotalMoney;
+		string cloudFolder = Path.Combine(dataFolder, "CloudSaves");
+		string[] snapshots = Directory.GetFiles(cloudFolder, "*", SearchOption.AllDirectories);
+		Assert.Single(snapshots);
+		byte[] snapshot = File.ReadAllBytes(snapshots[0]);
+
+		// Another device, with nothing saved and nothing in the cloud when it starts.
+		EngineHost.Reset();
+		foreach (string file in Directory.GetFiles(dataFolder))
+			File.Delete(file);
+		Directory.Delete(cloudFolder, true);
+		Boot();
+		Assert.NotEqual(savedMoney, Player.Instance.TotalMoney);
+
+		// The first device's save reaches the cloud; the player asks for it from the options.
+		Directory.CreateDirectory(Path.GetDirectoryName(snapshots[0]));
+		File.WriteAllBytes(snapshots[0], snapshot);
+		Click("OptionsButton");
+		Click("CloudSaveButton");
+		EngineHost.Run(300);
+
+		Assert.Equal(LevelSettings.AllLevels.Level_103_PlayerProfile.ToString(), SceneManager.GetActiveScene().name);
+		Assert.Equal(savedMoney, Player.Instance.TotalMoney);
+	}
+
+	[Fact]
+	public void ASaveOverACloudSaveMadeElsewhereSinceLoadsTheNewerOne()
+	{
+		Boot();
+		GoogleAnalyticsManager.Instance.SetTotalGameplayTime(1000f);
+		Player.Instance.AddMoney(7000);
+		EngineHost.Step();
+		int otherMoney = Player.Instance.TotalMoney;
+		string snapshot = Directory.GetFiles(Path.Combine(dataFolder, "CloudSaves"), "*", SearchOption.AllDirectories)[0];
+		byte[] otherSave = File.ReadAllBytes(snapshot);
+		GoogleAnalyticsManager.Instance.SetTotalGameplayTime(10f);
+		Player.Instance.AddMoney(-7000);
+		EngineHost.Step();
+
+		// Another device, played longer, saves later than this game last saw the cloud.
+		File.WriteAllBytes(snapshot, otherSave);
+		File.SetLastWriteTimeUtc(snapshot, System.DateTime.UtcNow.AddHours(1));
+		Player.Instance.AddMoney(1);
+		EngineHost.Run(300);
+
+		Assert.Equal(otherMoney, Player.Instance.TotalMoney);
+		Assert.Equal(LevelSettings.AllLevels.Level_103_PlayerProfile.ToString(), SceneManager.GetActiveScene().name);
+	}
+
+	#endregion
+
+	#region Achievements and leaderboards
+
+	[Fact]
+	public void TheGameServiceKeepsTheAchievementProgressAndScoresItIsSentAndShowsThem()
+	{
+		Boot();
+		new uScriptAct_AchievementAddValue().In(AchievementData.Type.SUCCESSFUL_LANDINGS, 4);
+		Player.Instance.AddXP(300);
+		// The rankings go to the leaderboards every five seconds.
+		EngineHost.Run(310);
+
+		string achievements = Output(() => Object.FindObjectOfType<MainMenuGUIModel>().ShowSocialDataAchievements());
+		Click("ProfileButton");
+		EngineHost.Run(300);
+		PlayerProfileGUIModel profile = Object.FindObjectOfType<PlayerProfileGUIModel>();
+		string leaderboards = Output(() => profile.ShowSocialDataLeaderboards());
+		profile.ResetAllAchievements();
+		string afterReset = Output(() => SocialDataManager.Instance.ShowAchievements());
+
+		Assert.Contains("SUCCESSFUL_LANDINGS: 40%", achievements);
+		Assert.Contains("EXPERIENCED_PILOT: " + Player.Instance.TotalXP, leaderboards);
+		Assert.Contains("AIR_MILES: 0", leaderboards);
+		Assert.DoesNotContain("SUCCESSFUL_LANDINGS", afterReset);
+	}
+
+	#endregion
+
+	#region Rankings
+
+	[Fact]
+	public void AFlightAddsItsAirborneTimeAndItsMilesToTheRankingsAndTheRunwayNoTime()
+	{
+		// The start's example up to its take-off roll: the airplane spawns on the runway (in a
+		// frame with no physics step) and rolls, and the mission's information pop-up is closed.
+		Levels.Boot();
+		string[] example = {
+			"frames 300", "click LicensesButton", "frames 30", "click LicenseTile0", "frames 30", "click ShowMissionDetails", "frames 10",
+			"click TakeOff", "frames 400", "click TakeOff", "frames 400", "axis Throttle 1", "frames 900", "click OK", "frames 600" };
+		foreach (string line in example)
+			Program.Run(line);
+		OnlineRankingManager ranking = OnlineRankingManager.Instance;
+		AirplaneController airplane = AirplanesMaster.Instance.PlayerAirplane;
+		Assert.True(airplane.IsAirplaneOnGround);
+		Assert.Equal(0f, ranking.FullPilotTime);
+		Assert.Equal(0f, ranking.LongestTimeWithoutCrash);
+
+		// Off the ground, then ten seconds of flight.
+		Input.SetAxis("Pitch", 1f);
+		EngineHost.Run(300);
+		Input.SetAxis("Pitch", 0f);
+		Assert.False(airplane.IsAirplaneOnGround);
+		float pilotTime = ranking.FullPilotTime;
+		float miles = ranking.TotalAirMiles;
+		float speed = airplane.CurrentFlyingSystem.SpeedInKnots;
+		EngineHost.Run(600);
+
+		Assert.False(airplane.IsAirplaneOnGround);
+		Assert.Equal(pilotTime + 10f, ranking.FullPilotTime, 0.01f);
+		Assert.Equal(ranking.FullPilotTime, ranking.CurrentTimeWithoutCrash, 0.01f);
+		float expectedMiles = (speed + airplane.CurrentFlyingSystem.SpeedInKnots) / 2f * 10f / 3600f;
+		Assert.InRange(ranking.TotalAirMiles - miles, expectedMiles * 0.9f, expectedMiles * 1.1f);
+		// The rankings file is written every five seconds of play.
+		BinaryReader saved = new BinaryReader(new MemoryStream(File.ReadAllBytes(Path.Combine(dataFolder, "OnlineRankingManager.foh"))));
+		saved.ReadSingle();
+		Assert.InRange(saved.ReadSingle(), pilotTime + 5f, ranking.FullPilotTime);
+	}
+
+	#endregion
+}
