@@ -139,7 +139,7 @@ public class CloudTests : GameTest
 		// frame with no physics step) and rolls, and the mission's information pop-up is closed.
 		Levels.Boot();
 		string[] example = {
-			"frames 300", "click LicensesButton", "frames 30", "click LicenseTile0", "frames 30", "click ShowMissionDetails", "frames 10",
+			"frames 300", "click HangarButton", "frames 400", "click AirplaneTile0", "click BuyAirplane", "key Escape", "frames 400", "click LicensesButton", "frames 30", "click LicenseTile0", "frames 30", "click ShowMissionDetails", "frames 10",
 			"click TakeOff", "frames 400", "click TakeOff", "frames 400", "axis Throttle 1", "frames 900", "click OK", "frames 600" };
 		foreach (string line in example)
 			Program.Run(line);
