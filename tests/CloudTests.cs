@@ -114,12 +114,11 @@ public class CloudTests : GameTest
 		// The rankings go to the leaderboards every five seconds.
 		EngineHost.Run(310);
 
-		string achievements = Output(() => Object.FindObjectOfType<MainMenuGUIModel>().ShowSocialDataAchievements());
+		string achievements = Output(() => Click("AchievementsButton"));
 		Click("ProfileButton");
 		EngineHost.Run(300);
-		PlayerProfileGUIModel profile = Object.FindObjectOfType<PlayerProfileGUIModel>();
-		string leaderboards = Output(() => profile.ShowSocialDataLeaderboards());
-		profile.ResetAllAchievements();
+		string leaderboards = Output(() => Click("LeaderboardsButton"));
+		Click("ResetAchievementsButton");
 		string afterReset = Output(() => SocialDataManager.Instance.ShowAchievements());
 
 		Assert.Contains("SUCCESSFUL_LANDINGS: 40%", achievements);
