@@ -11,35 +11,10 @@ using Xunit;
 public class CloudTests : GameTest
 {
 
-	private static void Boot()
-	{
-		Levels.Boot();
-		EngineHost.Run(300);
-	}
-
 	private static void Click(string name)
 	{
 		Program.Click(name);
 		EngineHost.Run(30);
-	}
-
-	/// <summary>
-	/// What the game's Debug output says while the action runs.
-	/// </summary>
-	private static string Output(System.Action action)
-	{
-		TextWriter console = System.Console.Out;
-		StringWriter output = new StringWriter();
-		System.Console.SetOut(output);
-		try
-		{
-			action();
-		}
-		finally
-		{
-			System.Console.SetOut(console);
-		}
-		return output.ToString();
 	}
 
 	#region Cloud save

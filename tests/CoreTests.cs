@@ -15,16 +15,6 @@ public class CoreTests : GameTest
 	private const int BootFrames = 300;
 
 	/// <summary>
-	/// Starts the game as the program does, from the loading scene, and runs it until the first
-	/// level is up.
-	/// </summary>
-	private static void Boot()
-	{
-		Levels.Boot();
-		EngineHost.Run(BootFrames);
-	}
-
-	/// <summary>
 	/// Ends the running game and starts it again on the same data folder.
 	/// </summary>
 	private static void Restart()

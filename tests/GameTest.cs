@@ -1,6 +1,8 @@
 using System;
 using System.IO;
+using System.Threading;
 using UnityEngine;
+using UnityEngine.UI;
 
 /// <summary>
 /// Every test begins on a fresh engine, with a data folder of its own and the levels registered as
@@ -18,6 +20,56 @@ public abstract class GameTest : IDisposable
 		EngineHost.DataFolder = dataFolder;
 		Levels.Register();
 	}
+
+	#region Helpers
+
+	/// <summary>Starts the game as the start does and lets it reach the main menu.</summary>
+	protected static void Boot()
+	{
+		Levels.Boot();
+		EngineHost.Run(300);
+	}
+
+	/// <summary>Runs frames until the condition holds, or the time is up; the condition's last answer.</summary>
+	protected static bool RunUntil(Func<bool> condition, double seconds = 20)
+	{
+		DateTime end = DateTime.UtcNow.AddSeconds(seconds);
+		while (!condition() && DateTime.UtcNow < end)
+		{
+			EngineHost.Step();
+			Thread.Sleep(5);
+		}
+		return condition();
+	}
+
+	protected static bool IsShown(string name)
+	{
+		return GameObject.Find(name) != null;
+	}
+
+	protected static string TextOf(string name)
+	{
+		return GameObject.Find(name).GetComponent<Text>().text;
+	}
+
+	/// <summary>What the game's Debug output says while the action runs.</summary>
+	protected static string Output(Action action)
+	{
+		TextWriter console = Console.Out;
+		StringWriter output = new StringWriter();
+		Console.SetOut(output);
+		try
+		{
+			action();
+		}
+		finally
+		{
+			Console.SetOut(console);
+		}
+		return output.ToString();
+	}
+
+	#endregion
 
 	public void Dispose()
 	{

@@ -26,12 +26,6 @@ public class GuiTests : GameTest
 
 	#region Helpers
 
-	private static void Boot()
-	{
-		Levels.Boot();
-		EngineHost.Run(BootFrames);
-	}
-
 	/// <summary>Presses the button of the active object of that name once, and lets a fade run.</summary>
 	private static void Click(string name)
 	{
@@ -39,16 +33,6 @@ public class GuiTests : GameTest
 		Assert.True(target != null, "no active object named " + name);
 		target.GetComponent<Button>().onClick.Invoke();
 		EngineHost.Run(FadeFrames);
-	}
-
-	private static bool IsShown(string name)
-	{
-		return GameObject.Find(name) != null;
-	}
-
-	private static string TextOf(string name)
-	{
-		return GameObject.Find(name).GetComponent<Text>().text;
 	}
 
 	/// <summary>The flight GUI, with the first mission of the menu as the one being flown.</summary>

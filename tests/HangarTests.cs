@@ -10,7 +10,7 @@ using Xunit;
 /// its stats, skins, parts and upgrades, buying with game money, and world-map flights.
 /// </summary>
 [Collection("Engine")]
-public class HangarTests : GameTest
+public partial class HangarTests : GameTest
 {
 	private const int BootFrames = 300;
 	private const int LoadFrames = 200;
@@ -35,25 +35,9 @@ public class HangarTests : GameTest
 		EngineHost.Run(2);
 	}
 
-	private static string TextOf(string name)
-	{
-		return GameObject.Find(name).GetComponent<Text>().text;
-	}
-
 	private static int ChildCount(string name)
 	{
 		return GameObject.Find(name).transform.childCount;
-	}
-
-	private static bool RunUntil(Func<bool> condition, double seconds = 20)
-	{
-		DateTime end = DateTime.UtcNow.AddSeconds(seconds);
-		while (!condition() && DateTime.UtcNow < end)
-		{
-			EngineHost.Step();
-			Thread.Sleep(5);
-		}
-		return condition();
 	}
 
 	#endregion

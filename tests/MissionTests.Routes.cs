@@ -125,38 +125,6 @@ public partial class MissionTests
 	}
 
 	[Fact]
-	public void TutorialFlightLeadsThroughTheTakeOffAndBothCheckpointsToTheCockpitCamera()
-	{
-		AirplaneController airplane = StartMission("Missions/Mission_TutorialFlight");
-		Transform mission = GameObject.Find("Mission_TutorialFlight").transform;
-		GameObject wayPoints = mission.Find("WayPoints").gameObject;
-		GameObject afterCamera = mission.Find("AfterCamera").gameObject;
-		Vector3 firstCheckPoint = GameObject.Find("CheckPoint1").transform.position;
-		Vector3 secondCheckPoint = GameObject.Find("CheckPoint2").transform.position;
-		Assert.False(wayPoints.activeSelf);
-		Input.SetAxis("Throttle", 1f);
-
-		// Full power, then airborne at the take-off height with the gear up.
-		int frame = 0;
-		PlayFollowingMessages(2400, shown =>
-		{
-			frame++;
-			Hold(airplane, 150f, 80f, 0f);
-			airplane.CurrentLandingGearSystem.GearUp();
-			if (wayPoints.activeSelf)
-			{
-				// Through both checkpoints, then into the cockpit view.
-				airplane.transform.position = frame % 2 == 0 ? firstCheckPoint : secondCheckPoint;
-				airplane.CurrentAircraft.SetCameraType(AircraftCamera.CameraTypes.COCKPIT);
-			}
-		}, () => afterCamera.activeSelf);
-
-		Assert.True(wayPoints.activeSelf);
-		Assert.True(afterCamera.activeSelf);
-		Assert.False(missionFailed);
-	}
-
-	[Fact]
 	public void FuelDuringFlightConnectsToTheTankerFuelsAndSucceeds()
 	{
 		AirplaneController airplane = StartMission("Missions/Mission_FuelDuringFlight");

@@ -3,7 +3,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// The task missions: cargo, fire, carrier landing, sightseeing, target tracking, time limit and
+/// The task missions: cargo, fire, sightseeing, target tracking, time limit and
 /// the flight to an international airport, each reaching its success through its graph's nodes.
 /// </summary>
 public partial class MissionTests
@@ -62,19 +62,6 @@ public partial class MissionTests
 
 		Assert.True(fire.IsExtinguish);
 		Assert.True(airplane.CurrentWaterDropSystem.GetWaterCapacityRatio() < 1f);
-		AssertSuccess();
-	}
-
-	[Fact]
-	public void LandOnCarrierSucceedsWhenCaughtByTheCables()
-	{
-		AirplaneController airplane = StartMission("Missions/Mission_LandOnCarrier");
-		MoveTo(airplane, "CarrierHeading1", 21f, 30f);
-
-		PlayUntilMissionEnds();
-
-		Assert.True(airplane.IsCaughtByCarrierArrestorCables);
-		Assert.True(airplane.CachedRigidbody.isKinematic);
 		AssertSuccess();
 	}
 

@@ -24,12 +24,6 @@ public class OptionsTests : GameTest
 
 	#region Helpers
 
-	private static void Boot()
-	{
-		Levels.Boot();
-		EngineHost.Run(300);
-	}
-
 	private static void Restart()
 	{
 		EngineHost.Reset();
@@ -48,32 +42,6 @@ public class OptionsTests : GameTest
 	{
 		GameObject.Find(name).GetComponent<Slider>().value = value;
 		EngineHost.Run(2);
-	}
-
-	private static bool IsShown(string name)
-	{
-		return GameObject.Find(name) != null;
-	}
-
-	private static string TextOf(string name)
-	{
-		return GameObject.Find(name).GetComponent<Text>().text;
-	}
-
-	private static string Output(Action action)
-	{
-		TextWriter console = Console.Out;
-		StringWriter output = new StringWriter();
-		Console.SetOut(output);
-		try
-		{
-			action();
-		}
-		finally
-		{
-			Console.SetOut(console);
-		}
-		return output.ToString();
 	}
 
 	#endregion

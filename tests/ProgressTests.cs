@@ -24,40 +24,6 @@ public class ProgressTests : GameTest
 		Assert.Equal(LevelSettings.AllLevels.Level_101_MainMenu.ToString(), SceneManager.GetActiveScene().name);
 	}
 
-	/// <summary>
-	/// Runs frames, waiting a little real time between them, until the condition holds or the
-	/// seconds have passed.
-	/// </summary>
-	private static bool RunUntil(Func<bool> condition, double seconds = 10)
-	{
-		DateTime end = DateTime.UtcNow.AddSeconds(seconds);
-		while (!condition() && DateTime.UtcNow < end)
-		{
-			EngineHost.Step();
-			Thread.Sleep(10);
-		}
-		return condition();
-	}
-
-	/// <summary>
-	/// What the game's Debug output says while the action runs.
-	/// </summary>
-	private static string Output(Action action)
-	{
-		TextWriter console = Console.Out;
-		StringWriter output = new StringWriter();
-		Console.SetOut(output);
-		try
-		{
-			action();
-		}
-		finally
-		{
-			Console.SetOut(console);
-		}
-		return output.ToString();
-	}
-
 	#region XP and levels
 
 	[Fact]

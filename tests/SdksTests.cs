@@ -15,21 +15,6 @@ public class SdksTests : GameTest
 {
 
 	/// <summary>
-	/// Runs frames, waiting a little real time between them, until the condition holds or the
-	/// seconds have passed.
-	/// </summary>
-	private static bool RunUntil(Func<bool> condition, double seconds = 10)
-	{
-		DateTime end = DateTime.UtcNow.AddSeconds(seconds);
-		while (!condition() && DateTime.UtcNow < end)
-		{
-			EngineHost.Step();
-			Thread.Sleep(20);
-		}
-		return condition();
-	}
-
-	/// <summary>
 	/// Starts the game as the program does and runs it until the main menu is up.
 	/// </summary>
 	private static void Boot()

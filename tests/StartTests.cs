@@ -16,12 +16,6 @@ public class StartTests : GameTest
 {
 	#region Helpers
 
-	private static void Boot()
-	{
-		Levels.Boot();
-		EngineHost.Run(300);
-	}
-
 	/// <summary>Runs the typed commands; false once one of them ends the program.</summary>
 	private static bool Run(params string[] lines)
 	{
@@ -31,47 +25,10 @@ public class StartTests : GameTest
 		return true;
 	}
 
-	private static bool IsShown(string name)
-	{
-		return GameObject.Find(name) != null;
-	}
-
-	private static string TextOf(string name)
-	{
-		return GameObject.Find(name).GetComponent<Text>().text;
-	}
-
 	/// <summary>What the game and the start print while the commands run.</summary>
 	private static string Output(params string[] lines)
 	{
 		return Output(() => Run(lines));
-	}
-
-	private static string Output(Action action)
-	{
-		TextWriter console = Console.Out;
-		StringWriter output = new StringWriter();
-		Console.SetOut(output);
-		try
-		{
-			action();
-		}
-		finally
-		{
-			Console.SetOut(console);
-		}
-		return output.ToString();
-	}
-
-	private static bool RunUntil(Func<bool> condition)
-	{
-		DateTime end = DateTime.UtcNow.AddSeconds(20);
-		while (!condition() && DateTime.UtcNow < end)
-		{
-			EngineHost.Step();
-			Thread.Sleep(5);
-		}
-		return condition();
 	}
 
 	/// <summary>The Cessna, which every first-licence mission lists, bought and in use.</summary>

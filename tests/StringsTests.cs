@@ -25,23 +25,12 @@ public class StringsTests : GameTest
 
 	#region Helpers
 
-	private static void Boot()
-	{
-		Levels.Boot();
-		EngineHost.Run(BootFrames);
-	}
-
 	private static void Click(string name)
 	{
 		GameObject target = GameObject.Find(name);
 		Assert.True(target != null, "no active object named " + name);
 		target.GetComponent<Button>().onClick.Invoke();
 		EngineHost.Run(60);
-	}
-
-	private static string TextOf(string name)
-	{
-		return GameObject.Find(name).GetComponent<Text>().text;
 	}
 
 	private static string English(string key)

@@ -10,43 +10,11 @@ using Xunit;
 /// A new player's hangar (the free airplane, its upgrades, stats, skins and parts) and the world
 /// map's flights skipped, landed by hand and finished, through the screens the start builds.
 /// </summary>
-[Collection("Engine")]
-public class HangarWorldMapTests : GameTest
+public partial class HangarTests
 {
-	private const int BootFrames = 300;
-	private const int LoadFrames = 200;
 	private const int CessnaIndex = 0;
-	private const int SenecaIndex = 1;
 
 	#region Helpers
-
-	/// <summary>Starts the game and opens the level from the main menu's button.</summary>
-	private static void BootInto(string menuButton)
-	{
-		Levels.Boot();
-		EngineHost.Run(BootFrames);
-		Click(menuButton);
-		EngineHost.Run(LoadFrames);
-	}
-
-	private static void Click(string name)
-	{
-		GameObject target = GameObject.Find(name);
-		Assert.True(target != null, "no active object named " + name);
-		target.GetComponent<Button>().onClick.Invoke();
-		EngineHost.Run(2);
-	}
-
-	private static bool RunUntil(Func<bool> condition, double seconds = 20)
-	{
-		DateTime end = DateTime.UtcNow.AddSeconds(seconds);
-		while (!condition() && DateTime.UtcNow < end)
-		{
-			EngineHost.Step();
-			Thread.Sleep(5);
-		}
-		return condition();
-	}
 
 	/// <summary>Closes the mentor's pop-ups as the player would; true once the success screen is up.</summary>
 	private static bool LandedAtTheSuccessScreen()
