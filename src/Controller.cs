@@ -76,6 +76,22 @@ public class Controller : PropertiesCache
 
 	#endregion
 
+	#region Protected methods
+
+	/// <summary>
+	/// The back button of a screen that leads back to the main menu: it goes there, unless a pop-up
+	/// is open.
+	/// </summary>
+	protected void GoBackToMainMenu()
+	{
+		if (PopUpManager.Instance.CurrentPopUpController != null || PopUpManager.Instance.LastAddedPopUpControllerWithoutQueue != null)
+			return;
+
+		LevelLoader.Instance.LoadLevel(LevelSettings.Instance.MainMenu);
+	}
+
+	#endregion
+
 	#region Unity methods
 
 	protected override void Start()

@@ -60,7 +60,7 @@ public class WorldMapController : Controller
 		base.Awake();
 
 		Instance = this;
-		GameplayInputActions.Instance.OnBackButton += HandleBackButtonInput;
+		GameplayInputActions.Instance.OnBackButton += GoBackToMainMenu;
 	}
 
 	protected override void Start()
@@ -74,25 +74,10 @@ public class WorldMapController : Controller
 	protected override void OnDestroy()
 	{
 		base.OnDestroy();
-		GameplayInputActions.Instance.OnBackButton -= HandleBackButtonInput;
+		GameplayInputActions.Instance.OnBackButton -= GoBackToMainMenu;
 
 		if (Instance == this)
 			Instance = null;
-	}
-
-	#endregion
-
-	#region Private methods
-
-	/// <summary>
-	/// The back button goes back to the main menu, unless a pop-up is open.
-	/// </summary>
-	private void HandleBackButtonInput()
-	{
-		if (PopUpManager.Instance.CurrentPopUpController != null || PopUpManager.Instance.LastAddedPopUpControllerWithoutQueue != null)
-			return;
-
-		LevelLoader.Instance.LoadLevel(LevelSettings.Instance.MainMenu);
 	}
 
 	#endregion
