@@ -49,8 +49,9 @@ public class GooglePlaySavedGamesManager : SA_Singleton<GooglePlaySavedGamesMana
 		GP_SpanshotLoadResult result;
 		try
 		{
+			string path = Folder.PathOf(name);
 			long known;
-			if (File.Exists(Folder.PathOf(name)) && (!KnownVersions.TryGetValue(Folder.PathOf(name), out known) || known != Read(name).meta.LastModifiedTimestamp))
+			if (File.Exists(path) && (!KnownVersions.TryGetValue(path, out known) || known != LastModified(path)))
 			{
 				// Another device saved since: the save ends with the conflict's resolution.
 				GP_Snapshot stored = Read(name);
@@ -135,10 +136,15 @@ public class GooglePlaySavedGamesManager : SA_Singleton<GooglePlaySavedGamesMana
 		{
 			string description = reader.ReadString();
 			byte[] bytes = reader.ReadBytes((int)(reader.BaseStream.Length - reader.BaseStream.Position));
-			long modified = new DateTimeOffset(File.GetLastWriteTimeUtc(path)).ToUnixTimeMilliseconds();
+			long modified = LastModified(path);
 			KnownVersions[path] = modified;
 			return new GP_Snapshot(new GP_SnapshotMeta(name, description, modified), bytes);
 		}
+	}
+
+	private static long LastModified(string path)
+	{
+		return new DateTimeOffset(File.GetLastWriteTimeUtc(path)).ToUnixTimeMilliseconds();
 	}
 	#endregion
 }

@@ -39,7 +39,7 @@ namespace UnityEngine
 		public float steerAngle { get; set; }
 		public float rpm { get; private set; }
 		// Before its first physics step (a frame may have none) the wheel answers from where it stands.
-		public bool isGrounded => stepped ? grounded : Touch();
+		public bool isGrounded => stepped ? grounded : Touch(transform.TransformPoint(center), suspensionDistance + radius);
 
 		internal override Vector3 LocalCenter => center;
 		internal override Vector3 LocalHalfSize => new Vector3(radius, radius, radius);
@@ -59,10 +59,10 @@ namespace UnityEngine
 		}
 
 		// Grounded when a ray down from the wheel's centre within suspension + radius meets a solid collider of another body.
-		bool Touch()
+		bool Touch(Vector3 origin, float reach)
 		{
 			Rigidbody body = attachedRigidbody;
-			foreach (RaycastHit h in Physics.RaycastAll(transform.TransformPoint(center), -transform.up, suspensionDistance + radius, Physics.AllLayers))
+			foreach (RaycastHit h in Physics.RaycastAll(origin, -transform.up, reach, Physics.AllLayers))
 				if (!h.collider.isTrigger && (body == null || h.collider.attachedRigidbody != body))
 				{
 					hit = new WheelHit { point = h.point, normal = h.normal, collider = h.collider };
@@ -78,7 +78,7 @@ namespace UnityEngine
 			Vector3 origin = transform.TransformPoint(center);
 			float reach = suspensionDistance + radius;
 			stepped = true;
-			grounded = Touch();
+			grounded = Touch(origin, reach);
 			float previous = compression;
 			compression = grounded ? reach - Vector3.Distance(origin, hit.point) : 0f;
 			if (!grounded)
