@@ -11,12 +11,6 @@ using Xunit;
 public class CloudTests : GameTest
 {
 
-	private static void Click(string name)
-	{
-		Program.Click(name);
-		EngineHost.Run(30);
-	}
-
 	#region Cloud save
 
 	[Fact]

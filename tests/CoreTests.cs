@@ -14,15 +14,6 @@ public class CoreTests : GameTest
 {
 	private const int BootFrames = 300;
 
-	/// <summary>
-	/// Ends the running game and starts it again on the same data folder.
-	/// </summary>
-	private static void Restart()
-	{
-		EngineHost.Reset();
-		Boot();
-	}
-
 	#region Boot
 
 	[Fact]

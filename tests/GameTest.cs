@@ -2,7 +2,9 @@ using System;
 using System.IO;
 using System.Threading;
 using UnityEngine;
+using UnityEngine.SceneManagement;
 using UnityEngine.UI;
+using Xunit;
 
 /// <summary>
 /// Every test begins on a fresh engine, with a data folder of its own and the levels registered as
@@ -11,6 +13,8 @@ using UnityEngine.UI;
 public abstract class GameTest : IDisposable
 {
 	protected readonly string dataFolder;
+	protected bool missionSucceeded;
+	protected bool missionFailed;
 
 	protected GameTest()
 	{
@@ -28,6 +32,48 @@ public abstract class GameTest : IDisposable
 	{
 		Levels.Boot();
 		EngineHost.Run(300);
+	}
+
+	/// <summary>Ends the running game and starts it again on the same data folder.</summary>
+	protected static void Restart()
+	{
+		EngineHost.Reset();
+		Boot();
+	}
+
+	/// <summary>Presses the button of the active object of that name once, and runs frames after.</summary>
+	protected static void Click(string name, int frames = 60)
+	{
+		GameObject target = GameObject.Find(name);
+		Assert.True(target != null, "no active object named " + name);
+		target.GetComponent<Button>().onClick.Invoke();
+		EngineHost.Run(frames);
+	}
+
+	/// <summary>
+	/// Boots the game, chooses the mission as the mission menu does and loads its level; returns
+	/// the player's airplane once it stands on the runway.
+	/// </summary>
+	protected AirplaneController StartMission(string missionPath)
+	{
+		Boot();
+		GameMaster.Instance.CurrentAirplaneToSpawn = Resources.Load<AirplaneProperties>("Airplanes/Cessna172");
+		MissionManager.Instance.LastSelectedMissionPropertiesData = MissionManager.Instance.GetMissionPropertiesDataByPath(missionPath);
+		GameMaster.Instance.CurrentMissionPropertiesToSpawnPath = missionPath;
+		GameMaster.Instance.StartCurrentMissionPropertiesLevelToLoad();
+		for (int i = 0; i < 300 && (AirplanesMaster.Instance == null || AirplanesMaster.Instance.PlayerAirplane == null); i++)
+			EngineHost.Step();
+
+		Assert.Equal(LevelSettings.AllLevels.AirplaneSimulator.ToString(), SceneManager.GetActiveScene().name);
+		Assert.NotNull(GameObject.Find(Path.GetFileName(missionPath)));
+		AirplaneController airplane = AirplanesMaster.Instance.PlayerAirplane;
+		Assert.NotNull(airplane);
+
+		missionSucceeded = missionFailed = false;
+		GameplayActions.Instance.OnMissionSuccess += () => missionSucceeded = true;
+		GameplayActions.Instance.OnMissionFail += () => missionFailed = true;
+		EngineHost.Run(30);
+		return airplane;
 	}
 
 	/// <summary>Runs frames until the condition holds, or the time is up; the condition's last answer.</summary>

@@ -26,15 +26,6 @@ public class GuiTests : GameTest
 
 	#region Helpers
 
-	/// <summary>Presses the button of the active object of that name once, and lets a fade run.</summary>
-	private static void Click(string name)
-	{
-		GameObject target = GameObject.Find(name);
-		Assert.True(target != null, "no active object named " + name);
-		target.GetComponent<Button>().onClick.Invoke();
-		EngineHost.Run(FadeFrames);
-	}
-
 	/// <summary>The flight GUI, with the first mission of the menu as the one being flown.</summary>
 	private static void LoadFlightGUI()
 	{

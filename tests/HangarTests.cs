@@ -27,14 +27,6 @@ public partial class HangarTests : GameTest
 		EngineHost.Run(LoadFrames);
 	}
 
-	private static void Click(string name)
-	{
-		GameObject target = GameObject.Find(name);
-		Assert.True(target != null, "no active object named " + name);
-		target.GetComponent<Button>().onClick.Invoke();
-		EngineHost.Run(2);
-	}
-
 	private static int ChildCount(string name)
 	{
 		return GameObject.Find(name).transform.childCount;

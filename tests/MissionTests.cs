@@ -16,37 +16,7 @@ public partial class MissionTests : GameTest
 	private const int LoadFrames = 300;
 	private const int MissionFrames = 600;
 
-	private bool missionSucceeded;
-	private bool missionFailed;
-
 	#region Helpers
-
-	/// <summary>
-	/// Boots the game, chooses the mission as the mission menu does and loads its level; returns
-	/// the player's airplane once it stands on the runway.
-	/// </summary>
-	private AirplaneController StartMission(string missionPath)
-	{
-		Levels.Boot();
-		EngineHost.Run(BootFrames);
-
-		GameMaster.Instance.CurrentAirplaneToSpawn = Resources.Load<AirplaneProperties>("Airplanes/Cessna172");
-		MissionManager.Instance.LastSelectedMissionPropertiesData = MissionManager.Instance.GetMissionPropertiesDataByPath(missionPath);
-		GameMaster.Instance.CurrentMissionPropertiesToSpawnPath = missionPath;
-		GameMaster.Instance.StartCurrentMissionPropertiesLevelToLoad();
-		for (int i = 0; i < LoadFrames && (AirplanesMaster.Instance == null || AirplanesMaster.Instance.PlayerAirplane == null); i++)
-			EngineHost.Step();
-
-		Assert.Equal(LevelSettings.AllLevels.AirplaneSimulator.ToString(), SceneManager.GetActiveScene().name);
-		Assert.NotNull(GameObject.Find(Path.GetFileName(missionPath)));
-		AirplaneController airplane = AirplanesMaster.Instance.PlayerAirplane;
-		Assert.NotNull(airplane);
-
-		GameplayActions.Instance.OnMissionSuccess += () => missionSucceeded = true;
-		GameplayActions.Instance.OnMissionFail += () => missionFailed = true;
-		EngineHost.Run(30);
-		return airplane;
-	}
 
 	/// <summary>
 	/// Puts the airplane at the named mission object, at rest or moving north at the given speed.

@@ -24,20 +24,6 @@ public class OptionsTests : GameTest
 
 	#region Helpers
 
-	private static void Restart()
-	{
-		EngineHost.Reset();
-		Boot();
-	}
-
-	private static void Click(string name)
-	{
-		GameObject target = GameObject.Find(name);
-		Assert.True(target != null, "no active object named " + name);
-		target.GetComponent<Button>().onClick.Invoke();
-		EngineHost.Run(60);
-	}
-
 	private static void Slide(string name, float value)
 	{
 		GameObject.Find(name).GetComponent<Slider>().value = value;

@@ -14,16 +14,6 @@ using Xunit;
 public class ProgressTests : GameTest
 {
 
-	/// <summary>
-	/// Starts the game as the program does and runs it until the main menu is up.
-	/// </summary>
-	private static void Boot()
-	{
-		Levels.Boot();
-		EngineHost.Run(300);
-		Assert.Equal(LevelSettings.AllLevels.Level_101_MainMenu.ToString(), SceneManager.GetActiveScene().name);
-	}
-
 	#region XP and levels
 
 	[Fact]

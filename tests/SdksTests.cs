@@ -14,16 +14,6 @@ using Xunit;
 public class SdksTests : GameTest
 {
 
-	/// <summary>
-	/// Starts the game as the program does and runs it until the main menu is up.
-	/// </summary>
-	private static void Boot()
-	{
-		Levels.Register();
-		Levels.Boot();
-		EngineHost.Run(300);
-	}
-
 	private static T Add<T>(string name) where T : Component
 	{
 		return new GameObject(name).AddComponent<T>();

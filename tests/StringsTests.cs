@@ -21,17 +21,7 @@ public class StringsTests : GameTest
 	private const int LoadFrames = 300;
 	private static readonly Regex Key = new Regex(@"\b[A-Z][A-Z0-9]*(_[A-Z0-9]+)+\b");
 
-	private bool missionEnded;
-
 	#region Helpers
-
-	private static void Click(string name)
-	{
-		GameObject target = GameObject.Find(name);
-		Assert.True(target != null, "no active object named " + name);
-		target.GetComponent<Button>().onClick.Invoke();
-		EngineHost.Run(60);
-	}
 
 	private static string English(string key)
 	{
@@ -49,23 +39,6 @@ public class StringsTests : GameTest
 		Assert.Empty(ShownTexts().Where(text => Key.IsMatch(text)));
 	}
 
-	/// <summary>Boots, starts the mission as the mission menu does and returns the player's airplane.</summary>
-	private AirplaneController StartMission(string missionPath)
-	{
-		Boot();
-		GameMaster.Instance.CurrentAirplaneToSpawn = Resources.Load<AirplaneProperties>("Airplanes/Cessna172");
-		MissionManager.Instance.LastSelectedMissionPropertiesData = MissionManager.Instance.GetMissionPropertiesDataByPath(missionPath);
-		GameMaster.Instance.CurrentMissionPropertiesToSpawnPath = missionPath;
-		GameMaster.Instance.StartCurrentMissionPropertiesLevelToLoad();
-		for (int i = 0; i < LoadFrames && (AirplanesMaster.Instance == null || AirplanesMaster.Instance.PlayerAirplane == null); i++)
-			EngineHost.Step();
-		Assert.Equal(LevelSettings.AllLevels.AirplaneSimulator.ToString(), SceneManager.GetActiveScene().name);
-		missionEnded = false;
-		GameplayActions.Instance.OnMissionSuccess += () => missionEnded = true;
-		GameplayActions.Instance.OnMissionFail += () => missionEnded = true;
-		return AirplanesMaster.Instance.PlayerAirplane;
-	}
-
 	/// <summary>
 	/// Runs frames, closing the mentor's pop-ups as the player would, until the mission ends; returns
 	/// every text shown on the way.
@@ -73,7 +46,7 @@ public class StringsTests : GameTest
 	private HashSet<string> PlayUntilMissionEnds(int frames = 600)
 	{
 		HashSet<string> shown = new HashSet<string>();
-		for (int i = 0; i < frames && !missionEnded; i++)
+		for (int i = 0; i < frames && !(missionSucceeded || missionFailed); i++)
 		{
 			shown.UnionWith(ShownTexts());
 			PopUpController popUp = PopUpManager.Instance.CurrentPopUpController;
@@ -178,7 +151,7 @@ public class StringsTests : GameTest
 		HashSet<string> shown = PlayUntilMissionEnds(10);
 
 		Assert.Contains("Well done!", shown);
-		Assert.False(missionEnded);
+		Assert.False(missionSucceeded || missionFailed);
 	}
 
 	[Fact]
