@@ -11,9 +11,6 @@ public class uScriptAct_CheckWeatherState : uScriptLogic
 	[FriendlyNameAttribute("Is Bad Weather")]
 	public bool IsBadWeather { get; private set; }
 
-	[FriendlyNameAttribute("Is Good Weather")]
-	public bool IsGoodWeather { get { return !IsBadWeather; } }
-
 	[FriendlyNameAttribute("In")]
 	public void In()
 	{

@@ -12,9 +12,6 @@ public class uScriptAct_IsFireListExtinguish : uScriptLogic
 	[FriendlyNameAttribute("Everything Extinguished")]
 	public bool EverythingExtinguished { get; private set; }
 
-	[FriendlyNameAttribute("Not Everything Extinguished")]
-	public bool NotEverythingExtinguished { get { return !EverythingExtinguished; } }
-
 	[FriendlyNameAttribute("In")]
 	public void In([FriendlyNameAttribute("Fire Array")] GameObject[] fireArray)
 	{

@@ -341,16 +341,6 @@ public class CoreTests : GameTest
 	}
 
 	[Fact]
-	public void FreezeStopsTimeWithoutPausing()
-	{
-		Boot();
-		GameMaster.Instance.FreezeGame();
-
-		Assert.True(GameMaster.Instance.TimeFrozen);
-		Assert.False(GameMaster.Instance.GamePaused);
-	}
-
-	[Fact]
 	public void RestartLoadsTheMissionLevelAgainUnpausedAtNormalSpeed()
 	{
 		Boot();

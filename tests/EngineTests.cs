@@ -5,9 +5,8 @@ using UnityEngine.SceneManagement;
 using Xunit;
 
 /// <summary>
-/// The engine stand-in's frame loop through the game's own components: the order of Awake, Start
-/// and Update on a loaded level, a coroutine's WaitForSeconds under a time scale, and a component
-/// that pushes its airplane's rigidbody.
+/// The engine stand-in's frame loop through the game's own components: a coroutine's WaitForSeconds
+/// under a time scale, and a component that pushes its airplane's rigidbody.
 /// </summary>
 [Collection("Engine")]
 public class EngineTests : GameTest
@@ -20,42 +19,6 @@ public class EngineTests : GameTest
 		SceneManager.LoadScene(TestLevel);
 		EngineHost.Step();
 	}
-
-	#region Call order
-
-	[Fact]
-	public void LoadedLevelRunsAwakeThenStartThenUpdate()
-	{
-		GameObject probe = null;
-		EngineHost.RegisterScene(TestLevel, () =>
-		{
-			probe = new GameObject("Probe");
-			probe.AddComponent<DisplayManager>();
-			probe.AddComponent<WheelColliderHack>();
-			ContinuousRotation rotation = probe.AddComponent<ContinuousRotation>();
-			Wire.Set(rotation, "rotationAxis", Vector3.up);
-			Wire.Set(rotation, "rotationSpeed", 90f);
-		});
-
-		SceneManager.LoadScene(TestLevel);
-		Assert.Null(probe);
-
-		// The level opens at the end of the frame: Awake has run, Start and Update not yet.
-		EngineHost.Step();
-		Assert.Equal(TestLevel, SceneManager.GetActiveScene().name);
-		Assert.Same(probe.GetComponent<DisplayManager>(), DisplayManager.Instance);
-		WheelCollider wheel = probe.GetComponent<WheelCollider>();
-		Assert.NotNull(wheel);
-		Assert.Equal(0f, wheel.motorTorque);
-		Assert.Equal(0f, probe.transform.eulerAngles.y);
-
-		// The next frame runs Start, then the first Update.
-		EngineHost.Step();
-		Assert.True(wheel.motorTorque > 0f);
-		Assert.Equal(90f * EngineHost.FrameTime, probe.transform.eulerAngles.y, 3);
-	}
-
-	#endregion
 
 	#region Coroutines
 

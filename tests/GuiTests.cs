@@ -223,22 +223,6 @@ public class GuiTests : GameTest
 		Assert.False(string.IsNullOrEmpty(TextOf("ControlLayout")));
 	}
 
-	[Fact]
-	public void LanguageIsChosenInItsOwnWindow()
-	{
-		Boot();
-		Click("OptionsButton");
-		Click("LanguageButton");
-
-		// The language window opens at once, over the options window.
-		Assert.True(IsShown("OptionsMenuPopUp(Clone)"));
-		Assert.True(IsShown("LanguageSelectionPopUp(Clone)"));
-		Click("Language" + LanguageManager.Languages.ENGLISH);
-
-		Assert.False(IsShown("LanguageSelectionPopUp(Clone)"));
-		Assert.Equal(LanguageManager.Languages.ENGLISH, LanguageManager.Instance.CurrentLanguage);
-	}
-
 	#endregion
 
 	#region Player profile

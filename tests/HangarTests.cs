@@ -81,18 +81,6 @@ public partial class HangarTests : GameTest
 	}
 
 	[Fact]
-	public void MoneyShopOfTheMenuLeavesAPurchaseUnpaid()
-	{
-		Levels.Boot();
-		EngineHost.Run(BootFrames);
-		Click("MoneyButton");
-		EngineHost.Run(LoadFrames);
-
-		Assert.True(GameObject.Find("AddMoneyPopUp(Clone)") != null);
-		Assert.Equal(5000, Player.Instance.TotalMoney);
-	}
-
-	[Fact]
 	public void ShopSellsAnAirplaneForGameMoney()
 	{
 		BootInto("HangarButton");

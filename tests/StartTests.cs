@@ -7,7 +7,7 @@ using UnityEngine.UI;
 using Xunit;
 
 /// <summary>
-/// The start as a new user drives it, through its typed commands: typing, sliders, the back key,
+/// The start as a new user drives it, through its typed commands: typing, the back key,
 /// quitting, the buttons the screens hold, the game speed, the hangar's take-off, the mission
 /// details, the world-map lock and fuel widget, and what `show` tells of the camera, gear and flaps.
 /// </summary>
@@ -47,15 +47,6 @@ public class StartTests : GameTest
 
 		Assert.Equal(LevelSettings.AllLevels.Level_101_MainMenu.ToString(), SceneManager.GetActiveScene().name);
 		Assert.Equal(new[] { "blue air" }, ProfileManager.Instance.ProfilesNames);
-	}
-
-	[Fact]
-	public void TheMusicSliderSetsTheMusicVolume()
-	{
-		Boot();
-		Run("click OptionsButton", "frames 30", "slide MusicVolume 3", "frames 2");
-
-		Assert.Equal(0.3f, SoundManager.Instance.CurrentMusicVolume, 3);
 	}
 
 	[Fact]

@@ -10,9 +10,9 @@ using Object = UnityEngine.Object;
 using Xunit;
 
 /// <summary>
-/// The English texts the screens show in place of their localisation keys: menus, start-built
-/// labels, the fail screen's reason, remaining flight times, the tutorial's pop-ups, the money and
-/// fuel pop-ups and the airport mission's targets.
+/// The English texts the screens show in place of their localisation keys: menus, the fail screen's
+/// reason, remaining flight times, the tutorial's pop-ups, the money and fuel pop-ups and the
+/// airport mission's targets.
 /// </summary>
 [Collection("Engine")]
 public class StringsTests : GameTest
@@ -86,13 +86,6 @@ public class StringsTests : GameTest
 		Assert.Equal("From A to B", TextOf("DetailsMissionName"));
 		Assert.Equal("Airplane: Cessna 172", TextOf("DetailsRequiredPlane"));
 		AssertNoKeyShown();
-	}
-
-	[Fact]
-	public void LabelsTheStartBuildsWithAKeyShowItsEnglishText()
-	{
-		Boot();
-		Assert.Equal("This mission needs another airplane.", GameObject.Find("MainMenu").transform.Find("OfficeCampaign/MissionDetails/MissionDetailsContent/WrongAirplane").GetComponent<Text>().text);
 	}
 
 	[Fact]

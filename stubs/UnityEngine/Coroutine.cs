@@ -89,7 +89,6 @@ namespace UnityEngine
 	{
 		internal bool done;
 		internal float m_Progress;
-		internal Action onActivate;
 
 		public bool isDone => done;
 		public float progress => m_Progress;

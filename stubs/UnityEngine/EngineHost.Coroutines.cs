@@ -19,7 +19,6 @@ namespace UnityEngine
 			public MonoBehaviour target;
 			public string method;
 			public float time;
-			public float repeatRate;
 		}
 
 		#region Coroutines
@@ -131,14 +130,14 @@ namespace UnityEngine
 		#endregion
 
 		#region Invoke
-		internal static void AddInvoke(MonoBehaviour target, string method, float delay, float repeatRate)
+		internal static void AddInvoke(MonoBehaviour target, string method, float delay)
 		{
 			if (Messages.Find(target.GetType(), method) == null)
 			{
 				Debug.LogError($"Trying to Invoke method: {target.GetType().Name}.{method} couldn't be called.");
 				return;
 			}
-			invokes.Add(new InvokeEntry { target = target, method = method, time = Time.time + delay, repeatRate = repeatRate });
+			invokes.Add(new InvokeEntry { target = target, method = method, time = Time.time + delay });
 		}
 
 		internal static void CancelInvoke(MonoBehaviour target, string method)
@@ -158,10 +157,7 @@ namespace UnityEngine
 					invokes.Remove(entry);
 					continue;
 				}
-				if (entry.repeatRate > 0f)
-					entry.time += entry.repeatRate;
-				else
-					invokes.Remove(entry);
+				invokes.Remove(entry);
 				if (entry.target.gameObject.activeInHierarchy)
 					Messages.Send(entry.target, entry.method);
 			}

@@ -52,7 +52,6 @@ namespace UnityEngine
 				if (!go.isDestroyed && go.transform.parent == null && !go.dontDestroyOnLoad)
 					DestroyNow(go);
 			RunDestroys();
-			Time.LevelLoaded();
 			RenderSettings.Reset();
 			SceneManager.SetActive(new Scene(name, load.index));
 			BeginDefer();

@@ -159,14 +159,6 @@ namespace UnityEngine
 			QuitRequested = false;
 		}
 
-		// The window gains or loses focus: OnApplicationFocus(focused) to every running script.
-		public static void SetFocus(bool focused)
-		{
-			foreach (MonoBehaviour b in behaviours.ToArray())
-				if (!b.isDestroyed && b.isActiveAndEnabled)
-					Messages.Send(b, "OnApplicationFocus", focused);
-		}
-
 		internal static void RequestQuit()
 		{
 			if (QuitRequested)

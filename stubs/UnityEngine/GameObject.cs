@@ -276,23 +276,12 @@ namespace UnityEngine
 			return null;
 		}
 
-		public static GameObject FindWithTag(string tag) => FindGameObjectWithTag(tag);
-
 		public static GameObject FindGameObjectWithTag(string tag)
 		{
 			foreach (GameObject go in EngineHost.LiveGameObjects())
 				if (go.tag == tag && go.activeInHierarchy)
 					return go;
 			return null;
-		}
-
-		public static GameObject[] FindGameObjectsWithTag(string tag)
-		{
-			List<GameObject> found = new List<GameObject>();
-			foreach (GameObject go in EngineHost.LiveGameObjects())
-				if (go.tag == tag && go.activeInHierarchy)
-					found.Add(go);
-			return found.ToArray();
 		}
 		#endregion
 	}

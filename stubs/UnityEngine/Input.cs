@@ -46,12 +46,6 @@ namespace UnityEngine
 				up.Add(key);
 		}
 
-		public static void SetTouches(params Touch[] current)
-		{
-			touches.Clear();
-			touches.AddRange(current);
-		}
-
 		internal static void EndFrame()
 		{
 			down.Clear();
@@ -82,9 +76,7 @@ namespace UnityEngine
 		public static bool GetKeyDown(string name) => down.Contains(Normalize(name));
 		public static bool GetKeyUp(KeyCode key) => up.Contains(KeyName(key));
 		public static bool GetKeyUp(string name) => up.Contains(Normalize(name));
-		public static bool GetMouseButton(int button) => held.Contains("mouse " + button);
 		public static bool GetMouseButtonDown(int button) => down.Contains("mouse " + button);
-		public static bool GetMouseButtonUp(int button) => up.Contains("mouse " + button);
 		public static Touch GetTouch(int index) => touches[index];
 		public static bool anyKey => held.Count > 0;
 		public static bool anyKeyDown => down.Count > 0;

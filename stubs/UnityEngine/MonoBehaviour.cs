@@ -60,8 +60,7 @@ namespace UnityEngine
 		#endregion
 
 		#region Invoke
-		public void Invoke(string methodName, float time) => EngineHost.AddInvoke(this, methodName, time, -1f);
-		public void InvokeRepeating(string methodName, float time, float repeatRate) => EngineHost.AddInvoke(this, methodName, time, repeatRate);
+		public void Invoke(string methodName, float time) => EngineHost.AddInvoke(this, methodName, time);
 		public void CancelInvoke() => EngineHost.CancelInvoke(this, null);
 		public void CancelInvoke(string methodName) => EngineHost.CancelInvoke(this, methodName);
 		public bool IsInvoking() => EngineHost.IsInvoking(this, null);

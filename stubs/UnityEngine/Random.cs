@@ -11,17 +11,5 @@ namespace UnityEngine
 		// Float range is inclusive, int range excludes max.
 		public static float Range(float min, float max) => min + (max - min) * (float)random.NextDouble();
 		public static int Range(int min, int max) => max <= min ? min : random.Next(min, max);
-
-		public static Vector3 insideUnitSphere
-		{
-			get
-			{
-				Vector3 v;
-				do v = new Vector3(Range(-1f, 1f), Range(-1f, 1f), Range(-1f, 1f));
-				while (v.sqrMagnitude > 1f);
-				return v;
-			}
-		}
-
 	}
 }

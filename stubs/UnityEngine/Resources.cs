@@ -187,12 +187,5 @@ namespace UnityEngine
 			operation.Complete();
 			return operation;
 		}
-
-		public static void UnloadAsset(Object assetToUnload)
-		{
-			foreach (KeyValuePair<string, Object> pair in new List<KeyValuePair<string, Object>>(loaded))
-				if (pair.Value == assetToUnload)
-					loaded.Remove(pair.Key);
-		}
 	}
 }

@@ -44,8 +44,6 @@ namespace UnityEngine
 		// Velocity changes (m/s) and angular velocity changes (rad/s, world) gathered until the next step.
 		[NonSerialized] Vector3 pendingVelocity;
 		[NonSerialized] Vector3 pendingAngular;
-		[NonSerialized] Vector3? movePosition;
-		[NonSerialized] Quaternion? moveRotation;
 
 		public float mass { get => m_Mass; set => m_Mass = Math.Max(value, 1E-07f); }
 		public float drag { get; set; }
@@ -162,25 +160,14 @@ namespace UnityEngine
 		}
 
 		public Vector3 GetPointVelocity(Vector3 worldPoint) => velocity + Vector3.Cross(angularVelocity, worldPoint - worldCenterOfMass);
-		public Vector3 GetRelativePointVelocity(Vector3 relativePoint) => GetPointVelocity(transform.TransformPoint(relativePoint));
 		#endregion
 
 		#region Moving
-		public void MovePosition(Vector3 position) => movePosition = position;
-		public void MoveRotation(Quaternion rot) => moveRotation = rot;
 		public void Sleep() { sleeping = true; velocity = Vector3.zero; angularVelocity = Vector3.zero; }
-		public void WakeUp() => sleeping = false;
-		public bool IsSleeping() => sleeping;
 
 		// One physics step: gravity, gathered forces, drag, constraints, then the transform moves (rotating about the centre of mass).
 		internal void Integrate(float dt)
 		{
-			if (movePosition != null)
-				transform.position = movePosition.Value;
-			if (moveRotation != null)
-				transform.rotation = moveRotation.Value;
-			movePosition = null;
-			moveRotation = null;
 			if (isKinematic || sleeping)
 			{
 				pendingVelocity = pendingAngular = Vector3.zero;

@@ -9,7 +9,6 @@ namespace UnityEngine
 		static double now;
 		static double unscaledNow;
 		static double fixedNow;
-		static double levelLoadTime;
 		static float deltaTimeValue;
 		static float unscaledDeltaTimeValue;
 		static bool inFixedStep;
@@ -22,14 +21,12 @@ namespace UnityEngine
 		public static float deltaTime => inFixedStep ? fixedDeltaTime : deltaTimeValue;
 		public static float unscaledTime => (float)unscaledNow;
 		public static float unscaledDeltaTime => unscaledDeltaTimeValue;
-		public static float fixedTime => (float)fixedNow;
 		// The engine keeps the physics step above a floor, so a step scaled by a frozen time scale
 		// never becomes zero.
 		public static float fixedDeltaTime { get => fixedDeltaTimeValue; set => fixedDeltaTimeValue = Math.Max(value, 0.0001f); }
 		private static float fixedDeltaTimeValue = DefaultFixedDeltaTime;
 		public static float smoothDeltaTime => deltaTimeValue;
 		public static float realtimeSinceStartup => (float)unscaledNow;
-		public static float timeSinceLevelLoad => (float)(now - levelLoadTime);
 		public static int frameCount { get; private set; }
 		public static float maximumDeltaTime { get; set; } = 0.3333333f;
 
@@ -56,11 +53,9 @@ namespace UnityEngine
 
 		internal static void EndFixedStep() => inFixedStep = false;
 
-		internal static void LevelLoaded() => levelLoadTime = now;
-
 		internal static void Reset()
 		{
-			now = unscaledNow = fixedNow = levelLoadTime = 0;
+			now = unscaledNow = fixedNow = 0;
 			deltaTimeValue = unscaledDeltaTimeValue = 0f;
 			inFixedStep = false;
 			timeScaleValue = 1f;

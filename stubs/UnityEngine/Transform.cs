@@ -213,22 +213,7 @@ namespace UnityEngine
 		}
 
 
-		public void DetachChildren()
-		{
-			foreach (Transform child in children.ToArray())
-				child.SetParent(null, true);
-		}
-
 		public int GetSiblingIndex() => m_Parent != null ? m_Parent.children.IndexOf(this) : 0;
-
-		public void SetSiblingIndex(int index)
-		{
-			if (m_Parent == null)
-				return;
-			List<Transform> siblings = m_Parent.children;
-			siblings.Remove(this);
-			siblings.Insert(Mathf.Clamp(index, 0, siblings.Count), this);
-		}
 
 
 		public IEnumerator GetEnumerator() => children.ToArray().GetEnumerator();

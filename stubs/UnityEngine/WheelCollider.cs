@@ -10,24 +10,15 @@ namespace UnityEngine
 		public float targetPosition;
 	}
 
-	public struct WheelHit
-	{
-		public Vector3 point;
-		public Vector3 normal;
-		public float force;
-		public Collider collider;
-	}
-
 	public class WheelCollider : Collider
 	{
 		const float Grip = 1f;
 		const float RollingResistance = 0.015f;
 
-		[NonSerialized] WheelHit hit;
+		[NonSerialized] RaycastHit hit;
 		[NonSerialized] bool grounded;
 		[NonSerialized] bool stepped;
 		[NonSerialized] float compression;
-		[NonSerialized] float spin;
 
 		public Vector3 center { get; set; }
 		public float radius { get; set; } = 0.5f;
@@ -44,20 +35,6 @@ namespace UnityEngine
 		internal override Vector3 LocalCenter => center;
 		internal override Vector3 LocalHalfSize => new Vector3(radius, radius, radius);
 
-		public bool GetGroundHit(out WheelHit hit)
-		{
-			hit = this.hit;
-			return grounded;
-		}
-
-		public void GetWorldPose(out Vector3 pos, out Quaternion quat)
-		{
-			Vector3 up = transform.up;
-			float travel = grounded ? Math.Max(0f, suspensionDistance - compression) : suspensionDistance;
-			pos = transform.TransformPoint(center) - up * travel;
-			quat = transform.rotation * Quaternion.Euler(spin, steerAngle, 0f);
-		}
-
 		// Grounded when a ray down from the wheel's centre within suspension + radius meets a solid collider of another body.
 		bool Touch(Vector3 origin, float reach)
 		{
@@ -65,7 +42,7 @@ namespace UnityEngine
 			foreach (RaycastHit h in Physics.RaycastAll(origin, -transform.up, reach, Physics.AllLayers))
 				if (!h.collider.isTrigger && (body == null || h.collider.attachedRigidbody != body))
 				{
-					hit = new WheelHit { point = h.point, normal = h.normal, collider = h.collider };
+					hit = h;
 					return true;
 				}
 			return false;
@@ -84,7 +61,6 @@ namespace UnityEngine
 			if (!grounded)
 			{
 				rpm *= 0.99f;
-				spin += rpm * 6f * dt;
 				return;
 			}
 			if (body == null || body.isKinematic)
@@ -121,9 +97,7 @@ namespace UnityEngine
 			float lateral = Mathf.Clamp(-vSide * share * 0.5f / dt, -limit, limit);
 
 			body.AddForceAtPosition(hit.normal * load + forward * longitudinal + side * lateral, hit.point);
-			hit.force = load;
 			rpm = vForward / (2f * Mathf.PI * radius) * 60f;
-			spin += rpm * 6f * dt;
 		}
 	}
 }
