@@ -42,13 +42,14 @@ public class HangarGUIModel : Model
 		if (airplane == null)
 			return;
 
+		// Shown first, so that the parts panel switched on here hears the change of airplane in use.
+		ShowAirplane(airplaneIndex);
+
 		if (AirplaneManager.Instance.IsAirplaneWithIndexPurchased(airplaneIndex))
 		{
 			AirplaneManager.Instance.SetLastUsedAirplane(airplaneIndex);
 			GameMaster.Instance.CurrentAirplaneToSpawn = airplane;
 		}
-
-		ShowAirplane(airplaneIndex);
 	}
 
 	/// <summary>Buys the picked airplane with game money; once bought it is the airplane in use.</summary>

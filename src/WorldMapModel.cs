@@ -48,6 +48,9 @@ public class WorldMapModel : Model
 	/// <summary>The airport where an airplane bought on the map stands.</summary>
 	[SerializeField]
 	private int purchasedAirplaneAirportIndex = 0;
+	/// <summary>The mission a flight's landing by hand flies: Mission_LandInArea's index in the missions list.</summary>
+	[SerializeField]
+	private int landingMissionIndex = 1;
 
 	#endregion
 
@@ -64,6 +67,7 @@ public class WorldMapModel : Model
 	private MenuGridModel AirplaneUpgradesGrid { get { return airplaneUpgradesGrid; } }
 	private MenuGridModel ManageAirplanesGrid { get { return manageAirplanesGrid; } }
 	private int PurchasedAirplaneAirportIndex { get { return purchasedAirplaneAirportIndex; } }
+	private int LandingMissionIndex { get { return landingMissionIndex; } }
 
 	#endregion
 
@@ -99,6 +103,7 @@ public class WorldMapModel : Model
 		CurrentFlightData.AirplaneIndex = idleAirplaneIndex;
 		CurrentFlightData.TargetStartPoint = idleAirplanes[idleAirplaneIndex].LastVisitedAirportIndex;
 		CurrentFlightData.TargetDestination = -1;
+		CurrentFlightData.TargetMissionToLaunch = LandingMissionIndex;
 	}
 
 	/// <summary>
@@ -147,8 +152,8 @@ public class WorldMapModel : Model
 	}
 
 	/// <summary>
-	/// Flies the landing of a finished flight by hand: its mission, then back to the map, where a
-	/// successful landing has added its bonus to the flight's reward.
+	/// Flies the landing of a finished flight by hand: its landing mission, then back to the map; a
+	/// successful landing's bonus is paid on the success screen.
 	/// </summary>
 	public void LandFlight(FlightTunnel flight)
 	{
@@ -226,11 +231,11 @@ public class WorldMapModel : Model
 			flight.UpdateFlightProgress();
 	}
 
-	/// <summary>A landed flight pays its reward and any bonus it earned.</summary>
+	/// <summary>A landed flight pays its own reward; the success screen of a landing by hand has paid its bonus.</summary>
 	private void PayFlightReward(FlightTunnel flight)
 	{
-		Player.Instance.AddMoney(flight.FlightRewardCash + flight.BonusRewardCash);
-		Player.Instance.AddXP(flight.FlightRewardXP + flight.BonusRewardXP);
+		Player.Instance.AddMoney(flight.FlightRewardCash);
+		Player.Instance.AddXP(flight.FlightRewardXP);
 	}
 
 	/// <summary>An unlocked airport other than the start, within the airplane's range, with no flight on that route yet.</summary>

@@ -135,7 +135,22 @@ public partial class HangarTests
 	}
 
 	[Fact]
-	public void SkippedFlightIsLandedByHandAndFinishedWithTheLandingBonus()
+	public void BoughtSecondAirplaneShowsItsOwnPartsAtOnce()
+	{
+		BootInto("HangarButton");
+		Click("BuyAirplane");
+		Click("UpgradeEngine");
+		Assert.True(IsShown("UpgradeTile0"));
+		Player.Instance.AddMoney(20000);
+
+		Click("AirplaneTile" + SenecaIndex);
+		Click("BuyAirplane");
+
+		Assert.False(IsShown("UpgradeTile0"));
+	}
+
+	[Fact]
+	public void SkippedFlightIsLandedByHandInTheLandingMissionWithItsBonusPaidOnce()
 	{
 		BootInto("WorldMapButton");
 		Assert.True(RunUntil(() => ServerTimeManager.Instance.HaveServerConection));
@@ -151,14 +166,16 @@ public partial class HangarTests
 		Assert.True(RunUntil(() => flight.IsFlightCompleted));
 		EngineHost.Run(10);
 		Assert.Same(flight, Assert.Single(FlightTunnelManager.Instance.FlightTunnelsCollection));
+		int money = Player.Instance.TotalMoney;
 
-		// Landed by hand: the flight's mission with its airplane, then back to the map.
+		// Landed by hand: the landing mission with the flight's airplane, then back to the map.
 		Click("AirborneAirplanesTile0/LandNow");
 		Assert.True(RunUntil(() => AirplanesMaster.Instance != null && AirplanesMaster.Instance.PlayerAirplane != null));
+		Assert.True(IsShown("Mission_LandInArea"));
 		Assert.Equal(flight.AirplaneIdentifier, AirplanesMaster.Instance.PlayerAirplane.ReferenceAirplaneProperties.AirplaneIdentificationName);
 		EngineHost.Run(40);
 		AirplaneController airplane = AirplanesMaster.Instance.PlayerAirplane;
-		airplane.transform.position = GameObject.Find("PointB").transform.position + Vector3.up * 1.4f;
+		airplane.transform.position = GameObject.Find("LandingArea").transform.position + Vector3.up * 1.4f;
 		airplane.CachedRigidbody.velocity = Vector3.zero;
 		Assert.True(RunUntil(() => LandedAtTheSuccessScreen()));
 		EngineHost.Run(600);
@@ -167,7 +184,7 @@ public partial class HangarTests
 		Assert.True(flight.ManualLandingSuccessful);
 		Assert.True(flight.BonusRewardCash > 0);
 
-		int money = Player.Instance.TotalMoney;
+		// The success screen has paid the landing bonus; finishing the flight pays its own reward.
 		Click("ActiveFlightsTile0");
 		Assert.Empty(FlightTunnelManager.Instance.FlightTunnelsCollection);
 		Assert.Equal(money + flight.FlightRewardCash + flight.BonusRewardCash, Player.Instance.TotalMoney);

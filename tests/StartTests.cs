@@ -129,6 +129,15 @@ public class StartTests : GameTest
 	}
 
 	[Fact]
+	public void TheMenuOffersNoMissionStartOutsideTheMissionDetails()
+	{
+		Boot();
+
+		Assert.Contains("no active object named StartMission", Output("click StartMission", "frames 400"));
+		Assert.Equal(LevelSettings.AllLevels.Level_101_MainMenu.ToString(), SceneManager.GetActiveScene().name);
+	}
+
+	[Fact]
 	public void MissionDetailsOfferTakeOffOnlyForTheAirplaneInUse()
 	{
 		Boot();

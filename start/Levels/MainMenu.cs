@@ -33,7 +33,10 @@ public static class MainMenu
 		Wire.Set(view, "selectPreviousButton", Gui.Button("PreviousOption", menu.transform, background.SelectPrevious).gameObject);
 		Wire.Set(view, "selectNextButton", Gui.Button("NextOption", menu.transform, background.SelectNext).gameObject);
 		Wire.Set(view, "mugSteamParticleSystem", Gui.Node("MugSteam", menu.transform));
-		Wire.Set(view, "startButton", Gui.Button("StartMission", menu.transform, controller.CallGoToHangarToMissionStart).gameObject);
+		// Hidden until the view's switch shows it: a mission starts through the mission details' TakeOff.
+		Button startButton = Gui.Node<Button>("StartMission", menu.transform, false);
+		startButton.onClick.AddListener(controller.CallGoToHangarToMissionStart);
+		Wire.Set(view, "startButton", startButton.gameObject);
 
 		// The screen choice.
 		ScreenFadeController officeMenu = Gui.Screen("OfficeMenu", menu.transform, true);
