@@ -66,7 +66,7 @@ public class LanguageManager : PropertiesCache, ISave
 
 	/// <summary>
 	/// Lays out already translated text for the label it goes to. Only right-to-left languages need
-	/// this, and none of them has a strings file, so the text comes back unchanged.
+	/// this; nothing is drawn here, so their text stays in its reading order and comes back unchanged.
 	/// </summary>
 	public string TryToFormatTextForCurrentLanguage(string text, Text label = null, float widthMultiplier = 1.0f)
 	{
@@ -190,8 +190,9 @@ public class LanguageManager : PropertiesCache, ISave
 			if (line.TrimStart().StartsWith("#") || separatorIndex <= 0)
 				continue;
 
-			// "\n" in a text stands for a line break.
-			texts[line.Substring(0, separatorIndex).Trim()] = line.Substring(separatorIndex + 1).Trim().Replace("\\n", "\n");
+			// "\n" in a text stands for a line break. Only the spaces after the separator and the
+			// line end are cut: a text's own trailing space stays.
+			texts[line.Substring(0, separatorIndex).Trim()] = line.Substring(separatorIndex + 1).TrimStart().TrimEnd('\r').Replace("\\n", "\n");
 		}
 
 		return texts;

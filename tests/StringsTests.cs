@@ -169,6 +169,35 @@ public class StringsTests : GameTest
 	}
 
 	[Fact]
+	public void LevelUpPopUpKeepsTheSpaceAfterItsLabel()
+	{
+		Boot();
+		Input.SetKey("O", true);
+		EngineHost.Step();
+		Input.SetKey("O", false);
+		EngineHost.Run(30);
+
+		Assert.Contains("\nNew airports: KORD\n", TextOf("FullInformationPopUp(Clone)/PopUpMessage"));
+	}
+
+	[Fact]
+	public void ArabicChosenInTheOptionsShowsArabicTexts()
+	{
+		Boot();
+		Click("OptionsButton");
+		Click("LanguageButton");
+		Click("Language" + LanguageManager.Languages.ARABIC);
+		Assert.Equal("أزرار على الشاشة", TextOf("ControlScheme"));
+		Click("OptionsMenuPopUp(Clone)/OK");
+
+		Click("LicensesButton");
+		Click("LicenseTile0");
+		Click("ShowMissionDetails");
+		Assert.Equal("الوصف" + Environment.NewLine + "أقلِع وطِر إلى النقطة ب واهبط فيها.", TextOf("DetailsDescription"));
+		AssertNoKeyShown();
+	}
+
+	[Fact]
 	public void AirportMissionTellsItsTargetsAndItsSuccess()
 	{
 		AirplaneController airplane = StartMission("Missions/Mission_FlyToInternationalAirport");
