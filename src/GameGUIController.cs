@@ -3,7 +3,7 @@ using UnityEngine.UI;
 
 /// <summary>
 /// Controller of the in-flight GUI: the HUD, the player messages, the control layout, the water
-/// drop button and the pause menu.
+/// drop button, the autopilot controls and the pause menu.
 /// </summary>
 public class GameGUIController : Controller
 {
@@ -150,6 +150,22 @@ public class GameGUIController : Controller
 		}
 
 		SetFading(GameHUD, fadeType == GUISettings.GUIFadeType.FADE_ALL);
+	}
+
+	/// <summary>
+	/// Hands the altitude, in feet, that the HUD's autopilot control sets to the player's airplane.
+	/// </summary>
+	public void SetAutopilotAltitude(float altitudeInFeets)
+	{
+		AirplanesMaster.Instance.PlayerAirplane.CurrentFlyingSystem.SetAutomaticAltitudeInFeets(altitudeInFeets);
+	}
+
+	/// <summary>
+	/// Hands the heading, in degrees, that the HUD's autopilot control sets to the player's airplane.
+	/// </summary>
+	public void SetAutopilotHeading(float headingInDegrees)
+	{
+		AirplanesMaster.Instance.PlayerAirplane.CurrentFlyingSystem.SetAutomaticHeading(headingInDegrees);
 	}
 
 	public void ShowDropWaterButton(bool state)

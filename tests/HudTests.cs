@@ -77,6 +77,24 @@ public class HudTests : GameTest
 	}
 
 	[Fact]
+	public void TheAutopilotHoldsTheAltitudeSetOnTheHud()
+	{
+		FlyingSystem flying = StartFlight().CurrentFlyingSystem;
+
+		// At full throttle on the runway, 1000 ft set on the HUD's autopilot: the airplane takes
+		// off, climbs to within the tutorial's 100 ft of it and stays there.
+		Input.SetAxis("Throttle", 1f);
+		Program.Run("slide AUTOPILOT_ALTITUDE 1000");
+		EngineHost.Run(5400);
+		Assert.Equal("1000", TextOf("AltitudeValue").text);
+		for (int i = 0; i < 20; i++)
+		{
+			Assert.InRange(flying.AltitudeInFeets, 900f, 1100f);
+			EngineHost.Run(60);
+		}
+	}
+
+	[Fact]
 	public void TheProfileScreenShowsTheChosenProfilesName()
 	{
 		Levels.Boot();

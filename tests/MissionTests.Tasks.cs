@@ -122,6 +122,21 @@ public partial class MissionTests
 	}
 
 	[Fact]
+	public void TimeLimitMissionCountsTheTimeLeftDownOnTheHud()
+	{
+		StartMission("Missions/Mission_TimeLimit");
+		PlayUntilMissionEnds(60);
+		string timeLeft = TextOf(uScriptAct_ShowTimeInformation.TimeLabelName);
+
+		// The time runs while the airplane moves.
+		Input.SetAxis("Throttle", 0.3f);
+		PlayUntilMissionEnds(180);
+
+		Assert.StartsWith("04:5", timeLeft);
+		Assert.True(string.CompareOrdinal(TextOf(uScriptAct_ShowTimeInformation.TimeLabelName), timeLeft) < 0, timeLeft);
+	}
+
+	[Fact]
 	public void FlyToInternationalAirportSucceedsOnTheRequiredFlight()
 	{
 		AirplaneController airplane = StartMission("Missions/Mission_FlyToInternationalAirport");

@@ -3,7 +3,8 @@ using UnityEngine.UI;
 
 /// <summary>
 /// The in-flight GUI, added at the end of the flight level's setup: the HUD with its pause button,
-/// the pause menu, and the pop-ups with the mission success and fail screens.
+/// mission time labels and autopilot controls, the pause menu, and the pop-ups with the mission
+/// success and fail screens.
 /// </summary>
 public static class GameplayGUI
 {
@@ -22,6 +23,14 @@ public static class GameplayGUI
 		GameObject dropWater = Gui.Node<Button>("DropWater", hud.transform, false).gameObject;
 		// The button opens the tanks of the player's airplane, which spawns after the level is built.
 		dropWater.GetComponent<Button>().onClick.AddListener(() => AirplanesMaster.Instance.PlayerAirplane.CurrentWaterDropSystem.OpenWaterTanks());
+		// The mission graphs write the mission's time and the last time penalty to these labels by name.
+		Gui.Label(uScriptAct_ShowTimeInformation.TimeLabelName, hud.transform);
+		Gui.Label(uScriptAct_ShowTimePenaltyInformation.TimePenaltyLabelName, hud.transform);
+		// The autopilot's altitude (within the Cessna's autopilot range, in feet) and heading
+		// controls, which the tutorial points at through the HUD's tutorial elements.
+		hud.AddComponent<HUDTutorialElementsView>();
+		Autopilot(HUDTutorialElementsView.Elements.AUTOPILOT_ALTITUDE, hud.transform, 500.0f, 35000.0f, controller.SetAutopilotAltitude);
+		Autopilot(HUDTutorialElementsView.Elements.AUTOPILOT_HEADING, hud.transform, 0.0f, 360.0f, controller.SetAutopilotHeading);
 		Wire.Set(controller, "gameHUD", hud);
 		Wire.Set(controller, "playerMessagePanel", message);
 		Wire.Set(controller, "playerMessageLabel", Gui.Label("PlayerMessageText", message.transform));
@@ -152,6 +161,18 @@ public static class GameplayGUI
 	private static Button Exit(GameObject window, string name)
 	{
 		return Gui.Node<Button>(name, window.transform, false);
+	}
+
+	/// <summary>A slider of the HUD handing its value to the action; it pulses while the tutorial switches its pulse on.</summary>
+	private static void Autopilot(HUDTutorialElementsView.Elements element, Transform hud, float minValue, float maxValue, UnityEngine.Events.UnityAction<float> action)
+	{
+		Slider slider = Gui.Node<Slider>(element.ToString(), hud);
+		slider.minValue = minValue;
+		slider.maxValue = maxValue;
+		slider.onValueChanged.AddListener(action);
+		StartPulsingElementOnEnable pulse = slider.gameObject.AddComponent<StartPulsingElementOnEnable>();
+		pulse.enabled = false;
+		Wire.Set(pulse, "elementToScaling", slider.transform);
 	}
 
 	/// <summary>Fades the part out 5 s after it shows, in half a second; off until the GUI's controller lets it.</summary>

@@ -17,6 +17,8 @@ namespace UnityEngine.UI
 
 		public SliderEvent onValueChanged { get => m_OnValueChanged; set => m_OnValueChanged = value; }
 
+		public float minValue { get => m_MinValue; set { m_MinValue = value; Set(m_Value); } }
+
 		public float maxValue { get => m_MaxValue; set { m_MaxValue = value; Set(m_Value); } }
 
 		public float value
