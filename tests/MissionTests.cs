@@ -12,8 +12,6 @@ using Xunit;
 [Collection("Engine")]
 public partial class MissionTests : GameTest
 {
-	private const int BootFrames = 300;
-	private const int LoadFrames = 300;
 	private const int MissionFrames = 600;
 
 	#region Helpers

@@ -17,7 +17,6 @@ using Xunit;
 [Collection("Engine")]
 public class StringsTests : GameTest
 {
-	private const int BootFrames = 300;
 	private const int LoadFrames = 300;
 	private static readonly Regex Key = new Regex(@"\b[A-Z][A-Z0-9]*(_[A-Z0-9]+)+\b");
 
@@ -165,9 +164,7 @@ public class StringsTests : GameTest
 	public void LevelUpPopUpKeepsTheSpaceAfterItsLabel()
 	{
 		Boot();
-		Input.SetKey("O", true);
-		EngineHost.Step();
-		Input.SetKey("O", false);
+		Program.Run("key O");
 		EngineHost.Run(30);
 
 		Assert.Contains("\nNew airports: KORD\n", TextOf("FullInformationPopUp(Clone)/PopUpMessage"));
