@@ -42,7 +42,7 @@ public class ControlSchemeManager : PropertiesCache, ISave {
 		private set { availableControlSchemes = value; } 
 	}
 
-	private int LastReturnedControlSchemeIndex { get; set; }
+	private int LastReturnedControlSchemeIndex { get; set; } = -1;
 	private ControlSchemes LastReturnedControlScheme { get; set; }	
 	#endregion
 
@@ -67,8 +67,8 @@ public class ControlSchemeManager : PropertiesCache, ISave {
 
 	public ControlSchemes GetCurrentControlScheme()
 	{
-		// The cache is keyed on the index only. Both start at 0, so the first call at index 0
-		// returns ON_SCREEN_BUTTONS, the enum's default value.
+		// The cache is keyed on the index only. It starts at -1, so the first call reads the
+		// platform's profile.
 		if( CurrentControlSchemeIndex == LastReturnedControlSchemeIndex ) { return LastReturnedControlScheme; }
 
 		ControlSchemeProfile currentControlSchemeProfile = GetCurrentControlSchemeProfile();

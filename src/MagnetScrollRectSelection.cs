@@ -5,8 +5,8 @@ using UnityEngine.UI;
 
 /// <summary>
 /// Scroll list that always snaps one child of its grid to the centre. Arrow buttons call
-/// SelectNext/SelectPrevious; each change of the centred child raises onCenteredObjectChanged,
-/// to which the screens hook their updates.
+/// SelectNext/SelectPrevious; once the scroll has settled on another child, its Update raises
+/// onCenteredObjectChanged, to which the screens hook their updates.
 /// </summary>
 public class MagnetScrollRectSelection : PropertiesCache
 {
@@ -20,6 +20,8 @@ public class MagnetScrollRectSelection : PropertiesCache
 	private UnityEvent onCenteredObjectChanged = new UnityEvent();
 
 	#endregion
+
+	private int announcedObjectIndex = -1;
 
 	#region Properties
 
@@ -96,16 +98,8 @@ public class MagnetScrollRectSelection : PropertiesCache
 	public void CenterOnChildWithIndex(int index)
 	{
 		int count = GridElementsCount;
-		int newIndex = count == 0 ? -1 : Mathf.Clamp(index, 0, count - 1);
-		bool changed = newIndex != CurrentCenteredObjectIndex;
-
-		CurrentCenteredObjectIndex = newIndex;
+		CurrentCenteredObjectIndex = count == 0 ? -1 : Mathf.Clamp(index, 0, count - 1);
 		UpdateScrollPosition(count);
-
-		if (changed)
-		{
-			OnCenteredObjectChanged.Invoke();
-		}
 	}
 
 	public void SelectNext()
@@ -135,6 +129,12 @@ public class MagnetScrollRectSelection : PropertiesCache
 	protected override void Update()
 	{
 		base.Update();
+
+		if (CurrentCenteredObjectIndex != announcedObjectIndex)
+		{
+			announcedObjectIndex = CurrentCenteredObjectIndex;
+			OnCenteredObjectChanged.Invoke();
+		}
 	}
 
 	#endregion

@@ -157,6 +157,24 @@ public class GuiTests : GameTest
 	}
 
 	[Fact]
+	public void ClickingALockedMissionOpensNothingAndTheListMovesBackOffIt()
+	{
+		Boot();
+		OpenFirstOpenLicense();
+		List<MissionPropertiesData> missions = MissionManager.Instance.GetMissionsForCurrentSelectedLicense();
+		int locked = missions.FindIndex(mission => mission.IsLocked);
+		Assert.True(locked > 0, "no locked mission after an open one");
+		Click("MissionTile" + (locked - 1));
+		Click("CloseMissionDetails");
+
+		Click("MissionTile" + locked);
+
+		Assert.False(IsShown("MissionDetails"));
+		Assert.Same(missions[locked - 1], MissionManager.Instance.LastSelectedMissionPropertiesData);
+		Assert.Equal(locked - 1, GameObject.Find("MissionList").GetComponent<MagnetScrollRectSelection>().CurrentCenteredObjectIndex);
+	}
+
+	[Fact]
 	public void StartingAMissionTakesItToTheHangarForTakeOff()
 	{
 		Boot();

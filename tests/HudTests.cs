@@ -95,6 +95,19 @@ public class HudTests : GameTest
 	}
 
 	[Fact]
+	public void TheTutorialsHighlightPulsesTheAutopilotSlider()
+	{
+		StartFlight();
+		Transform slider = GameObject.Find(HUDTutorialElementsView.Elements.AUTOPILOT_ALTITUDE.ToString()).transform;
+
+		uScriptAct_AttachScalingGUICollectionToLastPopup.SetScaling(HUDTutorialElementsView.Elements.AUTOPILOT_ALTITUDE, true);
+		EngineHost.Run(30);
+		Assert.InRange(slider.localScale.x, 1.15f, 1.2f);
+		EngineHost.Run(30);
+		Assert.InRange(slider.localScale.x, 1.0f, 1.05f);
+	}
+
+	[Fact]
 	public void TheProfileScreenShowsTheChosenProfilesName()
 	{
 		Levels.Boot();

@@ -49,6 +49,17 @@ public class OptionsTests : GameTest
 	}
 
 	[Fact]
+	public void TheSavedKeyboardSchemeComesBackOnTheNextStart()
+	{
+		Boot();
+		Click("OptionsButton");
+		Click("OK");
+
+		Restart();
+		Assert.Equal(ControlSchemeManager.ControlSchemes.KEYBOARD, ControlSchemeManager.Instance.GetCurrentControlScheme());
+	}
+
+	[Fact]
 	public void VolumesSetTheAudioAndTheSoundsItPlays()
 	{
 		Boot();

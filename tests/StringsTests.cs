@@ -73,7 +73,7 @@ public class StringsTests : GameTest
 	{
 		Boot();
 		Click("OptionsButton");
-		Assert.Equal("On-screen buttons", TextOf("ControlScheme"));
+		Assert.Equal("Keyboard", TextOf("ControlScheme"));
 		AssertNoKeyShown();
 		Click("OK");
 
@@ -177,7 +177,7 @@ public class StringsTests : GameTest
 		Click("OptionsButton");
 		Click("LanguageButton");
 		Click("Language" + LanguageManager.Languages.ARABIC);
-		Assert.Equal("أزرار على الشاشة", TextOf("ControlScheme"));
+		Assert.Equal("لوحة المفاتيح", TextOf("ControlScheme"));
 		Click("OptionsMenuPopUp(Clone)/OK");
 
 		Click("LicensesButton");

@@ -170,9 +170,7 @@ public static class GameplayGUI
 		slider.minValue = minValue;
 		slider.maxValue = maxValue;
 		slider.onValueChanged.AddListener(action);
-		StartPulsingElementOnEnable pulse = slider.gameObject.AddComponent<StartPulsingElementOnEnable>();
-		pulse.enabled = false;
-		Wire.Set(pulse, "elementToScaling", slider.transform);
+		Gui.Pulse(slider.transform);
 	}
 
 	/// <summary>Fades the part out 5 s after it shows, in half a second; off until the GUI's controller lets it.</summary>

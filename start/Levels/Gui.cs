@@ -123,6 +123,16 @@ public static class Gui
 		Button("AddFuelButton", fuel.transform, controller.ShowFuelPopUp);
 	}
 
+	/// <summary>A pulse on the element, off until the game switches it on: the scale grows to 1.2 and back each second.</summary>
+	public static StartPulsingElementOnEnable Pulse(Transform element)
+	{
+		StartPulsingElementOnEnable pulse = element.gameObject.AddComponent<StartPulsingElementOnEnable>();
+		pulse.enabled = false;
+		Wire.Set(pulse, "elementToScaling", element);
+		Wire.Set(pulse, "scaleTimeline", new AnimationCurve(new Keyframe(0.0f, 1.0f), new Keyframe(0.5f, 1.2f), new Keyframe(1.0f, 1.0f)) { postWrapMode = WrapMode.Loop });
+		return pulse;
+	}
+
 	/// <summary>An event as the scene saves it, calling the action.</summary>
 	public static UnityEvent Event(UnityAction action)
 	{

@@ -51,10 +51,7 @@ public static class MainMenu
 		Wire.Set(worldMapLock, "lockInfoText", Gui.Label("WorldMapLockInfo", worldMapButton.transform));
 		Gui.Button("AchievementsButton", menuButtons, controller.ShowSocialDataAchievements);
 		Button campaignButton = Gui.Button("LicensesButton", menuButtons, controller.GoToLicenseView);
-		StartPulsingElementOnEnable campaignPulse = campaignButton.gameObject.AddComponent<StartPulsingElementOnEnable>();
-		campaignPulse.enabled = false;
-		Wire.Set(campaignPulse, "elementToScaling", campaignButton.transform);
-		Wire.Set(view, "campaignButtonPulse", campaignPulse);
+		Wire.Set(view, "campaignButtonPulse", Gui.Pulse(campaignButton.transform));
 		Gui.Button("OptionsButton", menuButtons, controller.ShowOptionsMenuPopup);
 		Gui.Button("FAQButton", menuButtons, controller.ShowFAQWebsite);
 		Gui.Button("MoneyButton", menuButtons, controller.ShowMoneyPopUp);
@@ -89,9 +86,7 @@ public static class MainMenu
 		LicenseMenuTileView tileView = tile.AddComponent<LicenseMenuTileView>();
 		tile.AddComponent<LicenseMenuTileController>();
 		OnClick.Add(tile, "LicenseMenuTileController", "SelectLicense");
-		StartPulsingElementOnEnable pulse = tile.AddComponent<StartPulsingElementOnEnable>();
-		pulse.enabled = false;
-		Wire.Set(pulse, "elementToScaling", tile.transform);
+		Gui.Pulse(tile.transform);
 		GameObject details = Gui.Node("LicenseDetails", tile.transform);
 		Wire.Set(tileView, "licenseNameLabel", Gui.Label("LicenseName", tile.transform));
 		Wire.Set(tileView, "licenseBackgroundImage", Gui.Picture("LicenseImage", tile.transform));
