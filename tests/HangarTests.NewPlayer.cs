@@ -107,12 +107,7 @@ public partial class HangarTests
 		Assert.True(AirplaneCustomizationManager.Instance.IsAirplaneSkinPurchased(red));
 		Assert.Single(output.ToString().Split('\n'), line => line.Contains("CHANGE_AIRPLANE_SKIN  COMPLETE"));
 
-		Program.Run("key Escape");
-		EngineHost.Run(LoadFrames);
-		Click("FreeFlightButton");
-		EngineHost.Run(LoadFrames);
-		Click("TakeOff");
-		Assert.True(RunUntil(() => AirplanesMaster.Instance != null && AirplanesMaster.Instance.PlayerAirplane != null));
+		TakeOffInFreeFlight();
 		Renderer[] renderers = AirplanesMaster.Instance.PlayerAirplane.GetComponentsInChildren<Renderer>();
 		Assert.NotEmpty(renderers);
 		Assert.All(renderers, renderer => Assert.Equal("SenecaRedMaterial", renderer.sharedMaterial.name));

@@ -27,6 +27,17 @@ public partial class HangarTests : GameTest
 		EngineHost.Run(LoadFrames);
 	}
 
+	/// <summary>Back to the main menu, then free flight and take-off, until the player's airplane is in the flight level.</summary>
+	private static void TakeOffInFreeFlight()
+	{
+		Program.Run("key Escape");
+		EngineHost.Run(LoadFrames);
+		Click("FreeFlightButton");
+		EngineHost.Run(LoadFrames);
+		Click("TakeOff");
+		Assert.True(RunUntil(() => AirplanesMaster.Instance != null && AirplanesMaster.Instance.PlayerAirplane != null));
+	}
+
 	private static int ChildCount(string name)
 	{
 		return GameObject.Find(name).transform.childCount;
@@ -68,12 +79,7 @@ public partial class HangarTests : GameTest
 		Assert.True(owned.IsUpgradeOwned("SENECA_DURABILITY_1"));
 
 		// Take-off is offered once the menu sends the player here to fly: back, then free flight.
-		Program.Run("key Escape");
-		EngineHost.Run(LoadFrames);
-		Click("FreeFlightButton");
-		EngineHost.Run(LoadFrames);
-		Click("TakeOff");
-		Assert.True(RunUntil(() => AirplanesMaster.Instance != null && AirplanesMaster.Instance.PlayerAirplane != null));
+		TakeOffInFreeFlight();
 		AirplaneController spawned = AirplanesMaster.Instance.PlayerAirplane;
 		Assert.Equal(seneca, spawned.ReferenceAirplaneProperties);
 		Assert.Equal("SENECA_RED", AirplaneManager.Instance.GetOwnedAirplaneProperties(seneca).GetCurrentSkin().Identifier);

@@ -18,10 +18,7 @@ public partial class MissionTests
 	private static void ApproachTheDeck(AirplaneController airplane)
 	{
 		airplane.CachedRigidbody.isKinematic = false;
-		airplane.transform.position = new Vector3(0f, 21.6f, 2940f);
-		airplane.transform.rotation = Quaternion.identity;
-		airplane.CachedRigidbody.velocity = Vector3.forward * 30f;
-		airplane.CachedRigidbody.angularVelocity = Vector3.zero;
+		MoveTo(airplane, new Vector3(0f, 21.6f, 2940f), speedInMetersPerSecond: 30f);
 	}
 
 	#endregion

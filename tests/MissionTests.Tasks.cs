@@ -1,4 +1,3 @@
-using System;
 using UnityEngine;
 using Xunit;
 
@@ -16,12 +15,7 @@ public partial class MissionTests
 	/// </summary>
 	private static void MoveToMarker(AirplaneController airplane, string missionName, string markerName, float height = 1.4f, float speedInMetersPerSecond = 0f)
 	{
-		Vector3 position = GameObject.Find(missionName).transform.Find(markerName).position;
-		position.y = Math.Max(position.y, height);
-		airplane.transform.position = position;
-		airplane.transform.rotation = Quaternion.identity;
-		airplane.CachedRigidbody.velocity = Vector3.forward * speedInMetersPerSecond;
-		airplane.CachedRigidbody.angularVelocity = Vector3.zero;
+		MoveTo(airplane, GameObject.Find(missionName).transform.Find(markerName).position, height, speedInMetersPerSecond);
 	}
 
 	#endregion

@@ -21,7 +21,14 @@ public partial class MissionTests : GameTest
 	/// </summary>
 	private static void MoveTo(AirplaneController airplane, string objectName, float height = 1.4f, float speedInMetersPerSecond = 0f)
 	{
-		Vector3 position = GameObject.Find(objectName).transform.position;
+		MoveTo(airplane, GameObject.Find(objectName).transform.position, height, speedInMetersPerSecond);
+	}
+
+	/// <summary>
+	/// Puts the airplane at the position, at least at the height, at rest or moving north at the given speed.
+	/// </summary>
+	private static void MoveTo(AirplaneController airplane, Vector3 position, float height = 1.4f, float speedInMetersPerSecond = 0f)
+	{
 		position.y = Math.Max(position.y, height);
 		airplane.transform.position = position;
 		airplane.transform.rotation = Quaternion.identity;
