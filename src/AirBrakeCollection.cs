@@ -70,6 +70,12 @@ public class AirBrakeCollection : AircraftAttachment
 		set;
 	}
 
+	bool IsDeployed
+	{
+		get;
+		set;
+	}
+
 	#endregion
 
 	#region Public methods
@@ -78,6 +84,8 @@ public class AirBrakeCollection : AircraftAttachment
 	{
 		if(!CanUpdateAirBrakes())
 			return;
+
+		IsDeployed = true;
 
 		if(CurrentAnimation != null && !string.IsNullOrEmpty(AnimationName))
 		{
@@ -89,7 +97,8 @@ public class AirBrakeCollection : AircraftAttachment
 			CurrentAnimation.Play(AnimationName);
 		}
 
-		// Below the speed threshold only the animation plays; no drag is added.
+		// Below the speed threshold only the animation plays; the drag is added once the speed is
+		// back above it.
 		if(!IsDragAddBlocked)
 		{
 			// Only one ramp runs at a time, so an add and a decrease never fight over DragAdded.
@@ -102,6 +111,8 @@ public class AirBrakeCollection : AircraftAttachment
 	{
 		if(!CanUpdateAirBrakes())
 			return;
+
+		IsDeployed = false;
 		
 		if(CurrentAnimation != null && !string.IsNullOrEmpty(AnimationName))
 		{
@@ -151,7 +162,14 @@ public class AirBrakeCollection : AircraftAttachment
 			StartCoroutine(DecreaseDragSmoothly());
 		}
 		else
+		{
+			if(IsDragAddBlocked && IsDeployed && CanUpdateAirBrakes())
+			{
+				StopAllCoroutines();
+				StartCoroutine(AddDragSmoothly());
+			}
 			IsDragAddBlocked = false;
+		}
 	}
 
 	bool CanUpdateAirBrakes()
