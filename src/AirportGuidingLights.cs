@@ -118,7 +118,7 @@ public class AirportGuidingLights : PropertiesCache
 	private void UpdateLightsSize()
 	{
 		//Check conditions and see whether calculations below should be skipped.
-		if (LightsCount < 2 || UsedParticleSystem == null || Camera.current == null)
+		if (LightsCount < 2 || UsedParticleSystem == null || Camera.main == null)
 		{
 			return;
 		}
@@ -133,7 +133,7 @@ public class AirportGuidingLights : PropertiesCache
 		for (int i = 0; i < ParticlesRefreshFrameCount; i++)
 		{
 			Vector3 particlePosition = UsedParticleSystem.transform.TransformPoint(particlesArray[CurrentSizeUpdatedParticleIndex].position);
-			float distanceToCamera = Vector3.Distance(particlePosition, Camera.current.transform.position);
+			float distanceToCamera = Vector3.Distance(particlePosition, Camera.main.transform.position);
 			float newParticleSize = ParticleSizeToCameraCurve.Evaluate(distanceToCamera);
 
 			//Particle size update loop.
