@@ -625,10 +625,6 @@ public class AppleCloudSaveManager : MonoBehaviour
 
         FinalizeCloudSaveLoading(cloudSaveFileCopy);
 
-        // Set after the files are written so the restored time replaces the local time that was
-        // compared in ExtractDownloadedCloudSaveFile.
-        GoogleAnalyticsManager.Instance.SetTotalGameplayTime(CachedGameplayTime);
-
         LevelLoader.Instance.LoadLevel(LevelSettings.Instance.PlayerProfile);
     }
 
@@ -647,6 +643,10 @@ public class AppleCloudSaveManager : MonoBehaviour
 
         GameSaveManager.Instance.LoadGlobalData();
         GameSaveManager.Instance.LoadCurrentPlayerGame();
+
+        // Set after the files are written so the restored time replaces the local time that was
+        // compared in ExtractDownloadedCloudSaveFile.
+        GoogleAnalyticsManager.Instance.SetTotalGameplayTime(CachedGameplayTime);
     }
 
     private bool ExtractDownloadedCloudSaveFile()
