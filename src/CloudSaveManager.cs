@@ -141,9 +141,6 @@ public class CloudSaveManager : PropertiesCache
 
         GameSaveManager.Instance.SetCanFinishLoadingCloudSaveFlag(false);
         FinalizeCloudSaveLoading(downloadedCloudSaveData);
-        // The cloud gameplay time is set after the extraction comparison, which still saw the
-        // local time as current.
-        GoogleAnalyticsManager.Instance.SetTotalGameplayTime(CachedGameplayTime);
     }
     protected void FinalizeCloudSaveLoading(byte[] cloudSaveData)
     {
@@ -161,6 +158,10 @@ public class CloudSaveManager : PropertiesCache
 
         // Resumes loading level
         LevelLoader.Instance.LoadLevel(LevelSettings.Instance.PlayerProfile);
+
+        // The cloud gameplay time is set after the extraction comparison, which still saw the
+        // local time as current.
+        GoogleAnalyticsManager.Instance.SetTotalGameplayTime(CachedGameplayTime);
     }
     protected bool ExtractDownloadedCloudSaveFile()
     {
@@ -215,6 +216,8 @@ public class CloudSaveManager : PropertiesCache
         catch (Exception exception)
         {
             Debug.Log("[AndroidCloudSaveManager] There was a problem reading the downloaded cloud save file: " + exception);
+            readerStream.Close();
+            return false;
         }
 
         readerStream.Close();
