@@ -121,7 +121,8 @@ public class CockpitPrimaryDisplay : AircraftAttachment
         base.Update();
 
         // Any mode other than DEFAULT counts as damaged.
-        IsDamaged = Parent.CurrentDisplayMode != AirplaneController.DisplayMode.DEFAULT;
+        bool damaged = Parent.CurrentDisplayMode != AirplaneController.DisplayMode.DEFAULT;
+        if (damaged != IsDamaged) { IsDamaged = damaged; }
 
         UpdateHeadingIndicator();
         UpdateHorizonDisplay();
