@@ -386,9 +386,8 @@ public class Component_MessageAfterTriggerInteractWithSpeed : uScriptLogic
             return;
         } 
         
-        // This controller is never assigned in the shown code, so the crash check receives
-        // whatever default it holds, not the controller found by the Get Player Airplane step.
-        logic_uScriptAct_CheckAirplaneCrash_airplaneController_6 = local_PlayerAirplaneController_AirplaneController;
+        // The crash check receives the controller found by the Get Player Airplane step.
+        logic_uScriptAct_CheckAirplaneCrash_airplaneController_6 = local_13_AirplaneController;
         /* Pass execution to uScriptAct_CheckAirplaneCrash logic.  */
         logic_uScriptAct_CheckAirplaneCrash_uScriptAct_CheckAirplaneCrash_6.In(logic_uScriptAct_CheckAirplaneCrash_airplaneController_6);
         // Only the not-crashed outcome continues; a crashed airplane ends the chain here with no
