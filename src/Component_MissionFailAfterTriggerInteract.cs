@@ -380,7 +380,7 @@ public class Component_MissionFailAfterTriggerInteract : uScriptLogic
 
    /// <summary>
    /// The controller passed to the crash check is
-   /// local_PlayerAirplaneController_AirplaneController, not the controller stored by Relay_In_12.
+   /// local_5_AirplaneController, the controller stored by Relay_In_12.
    /// </summary>
    void Relay_In_6()
    {
@@ -390,7 +390,7 @@ public class Component_MissionFailAfterTriggerInteract : uScriptLogic
         {
             return;  
         }
-      logic_uScriptAct_CheckAirplaneCrash_airplaneController_6 = local_PlayerAirplaneController_AirplaneController;
+      logic_uScriptAct_CheckAirplaneCrash_airplaneController_6 = local_5_AirplaneController;
       logic_uScriptAct_CheckAirplaneCrash_uScriptAct_CheckAirplaneCrash_6.In(logic_uScriptAct_CheckAirplaneCrash_airplaneController_6);
       bool test_1 = logic_uScriptAct_CheckAirplaneCrash_uScriptAct_CheckAirplaneCrash_6.IsntCrashed;
       if (test_1 == true)
