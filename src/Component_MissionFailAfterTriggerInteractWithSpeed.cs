@@ -437,10 +437,8 @@ public class Component_MissionFailAfterTriggerInteractWithSpeed : uScriptLogic
       if (relayCallCount++ < MaxRelayCallCount)
       {
          if (CheckDebugBreak("e3c863e0-2cea-4e00-8067-997246b2b4db", "Check_Airplane_Crash", new ContinueExecution(this.Relay_In_7))) return;
-         // The controller checked here is local_PlayerAirplaneController_AirplaneController. This
-         // script never assigns it, so it stays at its null default unless something outside this
-         // script sets it. local_17_AirplaneController, which Relay_In_13 fills, is not used here.
-         logic_uScriptAct_CheckAirplaneCrash_airplaneController_7 = local_PlayerAirplaneController_AirplaneController;
+         // The controller checked here is local_17_AirplaneController, which Relay_In_13 fills.
+         logic_uScriptAct_CheckAirplaneCrash_airplaneController_7 = local_17_AirplaneController;
          logic_uScriptAct_CheckAirplaneCrash_uScriptAct_CheckAirplaneCrash_7.In(logic_uScriptAct_CheckAirplaneCrash_airplaneController_7);
          bool bool_IsntCrashed_7 = logic_uScriptAct_CheckAirplaneCrash_uScriptAct_CheckAirplaneCrash_7.IsntCrashed;
          // Only the IsntCrashed output is followed. If the aircraft has crashed by the end of the
@@ -559,7 +557,7 @@ public class Component_MissionFailAfterTriggerInteractWithSpeed : uScriptLogic
       if (relayCallCount++ < MaxRelayCallCount)
       {
          if (CheckDebugBreak("656b8609-3660-4b44-bf72-93c9ae41680f", "Wait_For_Start_Interaction_With_Plane_Speed", new ContinueExecution(this.Relay_In_16))) return;
-         // The speed wait uses the controller from Get_Player_Airplane, not the one the crash
+         // The speed wait uses the controller from Get_Player_Airplane, the same one the crash
          // check later reads.
          logic_uScriptAct_WaitForStartInteractionWithPlaneSpeed_airplaneController_16 = local_17_AirplaneController;
          if ( TriggerToInteract_previous != TriggerToInteract || !m_RegisteredForEvents )
