@@ -410,10 +410,8 @@ public class Component_MissionSuccessAfterTriggerInteract : uScriptLogic
          if (relayCallCount++ < MaxRelayCallCount)
          {
          if (CheckDebugBreak("6fb2185d-4c66-46a1-97fd-9bf4c52d972a", "Check_Airplane_Crash", Relay_In_9)) return;
-         // The crash check reads local_PlayerAirplaneController_AirplaneController, not the
-         // controller stored in local_5 by Relay_In_0. In the shown code that variable is never
-         // assigned, so it keeps its default.
-         logic_uScriptAct_CheckAirplaneCrash_airplaneController_9 = local_PlayerAirplaneController_AirplaneController;
+         // The crash check reads the controller stored in local_5 by Relay_In_0.
+         logic_uScriptAct_CheckAirplaneCrash_airplaneController_9 = local_5_AirplaneController;
          logic_uScriptAct_CheckAirplaneCrash_uScriptAct_CheckAirplaneCrash_9.In(logic_uScriptAct_CheckAirplaneCrash_airplaneController_9);
          // Only the IsntCrashed outlet continues. A crashed result ends the chain silently, with
          // no success message and no level load.
