@@ -309,7 +309,7 @@ public class Component_MissionSuccessAfterTriggerInteractWithSpeed : uScriptLogi
       if (relayCallCount++ < MaxRelayCallCount)  {
       if (CheckDebugBreak("5b2d6e44-1245-41be-bb19-2a491ce6cde1", "Check_Airplane_Crash", new ContinueExecution(Relay_In_6)) == true) return;
       //pass value/reference to local variable
-      logic_uScriptAct_CheckAirplaneCrash_airplaneController_6 = this.local_PlayerAirplaneController_AirplaneController;
+      logic_uScriptAct_CheckAirplaneCrash_airplaneController_6 = this.local_5_AirplaneController;
       logic_uScriptAct_CheckAirplaneCrash_uScriptAct_CheckAirplaneCrash_6.In(logic_uScriptAct_CheckAirplaneCrash_airplaneController_6);
       if ( (bool) logic_uScriptAct_CheckAirplaneCrash_uScriptAct_CheckAirplaneCrash_6.IsntCrashed ) {
          Relay_In_1();
