@@ -528,9 +528,8 @@ public class Component_PlaySound2DAfterTriggerInteractWithSpeed : uScriptLogic
       if (relayCallCount++ < MaxRelayCallCount) {
       if(CheckDebugBreak("7b6cfa26-7bd1-4e7c-b71b-de73d5fb6c78", "Check_Airplane_Crash", new ContinueExecution(this.Relay_In_8))){return;}
       
-      // The crash check reads local_PlayerAirplaneController_AirplaneController, and no shown code
-      // assigns it. The controller stored in local_14 is not the one passed here.
-      logic_uScriptAct_CheckAirplaneCrash_airplaneController_8 = (AirplaneController)local_PlayerAirplaneController_AirplaneController;
+      // The crash check reads the controller that Get Player Airplane stored in local_14.
+      logic_uScriptAct_CheckAirplaneCrash_airplaneController_8 = (AirplaneController)local_14_AirplaneController;
       logic_uScriptAct_CheckAirplaneCrash_uScriptAct_CheckAirplaneCrash_8.In(logic_uScriptAct_CheckAirplaneCrash_airplaneController_8);
       // Only the not-crashed branch continues. A crashed plane ends the chain with no toggle and
       // no sound.
