@@ -45,6 +45,8 @@ public class ControlLayoutManager : PropertiesCache, ISave {
 	public LayoutTypes[] GetAvailableOnScreenLayouts()
 	{
 		ControlSchemeManager.ControlSchemeProfile currentProfile = ControlSchemeManager.Instance.GetCurrentControlSchemeProfile();
+		if ( currentProfile == null )
+			return new LayoutTypes[] { LayoutTypes.NONE };
 		return currentProfile.touchControlLayouts;
 	}
 
