@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using UnityEngine;
 
 
@@ -319,10 +320,16 @@ using UnityEngine;
 				string readerFlightStarTime = binaryReader.ReadString();
 				// A time that fails to parse turns into the default DateTime. If both times fail,
 				// the duration is zero and progress never updates.
-				DateTime.TryParse(readerFlightStarTime, out flightStartTime);
+				if (!DateTime.TryParseExact(readerFlightStarTime, "o", CultureInfo.InvariantCulture, DateTimeStyles.RoundtripKind, out flightStartTime))
+				{
+					DateTime.TryParse(readerFlightStarTime, out flightStartTime);
+				}
 
 				string readerTargetFlightEndTime = binaryReader.ReadString();
-				DateTime.TryParse(readerTargetFlightEndTime, out targetFlightEndTime);
+				if (!DateTime.TryParseExact(readerTargetFlightEndTime, "o", CultureInfo.InvariantCulture, DateTimeStyles.RoundtripKind, out targetFlightEndTime))
+				{
+					DateTime.TryParse(readerTargetFlightEndTime, out targetFlightEndTime);
+				}
 
 				FlightSkipTime = TimeSpan.FromSeconds(binaryReader.ReadDouble());
 
@@ -356,10 +363,10 @@ using UnityEngine;
 
 			binaryWriter.Write(PreventTutorialTunnelToBeClosed);
 
-			// Times are saved as culture-dependent text. Load parses them back under the current
-			// culture.
-			binaryWriter.Write(FlightStartTime.ToString());
-			binaryWriter.Write(TargetFlightEndTime.ToString());
+			// Times are saved as culture-independent round-trip text. Load also accepts older
+			// culture-dependent text under the current culture.
+			binaryWriter.Write(FlightStartTime.ToString("o", CultureInfo.InvariantCulture));
+			binaryWriter.Write(TargetFlightEndTime.ToString("o", CultureInfo.InvariantCulture));
 
 			// The skip time is stored as seconds and rebuilt with TimeSpan.FromSeconds.
 			binaryWriter.Write(FlightSkipTime.TotalSeconds);
