@@ -206,6 +206,7 @@ public class FlyingSystem : AirplaneSystem
 	bool StabilizePlaneWhenManualAssistanceDisabled { get { return stabilizePlaneWhenManualAssistanceDisabled; } set { stabilizePlaneWhenManualAssistanceDisabled = value; } }
 	bool StabilizeRollWhenManualAssistanceIsDisabled { get; set; }
 	bool StabilizePitchWhenManualAssistanceIsDisabled { get; set; }
+	bool StabilizeYawWhenManualAssistanceIsDisabled { get; set; }
 
 	//Others:
 	bool IsPlaneInStall { get { return Owner.CurrentWarningSystem != null ? Owner.CurrentWarningSystem.IsPlaneInStall : false; } }
@@ -275,11 +276,11 @@ public class FlyingSystem : AirplaneSystem
 
 		float targetAngle = TargetYawAngle;
 		float turningForce = TargetManualYawTurningForce;
-		bool shouldStabilize = StabilizeRollWhenManualAssistanceIsDisabled;
+		bool shouldStabilize = StabilizeYawWhenManualAssistanceIsDisabled;
 		SetManualInputVariables(value, ManualInputForceToRollAngle, ref targetAngle, ref turningForce, ref shouldStabilize);
 		TargetYawAngle = targetAngle;
 		TargetManualYawTurningForce = turningForce;
-		StabilizeRollWhenManualAssistanceIsDisabled = shouldStabilize;
+		StabilizeYawWhenManualAssistanceIsDisabled = shouldStabilize;
 	}
 
 	public virtual void SetAutomaticHeading(float value)
@@ -634,7 +635,7 @@ public class FlyingSystem : AirplaneSystem
 
 	void YawManualFlying()
 	{
-		if (CanCalculateNewAxisForce(StabilizeRollWhenManualAssistanceIsDisabled))
+		if (CanCalculateNewAxisForce(StabilizeYawWhenManualAssistanceIsDisabled))
 		{
 			// When both target yaw and target roll are zero, the multiplier makes the force target
 			// 0, so the rudder eases back to neutral.
