@@ -271,17 +271,19 @@ public class ForceFeedbackCameraEffect : PropertiesCache
 
         //We are not initialized if we don't have main camera set
         //We also don't have main rigidbody assigned
-        if (TargetRigidbody == null && AirplanesMaster.Instance != null)
+        if (TargetRigidbody == null)
         {
             //Get player's airplane rigidbody
-            TargetRigidbody = PlayerAirplaneRigidbody;
+            if (AirplanesMaster.Instance != null)
+            {
+                TargetRigidbody = PlayerAirplaneRigidbody;
+            }
 
             //We will perform updates next frame
             return false;
         }
 
-        // Reached only once a rigidbody is set, or when AirplanesMaster.Instance is missing and
-        // TargetRigidbody may still be null.
+        // Reached only once a rigidbody is set.
         return true;
     }
 
