@@ -125,7 +125,21 @@ public class GameSaveManager : PropertiesCache
 
  
 
-        public BinaryWriter CurrentBinaryWriter { get; private set; }
+        private BinaryWriter currentBinaryWriter;
+
+        /// <summary>
+        /// Fetching the writer means a save follows, so the old contents are dropped first and a
+        /// shorter save leaves no trailing bytes behind.
+        /// </summary>
+        public BinaryWriter CurrentBinaryWriter
+        {
+            get
+            {
+                if (CurrentFileStream != null) CurrentFileStream.SetLength(0);
+                return currentBinaryWriter;
+            }
+            private set { currentBinaryWriter = value; }
+        }
 
         public BinaryReader CurrentBinaryReader { get; private set; }
 
@@ -202,7 +216,7 @@ public class GameSaveManager : PropertiesCache
 
  
 
-            CurrentBinaryWriter.Close();
+            currentBinaryWriter.Close();
 
             CurrentBinaryReader.Close();
 
