@@ -22,7 +22,7 @@ public class HideObjectWhenFarFromCamera : PropertiesCache
     float                       VisibleRearDistancePeak         { get { return visibleRearDistancePeak; } }
     float                       DistanceCheckInterval           { get { return distanceCheckInterval; } }
     float                       VisibleDistancePeak             { get { return visibleDistancePeak; ; } }
-    Transform                   CurrentCamera                   { get { return Camera.current != null ? Camera.current.transform : null; } }
+    Transform                   CurrentCamera                   { get { return Camera.main != null ? Camera.main.transform : null; } }
     MeshRenderer                TargetRenderer                  { get; set; }
     float                       NextDistanceCheckTime           { get; set; }
 
