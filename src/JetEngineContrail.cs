@@ -201,18 +201,17 @@ public class JetEngineContrail : PropertiesCache
         ParticleSystem.Particle[] cacheParticles = new ParticleSystem.Particle[ContrailParticleSystem.maxParticles];
 
         //Get particles
-        ContrailParticleSystem.GetParticles(cacheParticles);
+        int aliveCount = ContrailParticleSystem.GetParticles(cacheParticles);
 
         //Move particles
-        for (int i = 0; i < cacheParticles.Length; i++)
+        for (int i = 0; i < aliveCount; i++)
         {
-            // Moves every slot of the full buffer, including slots past the live count that
-            // GetParticles left untouched.
+            // Moves only the slots filled by GetParticles with live particles.
             cacheParticles[i].position += direction;
         }
 
         //Set particles
-        ContrailParticleSystem.SetParticles(cacheParticles, cacheParticles.Length);
+        ContrailParticleSystem.SetParticles(cacheParticles, aliveCount);
     }
 
     /// <summary>
