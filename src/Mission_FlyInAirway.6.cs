@@ -408,7 +408,7 @@ public partial class Mission_FlyInAirway : uScriptLogic
       {
       
       if(CheckDebugBreak("164cd475-5b38-4815-8511-32ca20ee1b0c", "Set_Target_All_Axis_Angle", new ContinueExecution(Relay_In_190))) { return;}
-         logic_uScriptAct_SetTargetAllAxisAngle_rollAngle_190 = Floor_Disable_TargetPitchAngle;
+         logic_uScriptAct_SetTargetAllAxisAngle_pitchAngle_190 = Floor_Disable_TargetPitchAngle;
          logic_uScriptAct_SetTargetAllAxisAngle_airplaneController_190 = local_PlayerAirplaneController_AirplaneController;
          logic_uScriptAct_SetTargetAllAxisAngle_uScriptAct_SetTargetAllAxisAngle_190.In(logic_uScriptAct_SetTargetAllAxisAngle_rollAngle_190, logic_uScriptAct_SetTargetAllAxisAngle_pitchAngle_190, logic_uScriptAct_SetTargetAllAxisAngle_yawAngle_190, logic_uScriptAct_SetTargetAllAxisAngle_airplaneController_190);
       bool logic_uScriptAct_SetTargetAllAxisAngle_Out_190 = logic_uScriptAct_SetTargetAllAxisAngle_uScriptAct_SetTargetAllAxisAngle_190.Out;
