@@ -127,12 +127,16 @@ public class Player : PropertiesCache, ISave
         if (binaryReader == null) { return; }
         // Defaults are set first, so a stream that ends early keeps the defaults for every field
         // that was not yet read.
+        int         pendingXP = NoAccountTotalXP;
+        int         pendingMoney = NoAccountTotalMoney;
         SetDefaultData();
+        int         mergedXP = pendingXP - NoAccountTotalXP;
+        int         mergedMoney = pendingMoney - NoAccountTotalMoney;
 
         try
         {
-            TotalXP                     = binaryReader.ReadInt32();
-            TotalMoney                  = binaryReader.ReadInt32();
+            TotalXP                     = binaryReader.ReadInt32() + mergedXP;
+            TotalMoney                  = binaryReader.ReadInt32() + mergedMoney;
             TotalFuel                   = binaryReader.ReadInt32();
 
             PilotName                   = binaryReader.ReadString();
