@@ -232,6 +232,7 @@ public class PlayerProfileGUIModel : Model
 		// Several handlers attach to each popup result and all run for that result.
 		PopUpManager.Instance.LastAddedPopUpController.AttachToSuccessEvent( TutorialManager.Instance.ResetTutorialState ) ;
 		PopUpManager.Instance.LastAddedPopUpController.AttachToSuccessEvent( TutorialManager.Instance.StartTutorialMissionAtNextTime ) ;
+		PopUpManager.Instance.LastAddedPopUpController.AttachToSuccessEvent( this.LoadMainMenuLevel ) ;
 		PopUpManager.Instance.LastAddedPopUpController.AttachToFailEvent( TutorialManager.Instance.TurnOffFirstPartOfTutorial ) ;
 		PopUpManager.Instance.LastAddedPopUpController.AttachToFailEvent( this.LoadMainMenuLevel ) ;
 	}
