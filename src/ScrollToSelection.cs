@@ -169,9 +169,8 @@ public class ScrollToSelection : PropertiesCache
             currentChildIndex++;
         }
 
-        // Maps child index to 0..1, e.g. child 2 of 5 gives 2/4 = 0.5. A single child gives 0/0,
-        // which is NaN.
-        float targetPosition = (float)currentChildIndex / (float)(CurrentGridContainer.childCount - 1);
+        // Maps child index to 0..1, e.g. child 2 of 5 gives 2/4 = 0.5. A single child maps to 0.
+        float targetPosition = CurrentGridContainer.childCount > 1 ? (float)currentChildIndex / (float)(CurrentGridContainer.childCount - 1) : 0.0f;
         StartCoroutine(ScrollToTargetPosition(targetPosition));
     }
 
