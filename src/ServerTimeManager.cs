@@ -129,12 +129,12 @@ public class ServerTimeManager : PropertiesCache
 
 		try
 		{
-			HttpWebResponse response = (HttpWebResponse)Request.EndGetResponse(result);
-
+			using (HttpWebResponse response = (HttpWebResponse)Request.EndGetResponse(result))
 			if (response.StatusCode == HttpStatusCode.OK)
 			{
-				StreamReader reader = new StreamReader(response.GetResponseStream());
-				string text = reader.ReadToEnd();
+				string text;
+				using (StreamReader reader = new StreamReader(response.GetResponseStream()))
+					text = reader.ReadToEnd();
 				string serverTime = Regex.Match(text, "(?<=\\btime=\")[^\"]*").Value;
 
 				// The value in the time attribute is microseconds since the Unix epoch, e.g.
@@ -154,6 +154,9 @@ public class ServerTimeManager : PropertiesCache
 		{
 			//No server conection
 			HaveServerConection = false;
+			WebException webException = e as WebException;
+			if (webException != null && webException.Response != null)
+				webException.Response.Close();
 			Debug.Log(e);
 		}
 	}
