@@ -91,9 +91,9 @@ public class SpawnMissionCheckpointsOnCurve : DrawPrefabsOnCurve
             //Iterate
             for (int visibleObjIndex = 0; visibleObjIndex < VisibleCheckpointsCount; visibleObjIndex++)
             {
-                // Window starts at the checkpoint itself, so each one re-enables itself along with
-                // the next ones; with a count of 2, checkpoint 3 enables 3 and 4.
-                objectsToEnable.Add(PrefabsContainer.GetChild(i + visibleObjIndex).gameObject);
+                // Window starts after the checkpoint itself, so each one enables only
+                // the next ones; with a count of 2, checkpoint 3 enables 4 and 5.
+                objectsToEnable.Add(PrefabsContainer.GetChild(i + 1 + visibleObjIndex).gameObject);
             }
 
             //Set up
