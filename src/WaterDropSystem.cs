@@ -122,10 +122,10 @@ public class WaterDropSystem : AirplaneSystem
         // disabled or empty.
         UpdateDropButton();
 
-        if (Input.GetKey(KeyCode.F4))
+        if (!IsSystemDisable && Input.GetKey(KeyCode.F4))
         {
             float modifer = 1f;
-            float amount = 300f * Time.fixedDeltaTime * modifer;
+            float amount = 300f * Time.deltaTime * modifer;
 
             if (amount + CurrentWaterCapacityInLiters > MaxWaterCapacityInLiters)
             {
