@@ -21,8 +21,8 @@ public class WorldMapAirborneAirplanesGridModel : MenuGridModel
 			WorldMapFlyingAirplaneTileController flyingAirplaneTileController = LoadedGridTiles[i].GetComponent<WorldMapFlyingAirplaneTileController>();
 			
 			TimeSpan flightRemainingTime = flightTunnels[i].GetRemainingTime();
-			// The three parts are joined with no separator. For 1 h 5 min 9 s the text is "10509".
-			string formattedFlightTimeText = string.Format("{0}{1}{2}", flightRemainingTime.Hours.ToString("#0"), flightRemainingTime.Minutes.ToString("00"), flightRemainingTime.Seconds.ToString("00"));
+			// The three parts are joined with colons. For 1 h 5 min 9 s the text is "1:05:09".
+			string formattedFlightTimeText = string.Format("{0}:{1}:{2}", flightRemainingTime.Hours.ToString("#0"), flightRemainingTime.Minutes.ToString("00"), flightRemainingTime.Seconds.ToString("00"));
 			
 			// This counts every purchased airplane of the same type, not only the airborne ones.
 			int purchasedAirplanesCountByType = InternationalAirplaneManager.Instance.GetPurchasedAirplanesCountByType(flightTunnels[i].AirplaneIdentifier);
@@ -55,7 +55,7 @@ public class WorldMapAirborneAirplanesGridModel : MenuGridModel
 			SetUpGridButton(flyingAirplaneTileController.gameObject);
 
 			TimeSpan flightRemainingTime = flightTunnels[i].GetRemainingTime();
-			string formattedFlightTimeText = string.Format("{0}{1}{2}", flightRemainingTime.Hours.ToString("#0"), flightRemainingTime.Minutes.ToString("00"), flightRemainingTime.Seconds.ToString("00"));
+			string formattedFlightTimeText = string.Format("{0}:{1}:{2}", flightRemainingTime.Hours.ToString("#0"), flightRemainingTime.Minutes.ToString("00"), flightRemainingTime.Seconds.ToString("00"));
 			string destinationAirportName = InternationalAirportsManager.Instance.AirportsCollection[flightTunnels[i].DestinationPointIndex].AirportLocationName;
 
 			int purchasedAirplanesCountByType = InternationalAirplaneManager.Instance.GetPurchasedAirplanesCountByType(flightTunnels[i].AirplaneIdentifier);
