@@ -107,14 +107,17 @@ public class YawStabilizationSystem : AirplaneSystem {
 	private float CurrentRollInputValue { get; set; }
 
 	/// <summary>
-	/// Plain average of the yaw surfaces' inputs. An empty list divides 0 by 0 and returns NaN,
-	/// which then flows into every torque below.
+	/// Plain average of the yaw surfaces' inputs. An empty list returns 0.
 	/// </summary>
 	public float GetRuddersInput() {
 		float averageInput = 0f;
 
 		foreach (ControlSurface controlSurface in this.ControlSurfacesYawCollection) {
 			averageInput += controlSurface.Input;
+		}
+
+		if(this.ControlSurfacesYawCollection.Count == 0) {
+			return 0f;
 		}
 
 		return averageInput / this.ControlSurfacesYawCollection.Count;
