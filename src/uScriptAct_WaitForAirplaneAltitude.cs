@@ -61,7 +61,7 @@ public class uScriptAct_WaitForAirplaneAltitude : uScriptLogic
 
     private void TryToSendEvent()
     {
-        if (this.StabilizationTimeLeft > 0.0f)
+        if (this.IsEventSend == false)
         {
             // Counts down by frame time. With 2 s and 0.5 s frames, it fires on the fourth frame
             // in a row inside the band.
