@@ -77,14 +77,15 @@ public class uScriptAct_WaitForAirplaneHeading : uScriptLogic
     private bool CheckConditionsToApprovePlaneHeading()
     {
         float heading = this.Actor.CurrentThrottleSystem.CurrentHeadingInDegrees;
-        // Plain numeric comparison, inclusive. Target 90 with inaccuracy 10 accepts 80 through
+        float delta = UnityEngine.Mathf.DeltaAngle(this.TargetHeading, heading);
+        // Shortest angular difference, inclusive. Target 90 with inaccuracy 10 accepts 80 through
         // 100.
-        if (heading < (this.TargetHeading - this.HeadingInaccuracy))
+        if (delta < -this.HeadingInaccuracy)
         {
             return false;
         }
 
-        if (heading > (this.TargetHeading + this.HeadingInaccuracy))
+        if (delta > this.HeadingInaccuracy)
         {
             return false;
         }
