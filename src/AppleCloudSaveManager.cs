@@ -708,10 +708,10 @@ public class AppleCloudSaveManager : MonoBehaviour
         catch(System.Exception e)
         {
             Debug.Log("[AppleCloudSaveManager] There was a problem reading the downloaded cloud save file: " + e);
+            binaryReader.Close();
+            return false;
         }
 
-        // Returns true even when reading threw part way, so the files written before the error are
-        // still loaded.
         binaryReader.Close();
 
         return true;
