@@ -70,6 +70,61 @@ public class CloudTests : GameTest
 		Assert.Equal(LevelSettings.AllLevels.Level_103_PlayerProfile.ToString(), SceneManager.GetActiveScene().name);
 	}
 
+	[Fact]
+	public void AnOlderCloudSaveIsRefusedAndTheLocalGameplayTimeStays()
+	{
+		Boot();
+		GoogleAnalyticsManager.Instance.SetTotalGameplayTime(10f);
+		Player.Instance.AddMoney(100);
+		EngineHost.Step();
+		string snapshot = Directory.GetFiles(Path.Combine(dataFolder, "CloudSaves"), "*", SearchOption.AllDirectories)[0];
+		byte[] olderSave = File.ReadAllBytes(snapshot);
+		GoogleAnalyticsManager.Instance.SetTotalGameplayTime(1000f);
+		Player.Instance.AddMoney(5000);
+		EngineHost.Step();
+		int money = Player.Instance.TotalMoney;
+
+		// The cloud holds the save from before the last hours of play.
+		File.WriteAllBytes(snapshot, olderSave);
+		Click("OptionsButton");
+		Click("CloudSaveButton");
+		EngineHost.Run(300);
+
+		Assert.Equal(money, Player.Instance.TotalMoney);
+		Assert.True(GoogleAnalyticsManager.Instance.TotalGameplayTime >= 1000f);
+	}
+
+	[Fact]
+	public void ProgressMadeWithoutAProfileJoinsTheOneProfileACloudSaveBringsBack()
+	{
+		Boot();
+		ProfileManager.Instance.AddNewProfileName("Anna");
+		Player.Instance.PilotName = "Anna";
+		GoogleAnalyticsManager.Instance.SetTotalGameplayTime(100f);
+		Player.Instance.AddMoney(5000);
+		EngineHost.Step();
+		int savedMoney = Player.Instance.TotalMoney;
+		string cloudFolder = Path.Combine(dataFolder, "CloudSaves");
+		string snapshot = Directory.GetFiles(cloudFolder, "*", SearchOption.AllDirectories)[0];
+		byte[] profileSave = File.ReadAllBytes(snapshot);
+
+		// Another device, played a little with no profile before the cloud save is asked for.
+		EngineHost.Reset();
+		foreach (string file in Directory.GetFiles(dataFolder))
+			File.Delete(file);
+		Directory.Delete(cloudFolder, true);
+		Boot();
+		Player.Instance.AddMoney(700);
+		EngineHost.Step();
+		File.WriteAllBytes(snapshot, profileSave);
+		Click("OptionsButton");
+		Click("CloudSaveButton");
+		EngineHost.Run(300);
+
+		Assert.Equal("anna", ProfileManager.Instance.CurrentProfileName);
+		Assert.Equal(savedMoney + 700, Player.Instance.TotalMoney);
+	}
+
 	#endregion
 
 	#region Achievements and leaderboards
