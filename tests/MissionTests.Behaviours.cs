@@ -214,6 +214,28 @@ public partial class MissionTests
 	}
 
 	[Fact]
+	public void CrashWhileTooFastShowsTheCrashNotTheOverspeedFail()
+	{
+		AirplaneController airplane = StartMission("Missions/Mission_PerformActionSetSpeed");
+		FlyAt(airplane, new Vector3(0f, 300f, 500f), 0f, 200f / 1.943844f);
+		PlayUntilMissionEnds(160);
+		Assert.NotNull(GameObject.Find("SpeedWarning"));
+
+		// Into the runway at 150 m/s just before the overspeed time runs out; the wreck slides on
+		// too fast while the crash information is read, and the overspeed fail's trigger turns on.
+		FlyAt(airplane, new Vector3(0f, 0.1f, 500f), 0f, 150f);
+		airplane.CachedRigidbody.isKinematic = false;
+		EngineHost.Run(300);
+		Assert.True(airplane.IsAirplaneCrashed);
+		Assert.NotNull(GameObject.Find("OverspeedFail"));
+
+		Assert.Equal(LanguageManager.Instance.GetFinalTextForCurrentLanguage("MISSION_CRASH_INFORMATION_SHORT"), PlayerMessage());
+		string overspeed = LanguageManager.Instance.GetFinalTextForCurrentLanguage("MISSION_SET_SPEED_OVERSPEED");
+		Assert.DoesNotContain(PopUpsShownDuring(60), texts => texts.Contains(overspeed));
+		Assert.True(missionFailed);
+	}
+
+	[Fact]
 	public void FlightXPIsAddedForTheTakeOffAndTheLanding()
 	{
 		AirplaneController airplane = StartMission("Missions/Mission_PerformActionSetHeading");
