@@ -59,7 +59,7 @@ public class uScriptAct_WaitForAirplaneHeading : uScriptLogic
 
     private void TryToSendEvent()
     {
-        if (this.StabilizationTimeLeft > 0.0f)
+        if (this.IsEventSend == false)
         {
             // With 1 s and 0.25 s frames, it fires on the fourth frame in a row inside the band.
             this.StabilizationTimeLeft -= UnityEngine.Time.deltaTime;
