@@ -59,7 +59,7 @@ public class uScriptAct_WaitForAirplaneSpeed : uScriptLogic
 
     private void TryToSendEvent()
     {
-        if (this.StabilizationTimeLeft > 0.0f)
+        if (this.IsEventSend == false)
         {
             // With 3 s and 1 s frames, it fires on the third frame in a row inside the band.
             this.StabilizationTimeLeft -= UnityEngine.Time.deltaTime;
