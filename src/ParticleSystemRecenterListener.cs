@@ -45,16 +45,16 @@ public class ParticleSystemRecenterListener : WorldRecenterListener {
 		
 		ParticleSystem.Particle[] Particles;
 		
-		// The buffer is sized to maxParticles; GetParticles fills only the live ones, so all slots
-		// are shifted and written back.
+		// The buffer is sized to maxParticles; GetParticles fills only the live ones, so only
+		// those are shifted and written back.
 		Particles = new ParticleSystem.Particle[TargetParticleSystem.maxParticles];
-		TargetParticleSystem.GetParticles(Particles);
+		int aliveCount = TargetParticleSystem.GetParticles(Particles);
 		
-		for (int i = 0; i < Particles.Length; i++) {
+		for (int i = 0; i < aliveCount; i++) {
 			Particles[i].position += direction;
 		}	
 		
-		TargetParticleSystem.SetParticles(Particles, Particles.Length);
+		TargetParticleSystem.SetParticles(Particles, aliveCount);
 		
 		// Emission is turned back on after the shift, so a listener always leaves its system
 		// emitting.
