@@ -119,6 +119,23 @@ public class AirplaneTests : GameTest
 	}
 
 	[Fact]
+	public void WithoutAssistanceLettingGoOfTheRollLevelsTheWingsWhileTheRudderIsHeld()
+	{
+		AirplaneController airplane = StartFlight();
+		FlyingSystem flying = airplane.CurrentFlyingSystem;
+		TakeOff(airplane);
+		flying.DisableManualAssistanceActive();
+
+		Fly("Roll", 1f, 60);
+		Assert.True(flying.CurrentRollValue < -10f, "roll " + flying.CurrentRollValue);
+		// A held rudder leaves the roll's own stabilisation alone.
+		Input.SetAxis("Yaw", 0.2f);
+		Fly("Roll", 0f, 300);
+
+		Assert.True(Mathf.Abs(flying.CurrentRollValue) < 5f, "roll " + flying.CurrentRollValue);
+	}
+
+	[Fact]
 	public void FlapsLiftTheAirplaneAndLowerTheStallSpeed()
 	{
 		AirplaneController airplane = StartFlight();
