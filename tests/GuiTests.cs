@@ -241,6 +241,19 @@ public class GuiTests : GameTest
 		Assert.False(string.IsNullOrEmpty(TextOf("ControlLayout")));
 	}
 
+	[Fact]
+	public void OptionsWorkOnAPlatformWithoutAControlProfile()
+	{
+		// The control data has no macOS profile.
+		EngineHost.Platform = RuntimePlatform.OSXPlayer;
+		Boot();
+		Click("OptionsButton");
+		Click("ControlLayoutButton");
+
+		Assert.Equal(QualitySettings.names[QualitySettings.GetQualityLevel()], TextOf("GraphicsQuality"));
+		Assert.False(string.IsNullOrEmpty(TextOf("HUDHiding")));
+	}
+
 	#endregion
 
 	#region Player profile
@@ -260,6 +273,25 @@ public class GuiTests : GameTest
 		Assert.Equal(LanguageManager.Instance.GetFinalTextForCurrentLanguage(PopUpManager.Instance.FillProfileInformationKey), TextOf("PopUpMessage"));
 		Click("OK");
 		Assert.Null(PopUpManager.Instance.CurrentPopUpController);
+	}
+
+	[Fact]
+	public void ASecondProfileGoesToTheMenuWhenTheTutorialIsTakenAgain()
+	{
+		Boot();
+		foreach (string company in new[] { "Blue Air", "Red Air" })
+		{
+			Click("ProfileButton");
+			EngineHost.Run(BootFrames);
+			Click("NewProfile");
+			Program.Run("type PilotName Ann");
+			Program.Run("type CompanyName " + company);
+			Click("ChooseProfile", BootFrames);
+		}
+
+		Assert.True(IsShown("ConfirmationPopUp(Clone)"));
+		Click("Yes", BootFrames);
+		Assert.Equal(LevelSettings.AllLevels.Level_101_MainMenu.ToString(), SceneManager.GetActiveScene().name);
 	}
 
 	#endregion
