@@ -182,7 +182,7 @@ public class AirplaneTests : GameTest
 
 	private float RollOutDistance(float brake)
 	{
-		EngineHost.Reset();
+		NewProcess();
 		AirplaneController airplane = StartFlight();
 		Fly("Throttle", 1f, 300);
 		Fly("Throttle", 0f, 1);

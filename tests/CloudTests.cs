@@ -28,7 +28,7 @@ public class CloudTests : GameTest
 		byte[] snapshot = File.ReadAllBytes(snapshots[0]);
 
 		// Another device, with nothing saved and nothing in the cloud when it starts.
-		EngineHost.Reset();
+		NewProcess();
 		foreach (string file in Directory.GetFiles(dataFolder))
 			File.Delete(file);
 		Directory.Delete(cloudFolder, true);
@@ -109,7 +109,7 @@ public class CloudTests : GameTest
 		byte[] profileSave = File.ReadAllBytes(snapshot);
 
 		// Another device, played a little with no profile before the cloud save is asked for.
-		EngineHost.Reset();
+		NewProcess();
 		foreach (string file in Directory.GetFiles(dataFolder))
 			File.Delete(file);
 		Directory.Delete(cloudFolder, true);

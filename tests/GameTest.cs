@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Reflection;
 using System.Threading;
 using UnityEngine;
 using UnityEngine.SceneManagement;
@@ -18,7 +19,7 @@ public abstract class GameTest : IDisposable
 
 	protected GameTest()
 	{
-		EngineHost.Reset();
+		NewProcess();
 		dataFolder = Path.Combine(Path.GetTempPath(), "game-tests-" + Guid.NewGuid().ToString("N"));
 		Directory.CreateDirectory(dataFolder);
 		EngineHost.DataFolder = dataFolder;
@@ -34,10 +35,18 @@ public abstract class GameTest : IDisposable
 		EngineHost.Run(300);
 	}
 
+	/// <summary>Resets the engine and what the game keeps in static members, as a new process starts with.</summary>
+	protected static void NewProcess()
+	{
+		EngineHost.Reset();
+		foreach (string name in new[] { "NoAccountTotalXP", "NoAccountTotalMoney" })
+			typeof(Player).GetProperty(name, BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, 0);
+	}
+
 	/// <summary>Ends the running game and starts it again on the same data folder.</summary>
 	protected static void Restart()
 	{
-		EngineHost.Reset();
+		NewProcess();
 		Boot();
 	}
 

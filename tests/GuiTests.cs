@@ -86,7 +86,7 @@ public class GuiTests : GameTest
 		Click("WorldMapButton");
 		Assert.Equal(LevelSettings.AllLevels.Level_105_WorldMap, LevelLoader.Instance.LevelToLoad);
 
-		EngineHost.Reset();
+		NewProcess();
 		Boot();
 		Click("ProfileButton");
 		EngineHost.Run(BootFrames);
@@ -214,7 +214,7 @@ public class GuiTests : GameTest
 
 		// Closing the options saves them.
 		Click("OK");
-		EngineHost.Reset();
+		NewProcess();
 		Boot();
 
 		Assert.Equal(invertMode, InputSettings.Instance.CameraAxisInvertMode);

@@ -122,7 +122,7 @@ public partial class HangarTests
 		Click("UpgradeTile0/PurchaseUpgrade");
 		Click("UpgradeTile0/UninstallUpgrade");
 
-		EngineHost.Reset();
+		NewProcess();
 		BootInto("HangarButton");
 
 		Assert.True(Owned(CessnaIndex).IsUpgradeOwned("CESSNA_172_ENGINE_1"));

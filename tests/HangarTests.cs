@@ -178,7 +178,7 @@ public partial class HangarTests : GameTest
 		Click("Airport_KIAD");
 		Click("StartFlight");
 
-		EngineHost.Reset();
+		NewProcess();
 		BootInto("WorldMapButton");
 
 		InternationalAirplanesCollection fleet = InternationalAirplaneManager.Instance.GetPurchasedAirplanesCollections()[0];

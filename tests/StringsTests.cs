@@ -101,7 +101,7 @@ public class StringsTests : GameTest
 		Assert.Equal("Mission failed", failScreen.Find("MissionFailed").GetComponent<Text>().text);
 
 		// A mission graph's own fail component: too fast for too long.
-		EngineHost.Reset();
+		NewProcess();
 		airplane = StartMission("Missions/Mission_PerformActionSetSpeed");
 		FlyAt(airplane, new Vector3(0f, 300f, 500f), 0f, 200f);
 		PlayUntilMissionEnds();
