@@ -104,10 +104,10 @@ public class Component_AddXPAfterTriggerInteract : uScriptLogic
       // node Updates for this frame.
       if (m_ContinueExecution != null)
       {
-         ContinueExecution moveNext = m_ContinueExecution;
+         ContinueExecution continueExecution = m_ContinueExecution;
          m_ContinueExecution = null;
          m_Breakpoint = false;
-         moveNext();
+         continueExecution();
          return;
       }
       

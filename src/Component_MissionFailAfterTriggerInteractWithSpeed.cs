@@ -256,10 +256,10 @@ public class Component_MissionFailAfterTriggerInteractWithSpeed : uScriptLogic
       {
          // The continuation is cleared before it runs, so it can set a new breakpoint without that
          // being erased afterwards.
-         ContinueExecution cache = m_ContinueExecution;
+         ContinueExecution continueExecution = m_ContinueExecution;
          m_ContinueExecution = null;
          m_Breakpoint = false;
-         cache ();
+         continueExecution ();
          return;
       }
       

@@ -254,10 +254,10 @@ public class Component_PlayAltitudeSound2D : uScriptLogic
       {
         // The continuation is cleared and m_Breakpoint reset before invoking it. That way, a break
         // reached during the replay can store a new continuation without being overwritten.
-        ContinueExecution x = m_ContinueExecution;
+        ContinueExecution continueExecution = m_ContinueExecution;
         m_ContinueExecution = null;
         m_Breakpoint = false;
-        x();
+        continueExecution();
       }
       else
       {

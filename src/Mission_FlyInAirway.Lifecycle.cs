@@ -350,10 +350,10 @@ public partial class Mission_FlyInAirway : uScriptLogic
 		// and mission-fail nodes.
 		if(m_ContinueExecution != null)
 		{
-			ContinueExecution tmpNode = m_ContinueExecution;
+			ContinueExecution continueExecution = m_ContinueExecution;
 			m_ContinueExecution = null;
 			m_Breakpoint = false;
-			tmpNode();
+			continueExecution();
 			return;
 		}
 		UpdateEditorValues();

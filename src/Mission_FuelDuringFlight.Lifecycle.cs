@@ -274,12 +274,12 @@ relayCallCount = 0;
 }
 // A relay paused at a debug break left its continuation here. It is taken and cleared before being
 // called so it runs once, and the return skips the normal polling for this frame.
-ContinueExecution __cb = m_ContinueExecution;
+ContinueExecution continueExecution = m_ContinueExecution;
 m_ContinueExecution = null;
-if ( __cb != null )
+if ( continueExecution != null )
 {
 m_Breakpoint = false;
-__cb();
+continueExecution();
 return;
 }
 // Editor values are refreshed and listeners re-synced before the nodes poll, so polling sees the

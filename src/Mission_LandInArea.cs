@@ -293,10 +293,10 @@ public class Mission_LandInArea : uScriptLogic
       // before invoking, so the re-run relay can set a new one.
       if (m_ContinueExecution != null)
       {
-        ContinueExecution c = m_ContinueExecution;
+        ContinueExecution continueExecution = m_ContinueExecution;
         m_ContinueExecution = null;
         m_Breakpoint = false;
-        c.Invoke();
+        continueExecution.Invoke();
         // The frame that resumes from a breakpoint skips the editor refresh and the node polling.
         // They run again on the following frame.
         return;

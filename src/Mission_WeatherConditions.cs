@@ -257,12 +257,12 @@ public class Mission_WeatherConditions : uScriptLogic
       // the editor refresh for this frame.
       if( m_ContinueExecution != null )
       {
-          ContinueExecution a = m_ContinueExecution;
+          ContinueExecution continueExecution = m_ContinueExecution;
           m_ContinueExecution = null;
           // m_Breakpoint is reset first, or else CheckDebugBreak would return early at once and
           // the resumed node would never run.
           m_Breakpoint = false;
-          a();
+          continueExecution();
           return;
       }
       UpdateEditorValues();
