@@ -20,10 +20,10 @@ public partial class Mission_FuelDuringFlight : uScriptLogic
             // acts on an aircraft found earlier in the chain.
             this.logic_uScriptAct_SetAirplaneControllerState_airplaneController_10 = this.local_PlayerAirplaneController_AirplaneController;
             this.logic_uScriptAct_SetAirplaneControllerState_uScriptAct_SetAirplaneControllerState_10.Disable(this.logic_uScriptAct_SetAirplaneControllerState_airplaneController_10);
-            bool bool3 = this.logic_uScriptAct_SetAirplaneControllerState_uScriptAct_SetAirplaneControllerState_10.Out;
+            bool test = this.logic_uScriptAct_SetAirplaneControllerState_uScriptAct_SetAirplaneControllerState_10.Out;
             // Controls are disabled first and the freeze runs only after that, so the player
             // cannot fight the position lock.
-            if ( bool3 == true )
+            if ( test == true )
             {
                 // Only the Y axis is frozen from here; the X, Z and unfreeze variants share node
                 // 53 and are not reached from this chain.
@@ -54,10 +54,10 @@ public partial class Mission_FuelDuringFlight : uScriptLogic
             {
                 this.local_PlayerPlaneGameObject_UnityEngine_GameObject_previous = this.local_PlayerPlaneGameObject_UnityEngine_GameObject;
             }
-            bool bool3 = this.logic_uScriptAct_GetPlayerAirplane_uScriptAct_GetPlayerAirplane_13.Out;
+            bool test = this.logic_uScriptAct_GetPlayerAirplane_uScriptAct_GetPlayerAirplane_13.Out;
             // The fuel receiver lookup runs only when the player aircraft query reports Out, so
             // the receiver is never searched on a missing controller.
-            if ( bool3 == true )
+            if ( test == true )
             {
                 this.Relay_In_18();
             }
@@ -148,9 +148,9 @@ public partial class Mission_FuelDuringFlight : uScriptLogic
             {
                 this.local_PlayerAirplaneFuelReceiver_UnityEngine_GameObject_previous = this.local_PlayerAirplaneFuelReceiver_UnityEngine_GameObject;
             }
-            bool bool3 = this.logic_uScriptAct_GetAirplaneFuelReceiver_uScriptAct_GetAirplaneFuelReceiver_18.Out;
+            bool test = this.logic_uScriptAct_GetAirplaneFuelReceiver_uScriptAct_GetAirplaneFuelReceiver_18.Out;
             // Node 7 is reached only when the receiver lookup reports Out.
-            if ( bool3 == true )
+            if ( test == true )
             {
                 this.Relay_In_7();
             }
@@ -175,8 +175,8 @@ public partial class Mission_FuelDuringFlight : uScriptLogic
             // here is later applied to the player aircraft.
             this.logic_uScriptAct_GetRotationFromTransform_uScriptAct_GetRotationFromTransform_23.In(this.logic_uScriptAct_GetRotationFromTransform_target_23, this.logic_uScriptAct_GetRotationFromTransform_getLocal_23, out this.logic_uScriptAct_GetRotationFromTransform_rotation_23, out this.logic_uScriptAct_GetRotationFromTransform_eulerAngle_23);
             this.local_RefuelingAirplaneRotation_UnityEngine_Quaternion = this.logic_uScriptAct_GetRotationFromTransform_rotation_23;
-            bool bool3 = this.logic_uScriptAct_GetRotationFromTransform_uScriptAct_GetRotationFromTransform_23.Out;
-            if ( bool3 == true )
+            bool test = this.logic_uScriptAct_GetRotationFromTransform_uScriptAct_GetRotationFromTransform_23.Out;
+            if ( test == true )
             {
                 this.Relay_In_28();
             }
@@ -205,8 +205,8 @@ public partial class Mission_FuelDuringFlight : uScriptLogic
             this.logic_uScriptAct_GetTransform_Target_24 = this.RefuelingAirplane;
             this.logic_uScriptAct_GetTransform_uScriptAct_GetTransform_24.In(this.logic_uScriptAct_GetTransform_Target_24, out this.logic_uScriptAct_GetTransform_targetTransform_24);
             this.local_RefuelingAirplaneTransform_UnityEngine_Transform = this.logic_uScriptAct_GetTransform_targetTransform_24;
-            bool bool3 = this.logic_uScriptAct_GetTransform_uScriptAct_GetTransform_24.Out;
-            if ( bool3 == true )
+            bool test = this.logic_uScriptAct_GetTransform_uScriptAct_GetTransform_24.Out;
+            if ( test == true )
             {
                 this.Relay_In_23();
             }
@@ -228,8 +228,8 @@ public partial class Mission_FuelDuringFlight : uScriptLogic
             if ( CheckDebugBreak("884ae4b7-4757-4e33-9162-871259751ad5", "Set_Target_All_Axis_Angle", new Mission_FuelDuringFlight.ContinueExecution(this.Relay_In_27)) ) return;
             this.logic_uScriptAct_SetTargetAllAxisAngle_airplaneController_27 = this.local_PlayerAirplaneController_AirplaneController;
             this.logic_uScriptAct_SetTargetAllAxisAngle_uScriptAct_SetTargetAllAxisAngle_27.In(this.logic_uScriptAct_SetTargetAllAxisAngle_rollAngle_27, this.logic_uScriptAct_SetTargetAllAxisAngle_pitchAngle_27, this.logic_uScriptAct_SetTargetAllAxisAngle_yawAngle_27, this.logic_uScriptAct_SetTargetAllAxisAngle_airplaneController_27);
-            bool bool3 = this.logic_uScriptAct_SetTargetAllAxisAngle_uScriptAct_SetTargetAllAxisAngle_27.Out;
-            if ( bool3 == true )
+            bool test = this.logic_uScriptAct_SetTargetAllAxisAngle_uScriptAct_SetTargetAllAxisAngle_27.Out;
+            if ( test == true )
             {
                 // The order is set target angles, then disable control (10), then freeze Y (53).
                 this.Relay_Disable_10();
@@ -250,23 +250,23 @@ public partial class Mission_FuelDuringFlight : uScriptLogic
         if ( relayCallCount++ < MaxRelayCallCount )
         {
             if ( CheckDebugBreak("9766aca2-6e09-419a-829a-e973cbcc6d7b", "Set_Rotation_Quaternion", new Mission_FuelDuringFlight.ContinueExecution(this.Relay_In_28)) ) return;
-            // int11 is the write index into the target array; only slot 0 is filled, and the array
+            // index is the write index into the target array; only slot 0 is filled, and the array
             // grows to at least one element.
-            int int11 = 0;
+            int index = 0;
             if ( this.local_PlayerPlaneGameObject_UnityEngine_GameObject_previous != this.local_PlayerPlaneGameObject_UnityEngine_GameObject || this.m_RegisteredForEvents == false )
             {
                 this.local_PlayerPlaneGameObject_UnityEngine_GameObject_previous = this.local_PlayerPlaneGameObject_UnityEngine_GameObject;
             }
             // The array is grown only when it is too short. It is never shrunk, so any extra slots
             // left from earlier keep their old entries and are passed on as well.
-            if ( this.logic_uScriptAct_SetGameObjectRotationQ_Target_28.Length <= int11 ) System.Array.Resize(ref this.logic_uScriptAct_SetGameObjectRotationQ_Target_28, int11 + 1);
-            this.logic_uScriptAct_SetGameObjectRotationQ_Target_28[int11++] = this.local_PlayerPlaneGameObject_UnityEngine_GameObject;
+            if ( this.logic_uScriptAct_SetGameObjectRotationQ_Target_28.Length <= index ) System.Array.Resize(ref this.logic_uScriptAct_SetGameObjectRotationQ_Target_28, index + 1);
+            this.logic_uScriptAct_SetGameObjectRotationQ_Target_28[index++] = this.local_PlayerPlaneGameObject_UnityEngine_GameObject;
             this.logic_uScriptAct_SetGameObjectRotationQ_Rotation_28 = this.local_RefuelingAirplaneRotation_UnityEngine_Quaternion;
             // CoordinateSystem and AsOffset come from node fields not set here. With AsOffset the
             // quaternion would be combined with the current rotation instead of replacing it.
             this.logic_uScriptAct_SetGameObjectRotationQ_uScriptAct_SetGameObjectRotationQ_28.In(this.logic_uScriptAct_SetGameObjectRotationQ_Target_28, this.logic_uScriptAct_SetGameObjectRotationQ_Rotation_28, this.logic_uScriptAct_SetGameObjectRotationQ_CoordinateSystem_28, this.logic_uScriptAct_SetGameObjectRotationQ_AsOffset_28);
-            bool bool45 = this.logic_uScriptAct_SetGameObjectRotationQ_uScriptAct_SetGameObjectRotationQ_28.Out;
-            if ( bool45 == true )
+            bool test = this.logic_uScriptAct_SetGameObjectRotationQ_uScriptAct_SetGameObjectRotationQ_28.Out;
+            if ( test == true )
             {
                 this.Relay_In_124();
             }
@@ -287,8 +287,8 @@ public partial class Mission_FuelDuringFlight : uScriptLogic
             if ( CheckDebugBreak("404afc5d-b2e9-4214-bf41-830d8a0bb7c7", "Set_Bool", new Mission_FuelDuringFlight.ContinueExecution(this.Relay_True_32)) ) return;
             this.logic_uScriptAct_SetBool_uScriptAct_SetBool_32.True(out this.logic_uScriptAct_SetBool_Target_32);
             this.local_IsDocked_System_Boolean = this.logic_uScriptAct_SetBool_Target_32;
-            bool bool3 = this.logic_uScriptAct_SetBool_uScriptAct_SetBool_32.Out;
-            if ( bool3 == true )
+            bool test = this.logic_uScriptAct_SetBool_uScriptAct_SetBool_32.Out;
+            if ( test == true )
             {
                 // Both the True and False branches of node 32 lead to Relay_False_52, so changing
                 // the docked state always turns the tanker position display off.
@@ -311,8 +311,8 @@ public partial class Mission_FuelDuringFlight : uScriptLogic
             if ( CheckDebugBreak("404afc5d-b2e9-4214-bf41-830d8a0bb7c7", "Set_Bool", new Mission_FuelDuringFlight.ContinueExecution(this.Relay_False_32)) ) return;
             this.logic_uScriptAct_SetBool_uScriptAct_SetBool_32.False(out this.logic_uScriptAct_SetBool_Target_32);
             this.local_IsDocked_System_Boolean = this.logic_uScriptAct_SetBool_Target_32;
-            bool bool3 = this.logic_uScriptAct_SetBool_uScriptAct_SetBool_32.Out;
-            if ( bool3 == true )
+            bool test = this.logic_uScriptAct_SetBool_uScriptAct_SetBool_32.Out;
+            if ( test == true )
             {
                 this.Relay_False_52();
             }
@@ -335,8 +335,8 @@ public partial class Mission_FuelDuringFlight : uScriptLogic
             this.logic_uScriptCon_CompareString_A_34 = this.local_35_System_String;
             this.logic_uScriptCon_CompareString_B_34 = this.local_CHECK_FUELING_CONDITIONS_System_String;
             this.logic_uScriptCon_CompareString_uScriptCon_CompareString_34.In(this.logic_uScriptCon_CompareString_A_34, this.logic_uScriptCon_CompareString_B_34);
-            bool bool3 = this.logic_uScriptCon_CompareString_uScriptCon_CompareString_34.Same;
-            if ( bool3 == true )
+            bool test = this.logic_uScriptCon_CompareString_uScriptCon_CompareString_34.Same;
+            if ( test == true )
             {
                 this.Relay_In_149();
             }
@@ -448,8 +448,8 @@ public partial class Mission_FuelDuringFlight : uScriptLogic
             this.logic_uScriptCon_CompareString_A_42 = this.local_44_System_String;
             this.logic_uScriptCon_CompareString_B_42 = this.local_SET_FUELING_STATUS_System_String;
             this.logic_uScriptCon_CompareString_uScriptCon_CompareString_42.In(this.logic_uScriptCon_CompareString_A_42, this.logic_uScriptCon_CompareString_B_42);
-            bool bool3 = this.logic_uScriptCon_CompareString_uScriptCon_CompareString_42.Same;
-            if ( bool3 == true )
+            bool test = this.logic_uScriptCon_CompareString_uScriptCon_CompareString_42.Same;
+            if ( test == true )
             {
                 this.Relay_SetCaughtByArrestorCarrierCablesStatus_139();
             }
@@ -514,8 +514,8 @@ public partial class Mission_FuelDuringFlight : uScriptLogic
             if ( CheckDebugBreak("b83f4891-1548-47f4-8096-b0e8c04dcc8e", "Set_Freeze_Rigidbody_Position_State", new Mission_FuelDuringFlight.ContinueExecution(this.Relay_FreezeX_53)) ) return;
             this.logic_uScriptAct_SetFreezeRigidbodyPositionState_airplaneController_53 = this.local_PlayerAirplaneController_AirplaneController;
             this.logic_uScriptAct_SetFreezeRigidbodyPositionState_uScriptAct_SetFreezeRigidbodyPositionState_53.FreezeX(this.logic_uScriptAct_SetFreezeRigidbodyPositionState_airplaneController_53);
-            bool bool3 = this.logic_uScriptAct_SetFreezeRigidbodyPositionState_uScriptAct_SetFreezeRigidbodyPositionState_53.Out;
-            if ( bool3 == true )
+            bool test = this.logic_uScriptAct_SetFreezeRigidbodyPositionState_uScriptAct_SetFreezeRigidbodyPositionState_53.Out;
+            if ( test == true )
             {
                 this.Relay_FreezeAll_54();
             }
@@ -537,8 +537,8 @@ public partial class Mission_FuelDuringFlight : uScriptLogic
             if ( CheckDebugBreak("b83f4891-1548-47f4-8096-b0e8c04dcc8e", "Set_Freeze_Rigidbody_Position_State", new Mission_FuelDuringFlight.ContinueExecution(this.Relay_UnfreezeX_53)) ) return;
             this.logic_uScriptAct_SetFreezeRigidbodyPositionState_airplaneController_53 = this.local_PlayerAirplaneController_AirplaneController;
             this.logic_uScriptAct_SetFreezeRigidbodyPositionState_uScriptAct_SetFreezeRigidbodyPositionState_53.UnfreezeX(this.logic_uScriptAct_SetFreezeRigidbodyPositionState_airplaneController_53);
-            bool bool3 = this.logic_uScriptAct_SetFreezeRigidbodyPositionState_uScriptAct_SetFreezeRigidbodyPositionState_53.Out;
-            if ( bool3 == true )
+            bool test = this.logic_uScriptAct_SetFreezeRigidbodyPositionState_uScriptAct_SetFreezeRigidbodyPositionState_53.Out;
+            if ( test == true )
             {
                 this.Relay_FreezeAll_54();
             }
@@ -560,8 +560,8 @@ public partial class Mission_FuelDuringFlight : uScriptLogic
             if ( CheckDebugBreak("b83f4891-1548-47f4-8096-b0e8c04dcc8e", "Set_Freeze_Rigidbody_Position_State", new Mission_FuelDuringFlight.ContinueExecution(this.Relay_FreezeY_53)) ) return;
             this.logic_uScriptAct_SetFreezeRigidbodyPositionState_airplaneController_53 = this.local_PlayerAirplaneController_AirplaneController;
             this.logic_uScriptAct_SetFreezeRigidbodyPositionState_uScriptAct_SetFreezeRigidbodyPositionState_53.FreezeY(this.logic_uScriptAct_SetFreezeRigidbodyPositionState_airplaneController_53);
-            bool bool3 = this.logic_uScriptAct_SetFreezeRigidbodyPositionState_uScriptAct_SetFreezeRigidbodyPositionState_53.Out;
-            if ( bool3 == true )
+            bool test = this.logic_uScriptAct_SetFreezeRigidbodyPositionState_uScriptAct_SetFreezeRigidbodyPositionState_53.Out;
+            if ( test == true )
             {
                 this.Relay_FreezeAll_54();
             }
@@ -582,8 +582,8 @@ public partial class Mission_FuelDuringFlight : uScriptLogic
             if ( CheckDebugBreak("b83f4891-1548-47f4-8096-b0e8c04dcc8e", "Set_Freeze_Rigidbody_Position_State", new Mission_FuelDuringFlight.ContinueExecution(this.Relay_UnfreezeY_53)) ) return;
             this.logic_uScriptAct_SetFreezeRigidbodyPositionState_airplaneController_53 = this.local_PlayerAirplaneController_AirplaneController;
             this.logic_uScriptAct_SetFreezeRigidbodyPositionState_uScriptAct_SetFreezeRigidbodyPositionState_53.UnfreezeY(this.logic_uScriptAct_SetFreezeRigidbodyPositionState_airplaneController_53);
-            bool bool3 = this.logic_uScriptAct_SetFreezeRigidbodyPositionState_uScriptAct_SetFreezeRigidbodyPositionState_53.Out;
-            if ( bool3 == true )
+            bool test = this.logic_uScriptAct_SetFreezeRigidbodyPositionState_uScriptAct_SetFreezeRigidbodyPositionState_53.Out;
+            if ( test == true )
             {
                 this.Relay_FreezeAll_54();
             }
@@ -604,8 +604,8 @@ public partial class Mission_FuelDuringFlight : uScriptLogic
             if ( CheckDebugBreak("b83f4891-1548-47f4-8096-b0e8c04dcc8e", "Set_Freeze_Rigidbody_Position_State", new Mission_FuelDuringFlight.ContinueExecution(this.Relay_FreezeZ_53)) ) return;
             this.logic_uScriptAct_SetFreezeRigidbodyPositionState_airplaneController_53 = this.local_PlayerAirplaneController_AirplaneController;
             this.logic_uScriptAct_SetFreezeRigidbodyPositionState_uScriptAct_SetFreezeRigidbodyPositionState_53.FreezeZ(this.logic_uScriptAct_SetFreezeRigidbodyPositionState_airplaneController_53);
-            bool bool3 = this.logic_uScriptAct_SetFreezeRigidbodyPositionState_uScriptAct_SetFreezeRigidbodyPositionState_53.Out;
-            if ( bool3 == true )
+            bool test = this.logic_uScriptAct_SetFreezeRigidbodyPositionState_uScriptAct_SetFreezeRigidbodyPositionState_53.Out;
+            if ( test == true )
             {
                 this.Relay_FreezeAll_54();
             }
@@ -626,8 +626,8 @@ public partial class Mission_FuelDuringFlight : uScriptLogic
             if ( CheckDebugBreak("b83f4891-1548-47f4-8096-b0e8c04dcc8e", "Set_Freeze_Rigidbody_Position_State", new Mission_FuelDuringFlight.ContinueExecution(this.Relay_UnfreezeZ_53)) ) return;
             this.logic_uScriptAct_SetFreezeRigidbodyPositionState_airplaneController_53 = this.local_PlayerAirplaneController_AirplaneController;
             this.logic_uScriptAct_SetFreezeRigidbodyPositionState_uScriptAct_SetFreezeRigidbodyPositionState_53.UnfreezeZ(this.logic_uScriptAct_SetFreezeRigidbodyPositionState_airplaneController_53);
-            bool bool3 = this.logic_uScriptAct_SetFreezeRigidbodyPositionState_uScriptAct_SetFreezeRigidbodyPositionState_53.Out;
-            if ( bool3 == true )
+            bool test = this.logic_uScriptAct_SetFreezeRigidbodyPositionState_uScriptAct_SetFreezeRigidbodyPositionState_53.Out;
+            if ( test == true )
             {
                 this.Relay_FreezeAll_54();
             }
