@@ -21,7 +21,7 @@ public class UpgradesGridModel : MenuGridModel
 
 		for(int i = 0 ; i < upgradesToLoad.Count ; i++)
 		{
-			AirplaneUpgrade currentUpgrade = (AirplaneUpgrade)upgradesToLoad[i].GetComponent<AirplaneUpgrade>();
+			AirplaneUpgrade currentUpgrade = upgradesToLoad[i].GetComponent<AirplaneUpgrade>();
 			UpgradeMenuTileController instantiatedUpgradeTile = ((GameObject)GameObject.Instantiate(SelectionTile)).GetComponent<UpgradeMenuTileController>();
 
 			SetUpGridButton(instantiatedUpgradeTile.gameObject);
