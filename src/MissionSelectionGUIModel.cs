@@ -41,9 +41,8 @@ public class MissionSelectionGUIModel : Model
             // The comparison uses the hull type from OriginalProperties, so any customised plane
             // of a required type qualifies.
             AirplaneManager.AirplaneIdentifiers playerHullAirplaneIdentifier = playerAirplane.OriginalProperties.AirplaneIdentificationName;
-            AirplaneManager.AirplaneIdentifiers currentRequiredHullAirplaneIdentifier = (AirplaneManager.AirplaneIdentifiers)currentRequiredAirplaneIdentifier;
 
-            if (playerHullAirplaneIdentifier == currentRequiredHullAirplaneIdentifier)
+            if (playerHullAirplaneIdentifier == currentRequiredAirplaneIdentifier)
             {
                 return true;
             }
