@@ -62,7 +62,7 @@ public partial class Mission_FlyInAirway : uScriptLogic
     /// The cast of a null System.Object to GameObject yields null, so every signal target starts
     /// unset until the graph assigns one.
     /// </summary>
-    GameObject logic_uScriptAct_SendSignal_objectToSignal_7 = default(System.Object) as GameObject;
+    GameObject logic_uScriptAct_SendSignal_objectToSignal_7 = null;
     bool logic_uScriptCon_Gate_StartOpen_12 = (bool) false;
     /// <summary>
     /// An auto-close count of 0 is the default for both gates in this graph.
@@ -87,11 +87,11 @@ public partial class Mission_FlyInAirway : uScriptLogic
     bool logic_uScriptCon_CompareBoolEquality_A_40 = (bool) true;
     bool logic_uScriptCon_CompareBoolEquality_B_40 = (bool) true;
     AirplaneController logic_uScriptAct_SetAllAxisInputActivity_airplaneController_43;
-    GameObject logic_uScriptAct_SendSignal_objectToSignal_48 = default(System.Object) as GameObject;
+    GameObject logic_uScriptAct_SendSignal_objectToSignal_48 = null;
     bool logic_uScriptCon_Gate_StartOpen_54 = (bool) false;
     int logic_uScriptCon_Gate_AutoCloseCount_54 = (int) 0;
     bool logic_uScriptCon_Gate_IsOpen_54 = false;
-    GameObject logic_uScriptAct_GetCollidingGameObjects_raycastSource_56 = default(System.Object) as GameObject;
+    GameObject logic_uScriptAct_GetCollidingGameObjects_raycastSource_56 = null;
     float logic_uScriptAct_GetCollidingGameObjects_overlapSphereRange_56 = 0f;
     /// <summary>
     /// Unlike the other node fields, this array is serialized, so Unity stores its contents with
@@ -99,7 +99,7 @@ public partial class Mission_FlyInAirway : uScriptLogic
     /// </summary>
     [SerializeField]
     GameObject[] logic_uScriptAct_GetCollidingGameObjects_collidingGameObjects_56 = (GameObject[] )new GameObject[] { };
-    GameObject logic_uScriptAct_SendSignal_objectToSignal_69 = default(System.Object) as GameObject;
+    GameObject logic_uScriptAct_SendSignal_objectToSignal_69 = null;
     bool logic_uScriptAct_SetBool_Target_86 = (bool) false;
     bool logic_uScriptCon_CompareBoolEquality_A_88 = (bool) false;
     bool logic_uScriptCon_CompareBoolEquality_B_88 = (bool) true;
@@ -117,7 +117,7 @@ public partial class Mission_FlyInAirway : uScriptLogic
     bool logic_uScriptAct_ShowPlayerInformation_useOtherThanDefaultSound_115 = (bool) false;
     bool logic_uScriptAct_ShowPlayerInformation_useGrayedMentorPopup_115 = (bool) false;
     bool logic_uScriptAct_SetBool_Target_116 = (bool) false;
-    GameObject logic_uScriptAct_SendSignal_objectToSignal_128 = default(System.Object) as GameObject;
+    GameObject logic_uScriptAct_SendSignal_objectToSignal_128 = null;
     bool logic_uScriptCon_CompareBoolEquality_A_134 = (bool) true;
     bool logic_uScriptCon_CompareBoolEquality_B_134 = (bool) true;
     bool logic_uScriptAct_SetBool_Target_137 = (bool) true;
@@ -131,14 +131,14 @@ public partial class Mission_FlyInAirway : uScriptLogic
     bool logic_uScriptAct_ShowPlayerInformation_useOtherThanDefaultSound_146 = (bool) false;
     bool logic_uScriptAct_ShowPlayerInformation_useGrayedMentorPopup_146 = (bool) false;
     bool logic_uScriptAct_SetBool_Target_147 = (bool) true;
-    GameObject logic_uScriptAct_SendSignal_objectToSignal_149 = default(System.Object) as GameObject;
+    GameObject logic_uScriptAct_SendSignal_objectToSignal_149 = null;
     bool logic_uScriptAct_SetBool_Target_154 = (bool) false;
     bool logic_uScriptAct_SetBool_Target_158 = (bool) false;
     bool logic_uScriptAct_ShowPlayerInformation_useOtherThanDefaultSound_161 = (bool) false;
     bool logic_uScriptAct_ShowPlayerInformation_useGrayedMentorPopup_161 = (bool) false;
     bool logic_uScriptAct_SetBool_Target_169 = (bool) false;
-    GameObject logic_uScriptAct_GetHeadingToTargetObject_source_172 = default(System.Object) as GameObject;
-    GameObject logic_uScriptAct_GetHeadingToTargetObject_target_172 = default(System.Object) as GameObject;
+    GameObject logic_uScriptAct_GetHeadingToTargetObject_source_172 = null;
+    GameObject logic_uScriptAct_GetHeadingToTargetObject_target_172 = null;
     /// <summary>
     /// The heading outputs start at 0, so any read before the heading node runs sees 0.
     /// </summary>
@@ -150,8 +150,8 @@ public partial class Mission_FlyInAirway : uScriptLogic
     /// </summary>
     int logic_uScriptAct_FloatToStringWithDecimalPrecision_precision_176 = 0;
     string logic_uScriptAct_FloatToStringWithDecimalPrecision_result_176 = "";
-    GameObject logic_uScriptAct_GetHeadingToTargetObject_source_182 = default(System.Object) as GameObject;
-    GameObject logic_uScriptAct_GetHeadingToTargetObject_target_182 = default(System.Object) as GameObject;
+    GameObject logic_uScriptAct_GetHeadingToTargetObject_source_182 = null;
+    GameObject logic_uScriptAct_GetHeadingToTargetObject_target_182 = null;
     float logic_uScriptAct_GetHeadingToTargetObject_heading_182 = (float) 0;
     float logic_uScriptAct_FloatToStringWithDecimalPrecision_value_184 = (float) 0;
     int logic_uScriptAct_FloatToStringWithDecimalPrecision_precision_184 = 0;
