@@ -70,7 +70,7 @@ public static class GameplayGUI
 	private static PopUpController SuccessScreen(Transform prefabs)
 	{
 		GameObject window = Gui.Node("MissionSuccessScreen", prefabs);
-		MissionSuccessScreenModel model = window.AddComponent<MissionSuccessScreenModel>();
+		window.AddComponent<MissionSuccessScreenModel>();
 		MissionSuccessScreenView view = window.AddComponent<MissionSuccessScreenView>();
 		window.AddComponent<MissionSuccessScreenController>();
 		PopUpController popUp = PopUpParts<MissionSuccessScreenPopupController>(window);
