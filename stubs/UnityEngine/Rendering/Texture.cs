@@ -46,7 +46,6 @@ namespace UnityEngine
 		public byte[] EncodeToPNG()
 		{
 			bool alpha = format != TextureFormat.RGB24;
-			int channels = alpha ? 4 : 3;
 			MemoryStream raw = new MemoryStream();
 			using (ZLibStream z = new ZLibStream(raw, CompressionLevel.Optimal, true))
 				for (int y = height - 1; y >= 0; y--)
