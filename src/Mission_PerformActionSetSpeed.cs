@@ -2,8 +2,6 @@ using System;
 using System.Xml.Serialization;
 using UnityEngine;
 using UnityEngine.UI;
-using TextFieldAttribute = UnityEngine.TextAreaAttribute;
-using InspectorField = UnityEngine.MultilineAttribute;
 using UnityObject = UnityEngine.Object;
 
 
@@ -58,7 +56,7 @@ private void UnregisterEventListeners()
     public bool ShowStartMessage = true;
     public bool ShowSuccessMessage = true;
 
-    [InspectorField(3)]
+    [Multiline(3)]
     public string StartMessageLocalizationKey = string.Empty;
 
 
@@ -69,11 +67,11 @@ int relayCallCount = 0;
     /// This holds the formatted SpeedTarget and is filled only on the start-message path.
     /// </summary>
     private string local_5_System_String = string.Empty;
-    [InspectorField(3)]
+    [Multiline(3)]
     public string StartMessageLocalizationKeyShort = string.Empty;
-    [InspectorField(3)]
+    [Multiline(3)]
     public string SuccessMessageLocalizationKey = string.Empty;
-    [InspectorField(3)]
+    [Multiline(3)]
     public string SuccessMessageLocalizationKeyShort = string.Empty;
     private AirplaneController local_PlayerAirplaneController_AirplaneController = null;
     private GameObject local_PlayerPlaneGameObject_UnityEngine_GameObject = null;
