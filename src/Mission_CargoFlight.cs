@@ -1,7 +1,6 @@
 using System;
 using UnityEngine;
 
-using uScriptCore = uScript_MasterComponent;
 [NodePath("Graphs")]
 [FriendlyName("Untitled", "")]
 [Serializable()]
@@ -1769,54 +1768,54 @@ public class Mission_CargoFlight : uScriptLogic
    /// editor can show either.
    /// </summary>
    void UpdateEditorValues() {
-   uScriptCore.LatestMasterComponent.UpdateNodeValue( "Mission_CargoFlight.uscript:InformationAboutDeliverPointKey", InformationAboutDeliverPointKey ); 
-   uScriptCore.LatestMasterComponent.UpdateNodeValue( "3dea7753-0385-48c5-af04-465b40a3bfa6", InformationAboutDeliverPointKey );
-   uScriptCore.LatestMasterComponent.UpdateNodeValue( "Mission_CargoFlight.uscript:SuccessDeliverKey", SuccessDeliverKey ); 
-   uScriptCore.LatestMasterComponent.UpdateNodeValue( "eca1b2e9-62fd-4ddd-b17a-d170faac2d8c", SuccessDeliverKey );
-   uScriptCore.LatestMasterComponent.UpdateNodeValue( "Mission_CargoFlight.uscript:DeliverSpeedInaccuracy", DeliverSpeedInaccuracy ); 
-   uScriptCore.LatestMasterComponent.UpdateNodeValue( "935489e5-be77-4aa2-a90a-0c498c7c0f06", DeliverSpeedInaccuracy );
-   uScriptCore.LatestMasterComponent.UpdateNodeValue( "Mission_CargoFlight.uscript:DeliverTargetSpeed", DeliverTargetSpeed ); 
-   uScriptCore.LatestMasterComponent.UpdateNodeValue( "de17a6c9-523d-4e1c-8772-e0533a2d3a8f", DeliverTargetSpeed );
-   uScriptCore.LatestMasterComponent.UpdateNodeValue( "Mission_CargoFlight.uscript:StartPoint", StartPoint ); 
-   uScriptCore.LatestMasterComponent.UpdateNodeValue( "20fae14d-34aa-42bb-95a4-c17c95363357", StartPoint );
-   uScriptCore.LatestMasterComponent.UpdateNodeValue( "Mission_CargoFlight.uscript:InformationAboutReturnPointKey", InformationAboutReturnPointKey ); 
-   uScriptCore.LatestMasterComponent.UpdateNodeValue( "7652b650-22cc-4163-9665-04e1684d9f1d", InformationAboutReturnPointKey );
-   uScriptCore.LatestMasterComponent.UpdateNodeValue( "Mission_CargoFlight.uscript:SuccessInformationKey", SuccessInformationKey ); 
-   uScriptCore.LatestMasterComponent.UpdateNodeValue( "d32dfcac-5243-4cbf-94d6-1a7fa744e9c0", SuccessInformationKey );
-   uScriptCore.LatestMasterComponent.UpdateNodeValue( "Mission_CargoFlight.uscript:EndSpeedInaccuracy", EndSpeedInaccuracy ); 
-   uScriptCore.LatestMasterComponent.UpdateNodeValue( "34b7d527-f1ec-4196-8a77-be8a40bb0595", EndSpeedInaccuracy );
-   uScriptCore.LatestMasterComponent.UpdateNodeValue( "Mission_CargoFlight.uscript:EndTargetSpeed", EndTargetSpeed ); 
-   uScriptCore.LatestMasterComponent.UpdateNodeValue( "67da9c1a-d29e-47dc-95fa-a5730297d3ba", EndTargetSpeed );
-   uScriptCore.LatestMasterComponent.UpdateNodeValue( "Mission_CargoFlight.uscript:DeliverPoint", DeliverPoint ); 
-   uScriptCore.LatestMasterComponent.UpdateNodeValue( "e5c7fb59-6dbe-4e31-9b1b-0399bbe4475c", DeliverPoint );
-   uScriptCore.LatestMasterComponent.UpdateNodeValue( "Mission_CargoFlight.uscript:EndPoint", EndPoint ); 
-   uScriptCore.LatestMasterComponent.UpdateNodeValue( "c9786095-7241-40de-8fbd-ea95fc2efb14", EndPoint );
-   uScriptCore.LatestMasterComponent.UpdateNodeValue( "Mission_CargoFlight.uscript:CargoWeight", CargoWeight ); 
-   uScriptCore.LatestMasterComponent.UpdateNodeValue( "d0508f2d-49e9-4f9c-acc5-29591964a1ea", CargoWeight );
-   uScriptCore.LatestMasterComponent.UpdateNodeValue( "Mission_CargoFlight.uscript:PlayerPlaneGameObject", local_PlayerPlaneGameObject_UnityEngine_GameObject ); 
-   uScriptCore.LatestMasterComponent.UpdateNodeValue( "f010678b-a9b6-4c6e-84a3-2661cc51178b", local_PlayerPlaneGameObject_UnityEngine_GameObject );
-   uScriptCore.LatestMasterComponent.UpdateNodeValue( "Mission_CargoFlight.uscript:GetCargoDelay", GetCargoDelay ); 
-   uScriptCore.LatestMasterComponent.UpdateNodeValue( "90ac62cf-1993-4ced-b3b3-3700705ea5d3", GetCargoDelay );
-   uScriptCore.LatestMasterComponent.UpdateNodeValue( "Mission_CargoFlight.uscript:LevelToLoadAfterSuccess", LevelToLoadAfterSuccess ); 
-   uScriptCore.LatestMasterComponent.UpdateNodeValue( "a2f40c2f-9008-415e-9e11-e938c6eb2580", LevelToLoadAfterSuccess );
-   uScriptCore.LatestMasterComponent.UpdateNodeValue( "Mission_CargoFlight.uscript:56", local_56_System_Single ); 
-   uScriptCore.LatestMasterComponent.UpdateNodeValue( "bbdc6a28-9146-44ee-bd5e-3c2ebb0152e0", local_56_System_Single );
-   uScriptCore.LatestMasterComponent.UpdateNodeValue( "Mission_CargoFlight.uscript:58", local_58_System_Single ); 
-   uScriptCore.LatestMasterComponent.UpdateNodeValue( "702976e0-c312-4ea9-aa7d-860df4a6f414", local_58_System_Single );
-   uScriptCore.LatestMasterComponent.UpdateNodeValue( "Mission_CargoFlight.uscript:PlayerAirplaneController", local_PlayerAirplaneController_AirplaneController ); 
-   uScriptCore.LatestMasterComponent.UpdateNodeValue( "baeaca0a-cdd2-4877-b430-b465ac12a89f", local_PlayerAirplaneController_AirplaneController );
-   uScriptCore.LatestMasterComponent.UpdateNodeValue( "Mission_CargoFlight.uscript:InformationAboutDeliverPointKeyShort", InformationAboutDeliverPointKeyShort ); 
-   uScriptCore.LatestMasterComponent.UpdateNodeValue( "6531ac67-4363-48f1-8426-598c06467ab1", InformationAboutDeliverPointKeyShort );
-   uScriptCore.LatestMasterComponent.UpdateNodeValue( "Mission_CargoFlight.uscript:SuccessDeliverKeyShort", SuccessDeliverKeyShort ); 
-   uScriptCore.LatestMasterComponent.UpdateNodeValue( "cfb82189-2782-450e-ab0c-d36fdb7ce81e", SuccessDeliverKeyShort );
-   uScriptCore.LatestMasterComponent.UpdateNodeValue( "Mission_CargoFlight.uscript:DurationTime", local_DurationTime_System_String ); 
-   uScriptCore.LatestMasterComponent.UpdateNodeValue( "065bdbe2-4428-483c-8273-9d64176d8609", local_DurationTime_System_String );
-   uScriptCore.LatestMasterComponent.UpdateNodeValue( "Mission_CargoFlight.uscript:InformationAboutReturnPointKeyShort", InformationAboutReturnPointKeyShort ); 
-   uScriptCore.LatestMasterComponent.UpdateNodeValue( "74672b0e-29dd-42b3-addd-823b02ed1504", InformationAboutReturnPointKeyShort );
-   uScriptCore.LatestMasterComponent.UpdateNodeValue( "Mission_CargoFlight.uscript:SuccessInformationKeyShort", SuccessInformationKeyShort ); 
-   uScriptCore.LatestMasterComponent.UpdateNodeValue( "6fc00db5-766a-4451-83a8-3781705ed909", SuccessInformationKeyShort );
-   uScriptCore.LatestMasterComponent.UpdateNodeValue( "Mission_CargoFlight.uscript:UseUnscaledDeltaTime", UseUnscaledDeltaTime ); 
-   uScriptCore.LatestMasterComponent.UpdateNodeValue( "8d4eb8f0-b14d-4528-8eae-f45e97f3a0ad", UseUnscaledDeltaTime );
+   uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue( "Mission_CargoFlight.uscript:InformationAboutDeliverPointKey", InformationAboutDeliverPointKey ); 
+   uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue( "3dea7753-0385-48c5-af04-465b40a3bfa6", InformationAboutDeliverPointKey );
+   uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue( "Mission_CargoFlight.uscript:SuccessDeliverKey", SuccessDeliverKey ); 
+   uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue( "eca1b2e9-62fd-4ddd-b17a-d170faac2d8c", SuccessDeliverKey );
+   uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue( "Mission_CargoFlight.uscript:DeliverSpeedInaccuracy", DeliverSpeedInaccuracy ); 
+   uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue( "935489e5-be77-4aa2-a90a-0c498c7c0f06", DeliverSpeedInaccuracy );
+   uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue( "Mission_CargoFlight.uscript:DeliverTargetSpeed", DeliverTargetSpeed ); 
+   uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue( "de17a6c9-523d-4e1c-8772-e0533a2d3a8f", DeliverTargetSpeed );
+   uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue( "Mission_CargoFlight.uscript:StartPoint", StartPoint ); 
+   uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue( "20fae14d-34aa-42bb-95a4-c17c95363357", StartPoint );
+   uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue( "Mission_CargoFlight.uscript:InformationAboutReturnPointKey", InformationAboutReturnPointKey ); 
+   uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue( "7652b650-22cc-4163-9665-04e1684d9f1d", InformationAboutReturnPointKey );
+   uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue( "Mission_CargoFlight.uscript:SuccessInformationKey", SuccessInformationKey ); 
+   uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue( "d32dfcac-5243-4cbf-94d6-1a7fa744e9c0", SuccessInformationKey );
+   uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue( "Mission_CargoFlight.uscript:EndSpeedInaccuracy", EndSpeedInaccuracy ); 
+   uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue( "34b7d527-f1ec-4196-8a77-be8a40bb0595", EndSpeedInaccuracy );
+   uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue( "Mission_CargoFlight.uscript:EndTargetSpeed", EndTargetSpeed ); 
+   uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue( "67da9c1a-d29e-47dc-95fa-a5730297d3ba", EndTargetSpeed );
+   uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue( "Mission_CargoFlight.uscript:DeliverPoint", DeliverPoint ); 
+   uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue( "e5c7fb59-6dbe-4e31-9b1b-0399bbe4475c", DeliverPoint );
+   uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue( "Mission_CargoFlight.uscript:EndPoint", EndPoint ); 
+   uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue( "c9786095-7241-40de-8fbd-ea95fc2efb14", EndPoint );
+   uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue( "Mission_CargoFlight.uscript:CargoWeight", CargoWeight ); 
+   uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue( "d0508f2d-49e9-4f9c-acc5-29591964a1ea", CargoWeight );
+   uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue( "Mission_CargoFlight.uscript:PlayerPlaneGameObject", local_PlayerPlaneGameObject_UnityEngine_GameObject ); 
+   uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue( "f010678b-a9b6-4c6e-84a3-2661cc51178b", local_PlayerPlaneGameObject_UnityEngine_GameObject );
+   uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue( "Mission_CargoFlight.uscript:GetCargoDelay", GetCargoDelay ); 
+   uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue( "90ac62cf-1993-4ced-b3b3-3700705ea5d3", GetCargoDelay );
+   uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue( "Mission_CargoFlight.uscript:LevelToLoadAfterSuccess", LevelToLoadAfterSuccess ); 
+   uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue( "a2f40c2f-9008-415e-9e11-e938c6eb2580", LevelToLoadAfterSuccess );
+   uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue( "Mission_CargoFlight.uscript:56", local_56_System_Single ); 
+   uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue( "bbdc6a28-9146-44ee-bd5e-3c2ebb0152e0", local_56_System_Single );
+   uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue( "Mission_CargoFlight.uscript:58", local_58_System_Single ); 
+   uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue( "702976e0-c312-4ea9-aa7d-860df4a6f414", local_58_System_Single );
+   uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue( "Mission_CargoFlight.uscript:PlayerAirplaneController", local_PlayerAirplaneController_AirplaneController ); 
+   uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue( "baeaca0a-cdd2-4877-b430-b465ac12a89f", local_PlayerAirplaneController_AirplaneController );
+   uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue( "Mission_CargoFlight.uscript:InformationAboutDeliverPointKeyShort", InformationAboutDeliverPointKeyShort ); 
+   uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue( "6531ac67-4363-48f1-8426-598c06467ab1", InformationAboutDeliverPointKeyShort );
+   uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue( "Mission_CargoFlight.uscript:SuccessDeliverKeyShort", SuccessDeliverKeyShort ); 
+   uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue( "cfb82189-2782-450e-ab0c-d36fdb7ce81e", SuccessDeliverKeyShort );
+   uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue( "Mission_CargoFlight.uscript:DurationTime", local_DurationTime_System_String ); 
+   uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue( "065bdbe2-4428-483c-8273-9d64176d8609", local_DurationTime_System_String );
+   uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue( "Mission_CargoFlight.uscript:InformationAboutReturnPointKeyShort", InformationAboutReturnPointKeyShort ); 
+   uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue( "74672b0e-29dd-42b3-addd-823b02ed1504", InformationAboutReturnPointKeyShort );
+   uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue( "Mission_CargoFlight.uscript:SuccessInformationKeyShort", SuccessInformationKeyShort ); 
+   uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue( "6fc00db5-766a-4451-83a8-3781705ed909", SuccessInformationKeyShort );
+   uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue( "Mission_CargoFlight.uscript:UseUnscaledDeltaTime", UseUnscaledDeltaTime ); 
+   uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue( "8d4eb8f0-b14d-4528-8eae-f45e97f3a0ad", UseUnscaledDeltaTime );
 }
     /// <summary>
     /// Returns true when the caller must stop. It returns true while another relay is paused, and
@@ -1829,17 +1828,17 @@ public class Mission_CargoFlight : uScriptLogic
         {
            return true;
         }
-        if ( uScriptCore.FindBreakpoint( guid ) )
+        if ( uScript_MasterComponent.FindBreakpoint( guid ) )
         {
             // This is the resumed call reaching the breakpoint it stopped at. The breakpoint is
             // cleared and execution passes through instead of stopping again.
-            if ( uScriptCore.LatestMasterComponent.CurrentBreakpoint == guid )
+            if ( uScript_MasterComponent.LatestMasterComponent.CurrentBreakpoint == guid )
             {
-                uScriptCore.LatestMasterComponent.CurrentBreakpoint = string.Empty;
+                uScript_MasterComponent.LatestMasterComponent.CurrentBreakpoint = string.Empty;
             }
             else
             {
-                uScriptCore.LatestMasterComponent.CurrentBreakpoint = guid;
+                uScript_MasterComponent.LatestMasterComponent.CurrentBreakpoint = guid;
                 UpdateEditorValues();
                 Debug.Log( "uScript BREAK Node:" + name + " ((Time: " + Time.time + "" );
                 // Pauses the editor player. The chain resumes only from the next Update after the
