@@ -4,7 +4,7 @@ using UnityEngine;
 using Object = UnityEngine.Object;
 
 // Node
-using AsyncOperation = uScriptSystem.AsyncOperation;
+using AsyncOperation = UnityEngine.AsyncOperation;
 
 /// <summary>
 /// Adds progress to an achievement counter; the Out socket is always true, so the graph continues

@@ -4,7 +4,7 @@ using UnityEngine;
 using Object = UnityEngine.Object;
 
 // Node
-using AsyncOperation = uScriptSystem.AsyncOperation;
+using AsyncOperation = UnityEngine.AsyncOperation;
 
 /// <summary>
 /// Disables every engine of the given airplane through its throttle system.

@@ -4,7 +4,7 @@ using UnityEngine;
 using Object = UnityEngine.Object;
 
 // Node
-using AsyncOperation = uScriptSystem.AsyncOperation;
+using AsyncOperation = UnityEngine.AsyncOperation;
 
 /// <summary>
 /// Disables all wheel brakes on the given airplane through its brake system.

@@ -4,7 +4,7 @@ using UnityEngine;
 using Object = UnityEngine.Object;
 
 // Node
-using AsyncOperation = uScriptSystem.AsyncOperation;
+using AsyncOperation = UnityEngine.AsyncOperation;
 
 /// <summary>
 /// Offers three separate inputs, each disabling one landing gear action; they share one guard.

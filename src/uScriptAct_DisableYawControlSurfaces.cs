@@ -4,7 +4,7 @@ using UnityEngine;
 using Object = UnityEngine.Object;
 
 // Node
-using AsyncOperation = uScriptSystem.AsyncOperation;
+using AsyncOperation = UnityEngine.AsyncOperation;
 
 /// <summary>
 /// Each input disables the yaw control surfaces on one side only; firing all three disables every

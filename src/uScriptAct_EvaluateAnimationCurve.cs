@@ -2,7 +2,7 @@
 using UnityEngine;
 
 // Node
-using AsyncOperation = uScriptSystem.AsyncOperation;
+using AsyncOperation = UnityEngine.AsyncOperation;
 
 /// <summary>
 /// Samples the curve at the given time. With Unity's default clamped wrap modes, a time outside the

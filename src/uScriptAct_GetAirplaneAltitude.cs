@@ -4,7 +4,7 @@ using UnityEngine;
 using Object = UnityEngine.Object;
 
 // Node
-using AsyncOperation = uScriptSystem.AsyncOperation;
+using AsyncOperation = UnityEngine.AsyncOperation;
 
 [NodePath("Actions/Get Gameplay Values")]
 [FriendlyNameAttribute("Get Airplane Altitude")]

@@ -3,7 +3,7 @@ using UnityEngine;
 using System;
 
 // Node
-using AsyncOperation = uScriptSystem.AsyncOperation;
+using AsyncOperation = UnityEngine.AsyncOperation;
 
 /// <summary>
 /// Unity sends OnBecameVisible and OnBecameInvisible only to components on an object that has a

@@ -1,7 +1,0 @@
-// Stand-in for uScript's uScriptSystem.AsyncOperation, the type the node files alias as AsyncOperation.
-namespace uScriptSystem
-{
-	public class AsyncOperation
-	{
-	}
-}
