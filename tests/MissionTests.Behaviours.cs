@@ -82,7 +82,7 @@ public partial class MissionTests
 		foreach (float altitude in altitudesInFeet)
 		{
 			Assert.False(missionSucceeded);
-			FlyAt(airplane, new Vector3(0f, altitude / 3.28084f, 500f), 0f, 0f);
+			FlyAt(airplane, new Vector3(0f, altitude / Conversions.MetersToFeets, 500f), 0f, 0f);
 			PlayUntilMissionEnds(420);
 			Assert.NotNull(GameObject.Find("AltitudeOk"));
 		}
@@ -94,17 +94,17 @@ public partial class MissionTests
 	public void ZeroGravityFlightWarnsAboveTheCeilingAndForgivesAShortStayThere()
 	{
 		AirplaneController airplane = StartMission("Missions/Mission_ZeroGravityFlight");
-		FlyAt(airplane, new Vector3(0f, 35000f / 3.28084f, 500f), 0f, 0f);
+		FlyAt(airplane, new Vector3(0f, 35000f / Conversions.MetersToFeets, 500f), 0f, 0f);
 		PlayUntilMissionEnds(120);
 
 		Assert.NotNull(GameObject.Find("AltitudeWarning"));
 		Assert.Null(GameObject.Find("AltitudeOk"));
 
-		FlyAt(airplane, new Vector3(0f, 30000f / 3.28084f, 500f), 0f, 0f);
+		FlyAt(airplane, new Vector3(0f, 30000f / Conversions.MetersToFeets, 500f), 0f, 0f);
 		PlayUntilMissionEnds(60);
 
 		Assert.NotNull(GameObject.Find("AltitudeOk"));
-		PlayUntilMissionEnds(600);
+		PlayUntilMissionEnds(MissionFrames);
 		Assert.False(missionFailed);
 	}
 
@@ -131,7 +131,7 @@ public partial class MissionTests
 		OnlineRankingManager ranking = OnlineRankingManager.Instance;
 		float milesBefore = ranking.TotalAirMiles;
 		float pilotTimeBefore = ranking.FullPilotTime;
-		FlyAt(airplane, new Vector3(0f, 300f, 500f), 0f, 100f / 1.943844f);
+		FlyAt(airplane, new Vector3(0f, 300f, 500f), 0f, 100f / Conversions.MetersPerSecondToKnots);
 
 		PlayUntilMissionEnds();
 
@@ -154,7 +154,7 @@ public partial class MissionTests
 	public void SetSpeedFailsAfterFlyingTooFastForTooLong()
 	{
 		AirplaneController airplane = StartMission("Missions/Mission_PerformActionSetSpeed");
-		FlyAt(airplane, new Vector3(0f, 300f, 500f), 0f, 200f / 1.943844f);
+		FlyAt(airplane, new Vector3(0f, 300f, 500f), 0f, 200f / Conversions.MetersPerSecondToKnots);
 		PlayUntilMissionEnds(60);
 		Assert.NotNull(GameObject.Find("SpeedWarning"));
 

@@ -69,7 +69,7 @@ public partial class MissionTests
 	public void ZeroGravityFlightsAirplaneFliesFreelyAtTheMissionsTopAltitude()
 	{
 		AirplaneController airplane = StartMission("Missions/Mission_ZeroGravityFlight");
-		MoveTo(airplane, "Mission_ZeroGravityFlight", 32000f / 3.28084f, 60f);
+		MoveTo(airplane, "Mission_ZeroGravityFlight", 32000f / Conversions.MetersToFeets, 60f);
 
 		PlayUntilMissionEnds(60);
 

@@ -38,7 +38,7 @@ public partial class MissionTests
 	private static void Hold(AirplaneController airplane, float feet, float knots, float heading)
 	{
 		airplane.CachedRigidbody.isKinematic = true;
-		airplane.transform.position = new Vector3(0f, feet / 3.28084f, 0f);
+		airplane.transform.position = new Vector3(0f, feet / Conversions.MetersToFeets, 0f);
 		airplane.transform.rotation = Quaternion.Euler(0f, heading, 0f);
 		airplane.CachedRigidbody.velocity = airplane.transform.forward * (knots / 1.94384f);
 	}

@@ -79,7 +79,7 @@ public partial class MissionTests
 	{
 		AirplaneController airplane = StartMission("Missions/Mission_TargetTracking");
 		airplane.CachedRigidbody.isKinematic = true;
-		MoveToMarker(airplane, "Mission_TargetTracking", "TrackingArea", 1000f / 3.28084f);
+		MoveToMarker(airplane, "Mission_TargetTracking", "TrackingArea", 1000f / Conversions.MetersToFeets);
 
 		PlayUntilMissionEnds(900);
 
@@ -135,7 +135,7 @@ public partial class MissionTests
 	{
 		AirplaneController airplane = StartMission("Missions/Mission_FlyToInternationalAirport");
 		airplane.CachedRigidbody.isKinematic = true;
-		airplane.transform.position = new Vector3(0f, 2500f / 3.28084f, 500f);
+		airplane.transform.position = new Vector3(0f, 2500f / Conversions.MetersToFeets, 500f);
 		airplane.transform.rotation = Quaternion.Euler(0f, 100f, 0f);
 		airplane.CachedRigidbody.velocity = airplane.transform.forward * (125f / 1.94384f);
 

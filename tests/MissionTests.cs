@@ -209,7 +209,7 @@ public partial class MissionTests : GameTest
 	{
 		AirplaneController airplane = StartMission("Missions/Mission_PerformActionSetAltitude");
 		airplane.CachedRigidbody.isKinematic = true;
-		airplane.transform.position = new Vector3(0f, 1000f / 3.28084f, 500f);
+		airplane.transform.position = new Vector3(0f, 1000f / Conversions.MetersToFeets, 500f);
 
 		PlayUntilMissionEnds();
 

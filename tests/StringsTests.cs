@@ -195,7 +195,7 @@ public class StringsTests : GameTest
 		Assert.Equal("Set course for the airport: turn to heading 100, climb to 2500 ft and hold 125 knots.", TextOf("InformationPopUp(Clone)/PopUpMessage"));
 		Assert.Equal("Altitude 2500 ft, heading 100, speed 125 knots", TextOf("PlayerMessageText"));
 
-		FlyAt(airplane, new Vector3(0f, 2500f / 3.28084f, 500f), 100f, 125f);
+		FlyAt(airplane, new Vector3(0f, 2500f / Conversions.MetersToFeets, 500f), 100f, 125f);
 		Assert.Contains(English("FLY_TO_INTERNATIONAL_AIRPORT_SUCCESS"), PlayUntilMissionEnds());
 		Assert.NotEqual("FLY_TO_INTERNATIONAL_AIRPORT_SUCCESS", English("FLY_TO_INTERNATIONAL_AIRPORT_SUCCESS"));
 	}
