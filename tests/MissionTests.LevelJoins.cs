@@ -2,7 +2,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// The missions' joins mended in the flight level and the mission data: the sky the weather sets,
+/// The missions' joins in the flight level and the mission data: the sky the weather sets,
 /// the tutorial's last part and its end, the waypoints before the landing, the zero-gravity
 /// altitudes and the tanker's refuelling parts.
 /// </summary>
