@@ -5,7 +5,7 @@ using System.Xml.Serialization;
 [Serializable]
 [FriendlyNameAttribute("Untitled", "")]
 [NodePath("Graphs")]
-public class @Component_SetObjectStateAfterWaterCapacityRatio : uScriptLogic
+public class Component_SetObjectStateAfterWaterCapacityRatio : uScriptLogic
 {
    /// <summary>
    /// This is the per-frame cap on chained relay calls. Past it, the guard logs a warning and stops
@@ -80,7 +80,7 @@ public class @Component_SetObjectStateAfterWaterCapacityRatio : uScriptLogic
    //Graph Events
    private GameObject event_UnityEngine_GameObject_Instance_0 = default(GameObject);
 
-    public @Component_SetObjectStateAfterWaterCapacityRatio()
+    public Component_SetObjectStateAfterWaterCapacityRatio()
     {
     }
 
