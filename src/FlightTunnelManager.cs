@@ -116,14 +116,12 @@ public class FlightTunnelManager : PropertiesCache, ISave
 
     public FlightTunnel GetFlightTunnelToReward()
     {
-        FlightTunnel flight = CachedFlightTunnelToReward;
-        return flight;
+        return CachedFlightTunnelToReward;
     }
 
     public WorldMapModel.TemporaryFlightData GetFlightTunnelToStartOnTakeOff()
     {
-        WorldMapModel.TemporaryFlightData flight = CachedFlightTunnelToStartOnTakeOff;
-        return flight;
+        return CachedFlightTunnelToStartOnTakeOff;
     }
 
     public void ResetLastLaunchedFlightTunnel()
