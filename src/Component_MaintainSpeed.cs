@@ -440,10 +440,10 @@ public class Component_MaintainSpeed : uScriptLogic
     // cleared first so it runs only once, and the rest of this frame's work is skipped.
     if (null != m_ContinueExecution)
     {
-    ContinueExecution temp = m_ContinueExecution;
+    ContinueExecution continueExecution = m_ContinueExecution;
     m_ContinueExecution = null;
     m_Breakpoint = false;
-    temp();
+    continueExecution();
     return;
     }
     UpdateEditorValues();

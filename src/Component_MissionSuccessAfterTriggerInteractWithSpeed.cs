@@ -216,12 +216,12 @@ public class Component_MissionSuccessAfterTriggerInteractWithSpeed : uScriptLogi
       {
          // The stored continuation is copied and cleared before it runs. If the resumed relay hits
          // another breakpoint, it can then store a new continuation without this frame wiping it.
-         ContinueExecution temp = m_ContinueExecution;
+         ContinueExecution continueExecution = m_ContinueExecution;
          m_ContinueExecution = null;
          // m_Breakpoint must be false before the resumed relay runs. Otherwise CheckDebugBreak
          // would return true at once and the relay would return without doing anything.
          m_Breakpoint = false;
-         temp();
+         continueExecution();
          // A frame that resumes a breakpoint skips the editor value push and the node updates.
          // Waits and timers only advance on the next frame.
          return;

@@ -322,10 +322,10 @@ public class Component_PlaySound2DAfterTriggerInteractWithSpeed : uScriptLogic
       {      
          // m_ContinueExecution is copied to a local before it is nulled, because the relay being
          // resumed may call CheckDebugBreak and store a new continuation.
-         ContinueExecution temp = m_ContinueExecution;
+         ContinueExecution continueExecution = m_ContinueExecution;
          m_ContinueExecution = null; 
          m_Breakpoint = false;
-         temp();
+         continueExecution();
          return;
       }  
       

@@ -203,10 +203,10 @@ public class Component_SetObjectStateAfterTriggerInteractWithSpeed : uScriptLogi
       // Continue
       if ( m_ContinueExecution != null )
       {
-         ContinueExecution temp = m_ContinueExecution;
+         ContinueExecution continueExecution = m_ContinueExecution;
          m_ContinueExecution = null;
          m_Breakpoint = false;
-         temp();
+         continueExecution();
          return;
       }
       UpdateEditorValues();

@@ -230,12 +230,12 @@ public class Component_SetObjectStateAfterWaterCapacityRatio : uScriptLogic
         if (m_ContinueExecution != null)
         {
             // temp holder, so the delegate can be set again
-            ContinueExecution tmp = m_ContinueExecution;
+            ContinueExecution continueExecution = m_ContinueExecution;
             // The pending delegate and the break flag are cleared before calling it, so
             // CheckDebugBreak can pause again and store a new continuation during the call.
             m_ContinueExecution = null;
             m_Breakpoint = false;
-            tmp();
+            continueExecution();
             return;
         }
    

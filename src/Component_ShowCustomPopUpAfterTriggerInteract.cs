@@ -178,13 +178,13 @@ public class Component_ShowCustomPopUpAfterTriggerInteract : uScriptLogic
       // skipped until the next frame.
       if (m_ContinueExecution!=null)
       {
-            ContinueExecution temp = m_ContinueExecution;
+            ContinueExecution continueExecution = m_ContinueExecution;
             // The field is cleared and m_Breakpoint reset before the call, because the resumed
             // relay goes through CheckDebugBreak again and would return at once if m_Breakpoint
             // were still set.
             m_ContinueExecution = null;
             m_Breakpoint = false;
-            temp();
+            continueExecution();
             return;
       }
       UpdateEditorValues();

@@ -151,10 +151,10 @@ public class Component_ShowDefinedPopUpAfterTriggerInteract : uScriptLogic
       // not treat the resumed call as still paused.
       if(m_ContinueExecution != null)
       {
-         ContinueExecution temp = m_ContinueExecution;
+         ContinueExecution continueExecution = m_ContinueExecution;
          m_ContinueExecution = null;
          m_Breakpoint = false;
-         temp();
+         continueExecution();
          // Returning skips the node updates for this frame, so timers and waits do not advance on
          // the frame a breakpoint resumes.
          return;

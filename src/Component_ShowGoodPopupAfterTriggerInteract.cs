@@ -192,11 +192,11 @@ public class Component_ShowGoodPopupAfterTriggerInteract : uScriptLogic
         // node updates for this frame. The continuation is cleared and m_Breakpoint is reset
         // first, so the resumed relay's own CheckDebugBreak call does not stop it again at once.
         if (m_ContinueExecution != null) {
-                ContinueExecution temp = m_ContinueExecution;
+                ContinueExecution continueExecution = m_ContinueExecution;
                 m_ContinueExecution = null;
                 m_Breakpoint = false;
                 // invoke the breakpoint
-                temp();
+                continueExecution();
             return;    
         }
         // Editor values are pushed only on frames that are not resuming a breakpoint.

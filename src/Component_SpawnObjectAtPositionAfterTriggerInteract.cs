@@ -216,14 +216,14 @@ public class Component_SpawnObjectAtPositionAfterTriggerInteract : uScriptLogic
         // Update calls until the next frame.
         if (m_ContinueExecution != null)
         {
-            ContinueExecution temp = m_ContinueExecution;
+            ContinueExecution continueExecution = m_ContinueExecution;
             // Clear the stored continuation and m_Breakpoint before invoking it. CheckDebugBreak
             // returns true at once while m_Breakpoint is set, so a resumed relay would otherwise
             // stop again immediately. The continuation may also store a new one if it reaches
             // another breakpoint.
             m_ContinueExecution = null;
             m_Breakpoint = false;
-            temp();
+            continueExecution();
             return;
         }
         UpdateEditorValues();

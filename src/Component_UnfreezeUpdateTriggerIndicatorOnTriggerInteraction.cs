@@ -196,10 +196,10 @@ using UnityEngine;
             {
                 // The continuation and the flag are cleared before the call. If the same node
                 // breaks again, it can then store a new continuation.
-                ContinueExecution temp = m_ContinueExecution;
+                ContinueExecution continueExecution = m_ContinueExecution;
                 m_ContinueExecution = null;
                 m_Breakpoint = false;
-                temp();
+                continueExecution();
                 return;
             }
             // The node Update calls drive the waiting nodes. Their events come back into the

@@ -1096,10 +1096,10 @@ if (this.local_PlayerPlaneGameObject_UnityEngine_GameObject_previous != this.loc
 		// node would otherwise stop again at once.
 		if (m_ContinueExecution != null)
 		{
-			ContinueExecution temp = m_ContinueExecution;
+			ContinueExecution continueExecution = m_ContinueExecution;
 			m_ContinueExecution = null;
 			m_Breakpoint = false;
-			temp();
+			continueExecution();
 			return;
 		}
 

@@ -376,10 +376,10 @@ public class Mission_CargoFlight : uScriptLogic
       {
          // Clears the pending relay and the flag before invoking it, so the resumed call can pass
          // CheckDebugBreak. That same call can then pause again at a different node.
-         ContinueExecution tmp = m_ContinueExecution;
+         ContinueExecution continueExecution = m_ContinueExecution;
          m_ContinueExecution = null;
          m_Breakpoint = false;
-         tmp.Invoke( );
+         continueExecution.Invoke( );
          // Skips the node updates for this frame, so timers and trigger checks do not advance on a
          // resume frame.
          return;

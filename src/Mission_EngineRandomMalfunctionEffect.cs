@@ -272,10 +272,10 @@ public void Update()
     // values and the airplane wait are not updated until the following frame.
     if (null != m_ContinueExecution)
     {
-        ContinueExecution temp = m_ContinueExecution;
+        ContinueExecution continueExecution = m_ContinueExecution;
         m_ContinueExecution = null;
         m_Breakpoint = false;
-        temp();
+        continueExecution();
         return;
     }
     

@@ -321,10 +321,10 @@ public class Mission_FlyFromAToB : uScriptLogic
 			// The continuation is copied and cleared before it is invoked, and m_Breakpoint is
 			// reset. This allows the resumed relay to reach CheckDebugBreak again and be paused
 			// anew.
-			ContinueExecution temp = m_ContinueExecution;
+			ContinueExecution continueExecution = m_ContinueExecution;
 			m_ContinueExecution = null;
 			m_Breakpoint = false;
-			temp();
+			continueExecution();
 			return;
 		}
 

@@ -409,10 +409,10 @@ public partial class Mission_TutorialFlight : uScriptLogic
       {
          // The delegate is copied and the field cleared before the call, so a continuation that
          // sets a new one is kept for the next frame rather than overwritten.
-         ContinueExecution temp = m_ContinueExecution;
+         ContinueExecution continueExecution = m_ContinueExecution;
          m_ContinueExecution = null;
          m_Breakpoint = false;
-         temp();
+         continueExecution();
          return;
       }
 

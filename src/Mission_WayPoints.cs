@@ -551,10 +551,10 @@ public class Mission_WayPoints : uScriptLogic
 		// cleared before it runs, so a second break inside it can store a new one.
 		if (m_ContinueExecution != null)
 		{
-			ContinueExecution temp = m_ContinueExecution;
+			ContinueExecution continueExecution = m_ContinueExecution;
 			m_ContinueExecution = null;
 			m_Breakpoint = false;
-			temp();
+			continueExecution();
 			// A frame that resumes a breakpoint skips the node updates for that frame.
 			return;
 		}
