@@ -10,6 +10,30 @@ using Xunit;
 [Collection("Engine")]
 public class CloudTests : GameTest
 {
+	#region Helpers
+
+	/// <summary>The one snapshot the game service keeps of this game's cloud save.</summary>
+	private string CloudSnapshot() => Assert.Single(Directory.GetFiles(Path.Combine(dataFolder, "CloudSaves"), "*", SearchOption.AllDirectories));
+
+	/// <summary>Starts the game as another device does: nothing saved and nothing in the cloud.</summary>
+	private void BootAnotherDevice()
+	{
+		NewProcess();
+		foreach (string file in Directory.GetFiles(dataFolder))
+			File.Delete(file);
+		Directory.Delete(Path.Combine(dataFolder, "CloudSaves"), true);
+		Boot();
+	}
+
+	/// <summary>Asks for the cloud save through the options' button, and lets it load.</summary>
+	private static void LoadTheCloudSaveFromTheOptions()
+	{
+		Click("OptionsButton");
+		Click("CloudSaveButton");
+		EngineHost.Run(300);
+	}
+
+	#endregion
 
 	#region Cloud save
 
@@ -22,25 +46,17 @@ public class CloudTests : GameTest
 		Player.Instance.AddMoney(5000);
 		EngineHost.Step();
 		int savedMoney = Player.Instance.TotalMoney;
-		string cloudFolder = Path.Combine(dataFolder, "CloudSaves");
-		string[] snapshots = Directory.GetFiles(cloudFolder, "*", SearchOption.AllDirectories);
-		Assert.Single(snapshots);
-		byte[] snapshot = File.ReadAllBytes(snapshots[0]);
+		string snapshotPath = CloudSnapshot();
+		byte[] snapshot = File.ReadAllBytes(snapshotPath);
 
 		// Another device, with nothing saved and nothing in the cloud when it starts.
-		NewProcess();
-		foreach (string file in Directory.GetFiles(dataFolder))
-			File.Delete(file);
-		Directory.Delete(cloudFolder, true);
-		Boot();
+		BootAnotherDevice();
 		Assert.NotEqual(savedMoney, Player.Instance.TotalMoney);
 
 		// The first device's save reaches the cloud; the player asks for it from the options.
-		Directory.CreateDirectory(Path.GetDirectoryName(snapshots[0]));
-		File.WriteAllBytes(snapshots[0], snapshot);
-		Click("OptionsButton");
-		Click("CloudSaveButton");
-		EngineHost.Run(300);
+		Directory.CreateDirectory(Path.GetDirectoryName(snapshotPath));
+		File.WriteAllBytes(snapshotPath, snapshot);
+		LoadTheCloudSaveFromTheOptions();
 
 		Assert.Equal(LevelSettings.AllLevels.Level_103_PlayerProfile.ToString(), SceneManager.GetActiveScene().name);
 		Assert.Equal(savedMoney, Player.Instance.TotalMoney);
@@ -54,7 +70,7 @@ public class CloudTests : GameTest
 		Player.Instance.AddMoney(7000);
 		EngineHost.Step();
 		int otherMoney = Player.Instance.TotalMoney;
-		string snapshot = Directory.GetFiles(Path.Combine(dataFolder, "CloudSaves"), "*", SearchOption.AllDirectories)[0];
+		string snapshot = CloudSnapshot();
 		byte[] otherSave = File.ReadAllBytes(snapshot);
 		GoogleAnalyticsManager.Instance.SetTotalGameplayTime(10f);
 		Player.Instance.AddMoney(-7000);
@@ -77,7 +93,7 @@ public class CloudTests : GameTest
 		GoogleAnalyticsManager.Instance.SetTotalGameplayTime(10f);
 		Player.Instance.AddMoney(100);
 		EngineHost.Step();
-		string snapshot = Directory.GetFiles(Path.Combine(dataFolder, "CloudSaves"), "*", SearchOption.AllDirectories)[0];
+		string snapshot = CloudSnapshot();
 		byte[] olderSave = File.ReadAllBytes(snapshot);
 		GoogleAnalyticsManager.Instance.SetTotalGameplayTime(1000f);
 		Player.Instance.AddMoney(5000);
@@ -86,9 +102,7 @@ public class CloudTests : GameTest
 
 		// The cloud holds the save from before the last hours of play.
 		File.WriteAllBytes(snapshot, olderSave);
-		Click("OptionsButton");
-		Click("CloudSaveButton");
-		EngineHost.Run(300);
+		LoadTheCloudSaveFromTheOptions();
 
 		Assert.Equal(money, Player.Instance.TotalMoney);
 		Assert.True(GoogleAnalyticsManager.Instance.TotalGameplayTime >= 1000f);
@@ -104,22 +118,15 @@ public class CloudTests : GameTest
 		Player.Instance.AddMoney(5000);
 		EngineHost.Step();
 		int savedMoney = Player.Instance.TotalMoney;
-		string cloudFolder = Path.Combine(dataFolder, "CloudSaves");
-		string snapshot = Directory.GetFiles(cloudFolder, "*", SearchOption.AllDirectories)[0];
+		string snapshot = CloudSnapshot();
 		byte[] profileSave = File.ReadAllBytes(snapshot);
 
 		// Another device, played a little with no profile before the cloud save is asked for.
-		NewProcess();
-		foreach (string file in Directory.GetFiles(dataFolder))
-			File.Delete(file);
-		Directory.Delete(cloudFolder, true);
-		Boot();
+		BootAnotherDevice();
 		Player.Instance.AddMoney(700);
 		EngineHost.Step();
 		File.WriteAllBytes(snapshot, profileSave);
-		Click("OptionsButton");
-		Click("CloudSaveButton");
-		EngineHost.Run(300);
+		LoadTheCloudSaveFromTheOptions();
 
 		Assert.Equal("anna", ProfileManager.Instance.CurrentProfileName);
 		Assert.Equal(savedMoney + 700, Player.Instance.TotalMoney);

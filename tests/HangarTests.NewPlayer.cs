@@ -147,13 +147,7 @@ public partial class HangarTests
 	[Fact]
 	public void SkippedFlightIsLandedByHandInTheLandingMissionWithItsBonusPaidOnce()
 	{
-		BootInto("WorldMapButton");
-		Assert.True(RunUntil(() => ServerTimeManager.Instance.HaveServerConection));
-		Click("AirplaneShopTile0");
-		Click("IdleAirplanesTile0");
-		Click("Airport_KBOS");
-		Click("StartFlight");
-		FlightTunnel flight = FlightTunnelManager.Instance.FlightTunnelsCollection[0];
+		FlightTunnel flight = StartAFreeAirplanesFlightToBoston();
 
 		// A flight in the air can't be landed yet; skipped, it reaches its destination and waits.
 		Assert.Null(GameObject.Find("AirborneAirplanesTile0/LandNow"));

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Threading;
 using UnityEngine;
@@ -41,6 +42,18 @@ public partial class HangarTests : GameTest
 	private static int ChildCount(string name)
 	{
 		return GameObject.Find(name).transform.childCount;
+	}
+
+	/// <summary>Opens the world map, takes the shop's free airplane and starts its flight to Boston; returns the flight.</summary>
+	private static FlightTunnel StartAFreeAirplanesFlightToBoston()
+	{
+		BootInto("WorldMapButton");
+		Assert.True(RunUntil(() => ServerTimeManager.Instance.HaveServerConection));
+		Click("AirplaneShopTile0");
+		Click("IdleAirplanesTile0");
+		Click("Airport_KBOS");
+		Click("StartFlight");
+		return FlightTunnelManager.Instance.FlightTunnelsCollection[0];
 	}
 
 	#endregion
@@ -208,5 +221,30 @@ public partial class HangarTests : GameTest
 		Click("StartFlight");
 		Assert.Empty(FlightTunnelManager.Instance.FlightTunnelsCollection);
 		Assert.False(InternationalAirplaneManager.Instance.GetIdleAirplanes()[0].IsCurrentlyFlying);
+	}
+
+	[Fact]
+	public void AWorldMapFlightKeepsItsTimesWhenTheRegionChangesBeforeTheNextStart()
+	{
+		CultureInfo culture = CultureInfo.CurrentCulture;
+		// The 20th of a month, so a day and month read the other way round make no date.
+		DateTime now = DateTime.Now;
+		LocalServices.TimeServer.Offset = new DateTime(now.Year, now.Month, 20, now.Hour, now.Minute, now.Second) - now;
+		try
+		{
+			CultureInfo.CurrentCulture = new CultureInfo("en-US");
+			FlightTunnel flight = StartAFreeAirplanesFlightToBoston();
+
+			CultureInfo.CurrentCulture = new CultureInfo("en-GB");
+			Restart();
+
+			FlightTunnel loaded = Assert.Single(FlightTunnelManager.Instance.FlightTunnelsCollection);
+			Assert.Equal(flight.FlightStartTime, loaded.FlightStartTime);
+			Assert.Equal(flight.TargetFlightEndTime, loaded.TargetFlightEndTime);
+		}
+		finally
+		{
+			CultureInfo.CurrentCulture = culture;
+		}
 	}
 }

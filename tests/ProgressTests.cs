@@ -1,5 +1,4 @@
 using System;
-using System.Globalization;
 using System.IO;
 using System.Threading;
 using UnityEngine;
@@ -146,42 +145,6 @@ public class ProgressTests : GameTest
 		EngineHost.Run(5);
 
 		Assert.Equal(savedMoney, Player.Instance.TotalMoney);
-	}
-
-	#endregion
-
-	#region Saved flights
-
-	[Fact]
-	public void AWorldMapFlightKeepsItsTimesWhenTheRegionChangesBeforeTheNextStart()
-	{
-		CultureInfo culture = CultureInfo.CurrentCulture;
-		// The 20th of a month, so a day and month read the other way round make no date.
-		DateTime now = DateTime.Now;
-		LocalServices.TimeServer.Offset = new DateTime(now.Year, now.Month, 20, now.Hour, now.Minute, now.Second) - now;
-		try
-		{
-			CultureInfo.CurrentCulture = new CultureInfo("en-US");
-			Boot();
-			Click("WorldMapButton", 300);
-			Assert.True(RunUntil(() => ServerTimeManager.Instance.HaveServerConection));
-			Click("AirplaneShopTile0");
-			Click("IdleAirplanesTile0");
-			Click("Airport_KBOS");
-			Click("StartFlight");
-			FlightTunnel flight = FlightTunnelManager.Instance.FlightTunnelsCollection[0];
-
-			CultureInfo.CurrentCulture = new CultureInfo("en-GB");
-			Restart();
-
-			FlightTunnel loaded = Assert.Single(FlightTunnelManager.Instance.FlightTunnelsCollection);
-			Assert.Equal(flight.FlightStartTime, loaded.FlightStartTime);
-			Assert.Equal(flight.TargetFlightEndTime, loaded.TargetFlightEndTime);
-		}
-		finally
-		{
-			CultureInfo.CurrentCulture = culture;
-		}
 	}
 
 	#endregion
