@@ -645,9 +645,9 @@ public class Mission_LandOnCarrier : uScriptLogic
     }
 
     /// <summary>
-    /// The difference is carrier minus plane and stays signed; no absolute value is taken here. For
-    /// example, carrier 90 and plane 85 give 5. Carrier 90 and plane 110 give -20. Both are at or
-    /// below MaxEnterHeadingDifference (default 10) and pass.
+    /// The difference is carrier minus plane, taken as the smaller angle between them and without
+    /// its sign. For example, carrier 90 and plane 85 give 5 and pass MaxEnterHeadingDifference
+    /// (default 10); carrier 90 and plane 110 give 20 and fail, and carrier 5 and plane 355 give 10.
     /// </summary>
     void Relay_In_19()
     {
@@ -657,7 +657,7 @@ public class Mission_LandOnCarrier : uScriptLogic
             logic_uScriptAct_SubtractFloat_A_19 = local_CurrentCarrierHeading_System_Single;
             logic_uScriptAct_SubtractFloat_B_19 = local_AirplaneHeading_System_Single;
             logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_19.In(logic_uScriptAct_SubtractFloat_A_19, logic_uScriptAct_SubtractFloat_B_19, out logic_uScriptAct_SubtractFloat_FloatResult_19, out logic_uScriptAct_SubtractFloat_IntResult_19 );
-            local_HeadingDifference_System_Single = logic_uScriptAct_SubtractFloat_FloatResult_19;
+            local_HeadingDifference_System_Single = Mathf.Abs(Mathf.DeltaAngle(0.0f, logic_uScriptAct_SubtractFloat_FloatResult_19));
             bool test = logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_19.Out;
             if ( test ) {
                 Relay_In_34();

@@ -40,15 +40,20 @@ public partial class MissionTests
 		Assert.True(airplane.transform.position.y > 20f && airplane.GetHeightAboveGround() < 2f, "the airplane did not stop on the deck");
 	}
 
-	[Fact]
-	public void LandOnCarrierWithTheGearUpShowsTheWarningAndIsNotCaught()
+	[Theory]
+	[InlineData(false, 0f, "MISSION_CARRIER_WRONG_GEAR")]
+	// 30 degrees right of the carrier's heading, north.
+	[InlineData(true, 30f, "MISSION_CARRIER_WRONG_HEADING")]
+	public void LandOnCarrierFailingAnEntryCheckShowsItsWarningAndIsNotCaught(bool gearDown, float heading, string warningKey)
 	{
 		AirplaneController airplane = StartMission("Missions/Mission_LandOnCarrier");
-		airplane.CurrentLandingGearSystem.GearUp();
+		if (!gearDown)
+			airplane.CurrentLandingGearSystem.GearUp();
 		airplane.CachedRigidbody.isKinematic = true;
+		airplane.transform.rotation = Quaternion.Euler(0f, heading, 0f);
 		airplane.transform.position = new Vector3(0f, 21f, 2960f);
 
-		Assert.Contains(PopUpsShownDuring(200), text => text.Contains(LanguageManager.Instance.GetFinalTextForCurrentLanguage("MISSION_CARRIER_WRONG_GEAR")));
+		Assert.Contains(PopUpsShownDuring(200), text => text.Contains(LanguageManager.Instance.GetFinalTextForCurrentLanguage(warningKey)));
 		Assert.False(airplane.IsCaughtByCarrierArrestorCables);
 		Assert.False(missionSucceeded);
 	}
