@@ -19,7 +19,7 @@ public class ScrollToSelection : PropertiesCache
     /// Compared against a normalized distance, so only values in the 0..1 range make sense as the
     /// stop threshold.
     /// </summary>
-    [SerializeField, Range(0.0f, 1.0f)] private float scrollCancelDifference = 10.0f;
+    [SerializeField, Range(0.0f, 1.0f)] private float scrollCancelDifference = 0.01f;
 
     private EventSystemSelectionController SelectionController
     {
